@@ -382,6 +382,22 @@ namespace oracle.jdbc
                 allValues = indicators;
             }
 
+            /// <summary>
+            /// Names the accessors use for the indicators: kt is UNAUTHORIZED, ks UNKNOWN and ku
+            /// NONE.
+            /// </summary>
+            internal static OracleResultSet.AuthorizationIndicator kt
+            {
+                get { return UnauthorizedIndicator; }
+            }
+            internal static OracleResultSet.AuthorizationIndicator ks
+            {
+                get { return UnknownIndicator; }
+            }
+            internal static OracleResultSet.AuthorizationIndicator ku
+            {
+                get { return NoneIndicator; }
+            }
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             public static OracleResultSet.AuthorizationIndicator NONE
             {

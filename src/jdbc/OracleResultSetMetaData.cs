@@ -85,6 +85,17 @@ namespace oracle.jdbc
                 allValues = attributes;
             }
 
+            /// <summary>
+            /// Names the accessors use for the attributes: kx is ENABLED and ky UNKNOWN.
+            /// </summary>
+            internal static OracleResultSetMetaData.SecurityAttribute kx
+            {
+                get { return EnabledAttribute; }
+            }
+            internal static OracleResultSetMetaData.SecurityAttribute ky
+            {
+                get { return UnknownAttribute; }
+            }
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             public static OracleResultSetMetaData.SecurityAttribute NONE
             {

@@ -53,6 +53,10 @@ namespace oracle.sql
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
+		public static void bes()
+		{
+		}
+
 		public static void Placeholder()
 		{
 		}

@@ -8,6 +8,7 @@ using ikvm.lang;
 
 using java.io;
 using java.sql;
+using Array = System.Array;
 using oracle.jdbc.driver;
 
 

@@ -19,6 +19,10 @@ namespace oracle.sql
 		{
 		}
 
+		public static void bfo()
+		{
+		}
+
 		public static CharacterConverterFactory ccFactory;
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)] private static string _Copyright_2007_Oracle_All_Rights_Reserved_;
 		[LineNumberTable(new byte[]{159, 125, 133, 234, 160, 151})]

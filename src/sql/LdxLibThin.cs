@@ -5,6 +5,7 @@ using global::java.text;
 using global::java.util;
 using global::oracle.core.lmx;
 using global::System;
+using Array = global::System.Array;
 
 namespace oracle.sql {
     internal partial class LdxLibThin : java.lang.Object, LdxLib {

@@ -8,6 +8,7 @@ using java.sql;
 using oracle.jdbc;
 using oracle.jdbc.driver;
 using oracle.jdbc.util;
+using OracleConnection = oracle.jdbc.OracleConnection;
 using IKVM.Attributes;
 
 namespace oracle.sql

@@ -1830,6 +1830,10 @@ namespace oracle.sql
 			LANGID = "AMERICAN";
 		}
 
+		public static void bim()
+		{
+		}
+
 		public NUMBER()
 			: base(_makeZero())
 		{

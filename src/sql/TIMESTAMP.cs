@@ -59,6 +59,10 @@ namespace oracle.sql
         {
         }
 
+        public static void biw()
+        {
+        }
+
         public TIMESTAMP(byte[] barr) : base(barr)
         {
         }

@@ -135,6 +135,10 @@ namespace oracle.jdbc.driver
 			this.isNullByDescribe = false;
 		}
 
+		public static void pu()
+		{
+		}
+
 		internal virtual void setOffsets(int newBaseIdx)
 		{
 			// Order matters: columnIndex takes the running offset before it is advanced, so this
@@ -1168,8 +1172,7 @@ namespace oracle.jdbc.driver
 			// zero-length value, which adds no bytes.
 			if ((int)this.rowSpaceIndicator[this.indicatorIndex + currentRow] == -1)
 			{
-				if (PhysicalConnection.CHECKSUM)
-					;
+				_ = PhysicalConnection.CHECKSUM;
 				checksum = CRC64.updateChecksum(checksum, Accessor.NULL_DATA_BYTES, 0, Accessor.NULL_DATA_BYTES.Length);
 			}
 			else
@@ -1178,8 +1181,7 @@ namespace oracle.jdbc.driver
 				// length, starting at columnIndex + byteLength * currentRow, enters the checksum.
 				int length = (int)this.rowSpaceIndicator[this.lengthIndex + currentRow];
 				int index = this.columnIndex + this.byteLength * currentRow;
-				if (PhysicalConnection.CHECKSUM)
-					;
+				_ = PhysicalConnection.CHECKSUM;
 				checksum = CRC64.updateChecksum(checksum, this.rowSpaceByte, index, length);
 			}
 			return checksum;

@@ -384,7 +384,7 @@ namespace oracle.jdbc.driver
 			}
 			if (this.rowSpaceIndicator[this.indicatorIndex + index] != -1)
 			{
-				NUMBER.bim();
+				oracle.sql.NUMBER.bim();
 				// NUMBER is built from the float value, so it carries the float's rounding and not
 				// the decimal text.
 				return new NUMBER(this.getFloat(index));

@@ -254,7 +254,7 @@ namespace oracle.jdbc.driver
 						num3 = dBConversion.javaCharsToNCHARBytes(this.rowSpaceChar, num + 1, array, 0, num2);
 					}
 					result = new byte[num3];
-					Array.Copy(array, 0, result, 0, num3);
+					System.Array.Copy(array, 0, result, 0, num3);
 				}
 				return result;
 			}

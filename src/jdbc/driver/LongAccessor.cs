@@ -22,13 +22,13 @@ namespace oracle.jdbc.driver
         
         internal int columnPosition;
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void rv()
         {
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -64,7 +64,7 @@ namespace oracle.jdbc.driver
         /// Reads the whole remaining stream into one array; the stream is consumed, so a second
         /// call for the same row returns whatever is left, not the full value again.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -124,7 +124,7 @@ namespace oracle.jdbc.driver
             return binaryStreamBytes;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(126)]
@@ -133,7 +133,7 @@ namespace oracle.jdbc.driver
             return this.getBytesInternal(rowIndex);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -148,7 +148,7 @@ namespace oracle.jdbc.driver
             this.initForDataAccess(dataType, newMaxLen, null);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -175,7 +175,7 @@ namespace oracle.jdbc.driver
             this.initForDataAccess(0, newMaxLen, null);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -200,7 +200,7 @@ namespace oracle.jdbc.driver
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -229,7 +229,7 @@ namespace oracle.jdbc.driver
             return result;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -260,7 +260,7 @@ namespace oracle.jdbc.driver
             return asciiStream;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -289,7 +289,7 @@ namespace oracle.jdbc.driver
             return unicodeStream;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -320,7 +320,7 @@ namespace oracle.jdbc.driver
             return charStream;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -349,7 +349,7 @@ namespace oracle.jdbc.driver
             return binaryStream;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(402)]
         public override string toString()
         {

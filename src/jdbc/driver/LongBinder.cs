@@ -15,20 +15,20 @@ namespace oracle.jdbc.driver
         
         public const bool TRACE = false;
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void rw()
         {
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 208, 65, 218, 168})]
         internal LongBinder()
         {
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 208, 65, 230, 99, 101, 108, 137, 102, 102, 137})]
         internal override void bind(oracle.jdbc.driver.OraclePreparedStatement thisStatement, int n, int i, int j, byte[] tmpBytes, char[] tmpChars, short[] elemLength, int pos, int cur, int theindex, int ceuoffset, int begin, int csuoffset, bool is_submit_exec_calling_bind_dataValues)

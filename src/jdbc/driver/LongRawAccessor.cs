@@ -22,13 +22,13 @@ namespace oracle.jdbc.driver
         
         internal int columnPosition;
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
         public static void rx()
         {
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -56,7 +56,7 @@ namespace oracle.jdbc.driver
             this.stream = this.statement.connection.driverExtension.createInputStream(this.statement, this.columnPosition, this);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -71,7 +71,7 @@ namespace oracle.jdbc.driver
             this.initForDataAccess(dataType, newMaxLen, null);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -96,7 +96,7 @@ namespace oracle.jdbc.driver
             this.initForDataAccess(0, newMaxLen, null);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -119,7 +119,7 @@ namespace oracle.jdbc.driver
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -172,7 +172,7 @@ namespace oracle.jdbc.driver
             return bytes;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -203,7 +203,7 @@ namespace oracle.jdbc.driver
             return asciiStream;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -232,7 +232,7 @@ namespace oracle.jdbc.driver
             return unicodeStream;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -263,7 +263,7 @@ namespace oracle.jdbc.driver
             return charStream;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {
                 "java.sql.SQLException"})]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -292,7 +292,7 @@ namespace oracle.jdbc.driver
             return binaryStream;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(387)]
         public override string toString()
         {

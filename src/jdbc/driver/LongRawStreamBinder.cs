@@ -14,7 +14,7 @@ namespace oracle.jdbc.driver
         
         public const bool TRACE = false;
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 208, 81, 226, 136, 104, 135})]
         internal LongRawStreamBinder()
@@ -32,7 +32,7 @@ namespace oracle.jdbc.driver
             elemLength[csuoffset] = (short)0;
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute((ushort)21097)]
         internal override oracle.jdbc.driver.Binder copyingBinder()
         {

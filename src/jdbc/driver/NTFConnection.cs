@@ -732,7 +732,7 @@ namespace oracle.jdbc.driver
 					ntfdcnevent.setAdditionalEventType(oracle.jdbc.dcn.DatabaseChangeEvent.AdditionalEventType.getEventType(num20));
 					if (num20 == 1)
 					{
-						ntfdcnevent.setEventType(oracle.jdbc.dcn.DatabaseChangeEvent.EventType.og);
+						ntfdcnevent.setEventType(oracle.jdbc.dcn.DatabaseChangeEvent.EventType.DEREG);
 					}
 				}
 				else if (num16 == 1 && ntfaqevent != null)
@@ -740,7 +740,7 @@ namespace oracle.jdbc.driver
 					ntfaqevent.setAdditionalEventType(oracle.jdbc.aq.AQNotificationEvent.AdditionalEventType.getEventType(num20));
 					if (num20 == 1)
 					{
-						ntfaqevent.setEventType(oracle.jdbc.aq.AQNotificationEvent.EventType.no);
+						ntfaqevent.setEventType(oracle.jdbc.aq.AQNotificationEvent.EventType.DEREG);
 					}
 				}
 			}

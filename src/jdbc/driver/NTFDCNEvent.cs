@@ -13,7 +13,7 @@ namespace oracle.jdbc.driver {
         
         private oracle.jdbc.dcn.DatabaseChangeEvent.EventType eventType;
         
-        private oracle.jdbc.dcn.DatabaseChangeEvent.AdditionalEventType additionalEventType = oracle.jdbc.dcn.DatabaseChangeEvent.AdditionalEventType.nr;
+        private oracle.jdbc.dcn.DatabaseChangeEvent.AdditionalEventType additionalEventType = oracle.jdbc.dcn.DatabaseChangeEvent.AdditionalEventType.NONE;
         
         private string databaseName = null;
         
@@ -99,7 +99,7 @@ namespace oracle.jdbc.driver {
                 this.initEvent();
             }
             this.eventType = eventType;
-            if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.og)) {
+            if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.DEREG)) {
                 se = true;
             }
         }
@@ -141,7 +141,7 @@ namespace oracle.jdbc.driver {
                 dataBuffer.get(notifXid);
                 notifScn1 = dataBuffer.getInt();
                 notifScn2 = dataBuffer.getShort();
-                if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.oh)) {
+                if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.OBJCHANGE)) {
                     numberOfTables = dataBuffer.getShort();
                     if ((numberOfTables < 0)) {
                         throw new java.nio.BufferUnderflowException();
@@ -152,7 +152,7 @@ namespace oracle.jdbc.driver {
                     }
                 }
                 else {
-                    if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.oi)) {
+                    if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.QUERYCHANGE)) {
                         numberOfQueries = dataBuffer.getShort();
                         if ((numberOfQueries < 0)) {
                             throw new java.nio.BufferUnderflowException();
@@ -171,7 +171,7 @@ namespace oracle.jdbc.driver {
             if (!(isReady)) {
                 this.initEvent();
             }
-            if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.oh)) {
+            if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.OBJCHANGE)) {
                 return tcdesc;
             }
             return null;
@@ -181,7 +181,7 @@ namespace oracle.jdbc.driver {
             if (!(isReady)) {
                 this.initEvent();
             }
-            if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.oi)) {
+            if ((this.eventType == oracle.jdbc.dcn.DatabaseChangeEvent.EventType.QUERYCHANGE)) {
                 return qdesc;
             }
             return null;
@@ -275,7 +275,7 @@ namespace oracle.jdbc.driver {
             sb.append((("Registration ID         : " + (registrationId + "\n"))));
             sb.append((("Notification version    : " + (notifVersion + "\n"))));
             sb.append((("Event type              : " + (this.eventType + "\n"))));
-            if ((this.additionalEventType != oracle.jdbc.dcn.DatabaseChangeEvent.AdditionalEventType.nr)) {
+            if ((this.additionalEventType != oracle.jdbc.dcn.DatabaseChangeEvent.AdditionalEventType.NONE)) {
                 sb.append((("Additional event type   : " + (this.additionalEventType + "\n"))));
             }
             if ((databaseName != null)) {

@@ -6,6 +6,7 @@ using java.lang;
 using java.sql;
 using oracle.sql;
 using oracle.jdbc.dcn;
+using String = System.String;
 
 namespace oracle.jdbc.driver {
 
@@ -482,7 +483,7 @@ internal partial class OracleClosedStatement : java.lang.Object, oracle.jdbc.@in
 	[MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(63)]
     [Throws(new String[] {"java.sql.SQLException"})]
-    public virtual object getORAData(int parameterIndex, ORADataFactory oraDataFactory) {
+    object oracle.jdbc.OracleCallableStatement.getORAData(int parameterIndex, ORADataFactory oraDataFactory) {
         return getORAData(parameterIndex, oraDataFactory);
     }
 
@@ -490,7 +491,7 @@ internal partial class OracleClosedStatement : java.lang.Object, oracle.jdbc.@in
 	[MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(63)]
     [Throws(new String[] {"java.sql.SQLException"})]
-    public virtual object getCustomDatum(int parameterIndex, CustomDatumFactory customDatumFactory) {
+    object oracle.jdbc.OracleCallableStatement.getCustomDatum(int parameterIndex, CustomDatumFactory customDatumFactory) {
         return getCustomDatum(parameterIndex, customDatumFactory);
     }
 

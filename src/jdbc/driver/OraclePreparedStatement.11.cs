@@ -8,7 +8,6 @@ using global::oracle.jdbc;
 using global::oracle.jdbc.@internal;
 using global::oracle.jdbc.driver;
 using global::oracle.jdbc.pool;
-using global::oracle.i18n.text;
 using global::System;
 using global::System.Collections;
 using global::System.Runtime.CompilerServices;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 namespace oracle.jdbc.driver
 {
-	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "oracle.jdbc.internal.OraclePreparedStatement", "oracle.jdbc.driver.ScrollRsetStatement" })]
 	public abstract partial class OraclePreparedStatement : global::oracle.jdbc.driver.OracleStatement, global::oracle.jdbc.@internal.OraclePreparedStatement, global::oracle.jdbc.OraclePreparedStatement, global::java.sql.PreparedStatement, global::java.sql.Statement, global::java.sql.Wrapper, global::java.lang.AutoCloseable, global::oracle.jdbc.OracleStatement, global::oracle.jdbc.@internal.OracleStatement, global::oracle.jdbc.driver.ScrollRsetStatement
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -237,9 +237,9 @@ namespace oracle.jdbc.driver
 				
 				// A proxied object is unwrapped under a privileged action before its SQL type is
 				// inferred, so the type comes from the real object.
-				if (jdbcObject is oracle.jdbc.proxy.OracleProxy)
+				if (jdbcObject is oracle.jdbc.proxy._Proxy_)
 				{				
-					oracle.jdbc.proxy.OracleProxy proxy = (oracle.jdbc.proxy.OracleProxy) jdbcObject;
+					oracle.jdbc.proxy._Proxy_ proxy = (oracle.jdbc.proxy._Proxy_) jdbcObject;
 					jdbcObject = java.security.AccessController.doPrivileged((java.security.PrivilegedAction)new ag(this, proxy), tw());
 				}
 				

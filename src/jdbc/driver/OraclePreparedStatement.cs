@@ -14,11 +14,6 @@ namespace oracle.jdbc.driver
 	using global::oracle.jdbc.oracore;
 	using global::oracle.sql;
 
-	[ImplementsAttribute(new string[]
-	{
-		"oracle.jdbc.internal.OraclePreparedStatement",
-		"oracle.jdbc.driver.ScrollRsetStatement"
-	})]
 	public abstract partial class OraclePreparedStatement : OracleStatement, oracle.jdbc.@internal.OraclePreparedStatement, oracle.jdbc.OraclePreparedStatement, java.sql.PreparedStatement, java.sql.Statement, java.sql.Wrapper, java.lang.AutoCloseable, oracle.jdbc.OracleStatement, oracle.jdbc.@internal.OracleStatement, ScrollRsetStatement
 	{
 		// Number of bind rows the current bind buffers were sized for.

@@ -10,6 +10,10 @@ namespace oracle.jdbc.driver
     /// </summary>
     internal class OraclePreparedStatementWrapper : OracleStatementWrapper, oracle.jdbc.@internal.OraclePreparedStatement, oracle.jdbc.OraclePreparedStatement
     {
+		public static void ud()
+		{
+		}
+
         /// <summary>
         /// A compile-time constant, so any code that tests it can be removed by the compiler.
         /// </summary>
@@ -923,7 +927,7 @@ namespace oracle.jdbc.driver
         /// </summary>
         public override int sendBatch()
         {
-            return preparedStatement.sendBatch();
+            return ((oracle.jdbc.@internal.OracleStatement)preparedStatement).sendBatch();
         }
 
         /// <summary>
@@ -1086,6 +1090,20 @@ namespace oracle.jdbc.driver
         public virtual string getOriginalSql()
         {
             return preparedStatement.getOriginalSql();
+        }
+        public virtual void setObject(int parameterIndex, object x, java.sql.SQLType targetSqlType, int scaleOrLength)
+        {
+            java.sql.PreparedStatement.__n352fa247401d46389d00bc0e(this, parameterIndex, x, targetSqlType, scaleOrLength);
+        }
+
+        public virtual void setObject(int parameterIndex, object x, java.sql.SQLType targetSqlType)
+        {
+            java.sql.PreparedStatement.__n352fa247401d46389d00bc0e(this, parameterIndex, x, targetSqlType);
+        }
+
+        public virtual long executeLargeUpdate()
+        {
+            return java.sql.PreparedStatement.__n3c30e71740228062024fab70(this);
         }
     }
 }

@@ -10,12 +10,16 @@ namespace oracle.jdbc.driver
 {
 	public abstract partial class PhysicalConnection : OracleConnection
 	{
-		internal partial class al : ThreadLocal
+		internal partial class ThreadLocalBufferCacheStore : ThreadLocal
 		{
-			[LineNumberTable(7624), ModifiersAttribute(Modifiers.Protected | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
-			protected internal override object initialValue()
+			internal ThreadLocalBufferCacheStore(PhysicalConnection outer)
 			{
-				return initialValue();
+			}
+
+			[LineNumberTable(7624), ModifiersAttribute(Modifiers.Protected | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
+			protected override object initialValue()
+			{
+				return new BufferCacheStore();
 			}
 		}
 

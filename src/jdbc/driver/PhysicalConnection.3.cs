@@ -20,11 +20,11 @@ namespace oracle.jdbc.driver
 			{
 				// The descriptor cache slot at the current index always receives a table, either
 				// the caller's or a new empty one.
-				this.descriptorCacheStack[this.DescriptorCacheIndex] = parm1;
+				this.descriptorCacheStack[this.dci] = parm1;
 			}
 			else
 			{
-				this.descriptorCacheStack[this.DescriptorCacheIndex] = new Hashtable(10);
+				this.descriptorCacheStack[this.dci] = new Hashtable(10);
 			}
 
 			this.map = parm2;
@@ -135,13 +135,13 @@ namespace oracle.jdbc.driver
 			{
 				// Only "true" and "false", in any case, are recognised. Any other text keeps the
 				// default.
-				if (temp.equalsIgnoreCase("false"))
+				if (java.lang.String.instancehelper_equalsIgnoreCase(temp, "false"))
 				{
 					ret = 0;
 				}
 				else
 				{
-					if (temp.equalsIgnoreCase("true"))
+					if (java.lang.String.instancehelper_equalsIgnoreCase(temp, "true"))
 					{
 						ret = 1;
 					}
@@ -191,8 +191,8 @@ namespace oracle.jdbc.driver
 					// "connpool_timeout" is looked up as itself, then as
 					// "oracle.jdbc.connpool_timeout". As a system property, only the prefixed form
 					// is read.
-					if (ret == null && !propertyName.startsWith("oracle.") && 
-						!propertyName.startsWith("java.") && !propertyName.startsWith("javax."))
+					if (ret == null && !java.lang.String.instancehelper_startsWith(propertyName, "oracle.") && 
+						!java.lang.String.instancehelper_startsWith(propertyName, "java.") && !java.lang.String.instancehelper_startsWith(propertyName, "javax."))
 					{
 						ret = driverProperties.getProperty("oracle.jdbc." + propertyName
 							);
@@ -205,8 +205,7 @@ namespace oracle.jdbc.driver
 				if (flags == 2 || flags == 3
 					)
 				{
-					if (propertyName.startsWith("oracle.") || propertyName
-						.startsWith("java.") || propertyName.startsWith("javax."))
+					if (java.lang.String.instancehelper_startsWith(propertyName, "oracle.") || java.lang.String.instancehelper_startsWith(propertyName, "java.") || java.lang.String.instancehelper_startsWith(propertyName, "javax."))
 					{
 						ret = getSystemProperty(propertyName, null);
 					}
@@ -230,21 +229,21 @@ namespace oracle.jdbc.driver
 			int atIndex = 0;
 			Hashtable headers = new Hashtable(5);
 			/* Retrieve the sub-protocol */
-			int subProtocolBegin = url.indexOf(":", url.indexOf(":") + 1) + 1;
-			int urlLength = url.length();
+			int subProtocolBegin = java.lang.String.instancehelper_indexOf(url, ":", java.lang.String.instancehelper_indexOf(url, ":") + 1) + 1;
+			int urlLength = java.lang.String.instancehelper_length(url);
 			if (subProtocolBegin == urlLength)
 				return headers;
 
-			int subProtocolEnd = url.indexOf(":", subProtocolBegin);
+			int subProtocolEnd = java.lang.String.instancehelper_indexOf(url, ":", subProtocolBegin);
 			if (subProtocolEnd == -1)
 				return headers;
 
-			headers.put("protocol", url.substring(subProtocolBegin, subProtocolEnd));
+			headers.put("protocol", java.lang.String.instancehelper_substring(url, subProtocolBegin, subProtocolEnd));
 			int loginBegin = subProtocolEnd + 1;
 
 			/* Obtain the username and the password, if any */
-			int slashIndex = url.indexOf('/', loginBegin);
-			atIndex = url.indexOf('@', loginBegin);
+			int slashIndex = java.lang.String.instancehelper_indexOf(url, '/', loginBegin);
+			atIndex = java.lang.String.instancehelper_indexOf(url, '@', loginBegin);
 			// Text before '@' with no '/' anywhere after the protocol is rejected with error 67.
 			// loginBegin is always greater than subProtocolBegin, so that clause never blocks the
 			// throw.
@@ -263,8 +262,8 @@ namespace oracle.jdbc.driver
 			if ((slashIndex < atIndex) && (slashIndex != loginBegin) && (atIndex != loginBegin
 				))
 			{
-				headers.put("user", url.substring(loginBegin, slashIndex));
-				headers.put("password", url.substring(slashIndex + 1, atIndex));
+				headers.put("user", java.lang.String.instancehelper_substring(url, loginBegin, slashIndex));
+				headers.put("password", java.lang.String.instancehelper_substring(url, slashIndex + 1, atIndex));
 			}
 
 			// An empty login ("thin:@tns" or "thin:/@tns") asks the wallet for credentials keyed
@@ -274,7 +273,7 @@ namespace oracle.jdbc.driver
 			{
 				if (atIndex < urlLength)
 				{
-					string tnsEntry = url.substring(atIndex + 1);
+					string tnsEntry = java.lang.String.instancehelper_substring(url, atIndex + 1);
 					string[] up = getSecretStoreCredentials(tnsEntry, secretStoreDirectory
 						, walletPassword);
 					if ((up[0] != null) || (up[1] != null))
@@ -287,7 +286,7 @@ namespace oracle.jdbc.driver
 
 			/* Retrieve the database */
 			if (atIndex < urlLength)
-				headers.put("database", url.substring(atIndex + 1));
+				headers.put("database", java.lang.String.instancehelper_substring(url, atIndex + 1));
 			return headers;
 		}
 
@@ -299,38 +298,38 @@ namespace oracle.jdbc.driver
 			{
 				return null;
 			}
-			int len = str.length();
+			int len = java.lang.String.instancehelper_length(str);
 			if (len == 0)
 			{
 				return null;
 			}
 			/* Find the index of the DN */
-			int index = str.indexOf('[');
+			int index = java.lang.String.instancehelper_indexOf(str, '[');
 			// A DN in brackets is taken only when '[' is not the first character. "scott[cn=x] as
 			// sysdba" yields proxyDN "cn=x" and leaves "scott as sysdba".
 			if (0 < index)
 			{
 				/* Retrieve the DN without the '[' and ']' characters */
-				int endIndex = str.indexOf(']');
-				string strUserDN = str.substring(index + 1, endIndex);
+				int endIndex = java.lang.String.instancehelper_indexOf(str, ']');
+				string strUserDN = java.lang.String.instancehelper_substring(str, index + 1, endIndex);
 				/* Strip any blanks around the DN name */
-				strUserDN = strUserDN.trim();
-				if (strUserDN.length() > 0)
+				strUserDN = java.lang.String.instancehelper_trim(strUserDN);
+				if (java.lang.String.instancehelper_length(strUserDN) > 0)
 				{
 					proxyDN[0] = strUserDN;
 				}
 				/* Remove '[DN-Name]' from the login string */
-				str = str.substring(0, index) + str.substring(endIndex + 1, len);
+				str = java.lang.String.instancehelper_substring(str, 0, index) + java.lang.String.instancehelper_substring(str, endIndex + 1, len);
 			}
-			string info = str.toLowerCase();
-			index = info.lastIndexOf(" as ");
+			string info = java.lang.String.instancehelper_toLowerCase(str);
+			index = java.lang.String.instancehelper_lastIndexOf(info, " as ");
 			// A " as " that comes before the last double quote is treated as part of a quoted
 			// name, so the string is returned unsplit.
-			if (index == -1 || index < info.lastIndexOf("\""))
+			if (index == -1 || index < java.lang.String.instancehelper_lastIndexOf(info, "\""))
 			{
 				return str;
 			}
-			string username = str.substring(0, index);
+			string username = java.lang.String.instancehelper_substring(str, 0, index);
 			index = index + 4;
 			while (index < len)
 			{
@@ -346,8 +345,8 @@ namespace oracle.jdbc.driver
 			}
 			// The form of use comes from the lower-cased copy, while the returned user name keeps
 			// its original case. "Scott AS SYSDBA" gives "Scott" and "sysdba".
-			string formOfUse = (info.substring(index)).trim();
-			if (formOfUse.length() > 0)
+			string formOfUse = java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(info, index));
+			if (java.lang.String.instancehelper_length(formOfUse) > 0)
 			{
 				proxyProxy[0] = formOfUse;
 			}
@@ -359,19 +358,19 @@ namespace oracle.jdbc.driver
 		{
 			int i = 0;
 
-			if ((connString == null) || connString.equals(""))
+			if ((connString == null) || java.lang.String.instancehelper_equals(connString, ""))
 				return connString;
 
 			// A string holding ')' is taken as a full descriptor and passed through untranslated.
-			if (connString.indexOf(')') != -1)
+			if (java.lang.String.instancehelper_indexOf(connString, ')') != -1)
 				return connString;
 
 			// Is IPv6 Format?
 			// [1234:1234::1234:1234]:0123:db
 			int ipv6_format = 0;
-			if (connString.indexOf('[') != -1)
+			if (java.lang.String.instancehelper_indexOf(connString, '[') != -1)
 			{
-				i = connString.indexOf(']');
+				i = java.lang.String.instancehelper_indexOf(connString, ']');
 				if (i == -1)
 				{
 					throw DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 
@@ -382,17 +381,17 @@ namespace oracle.jdbc.driver
 
 			// For IPv6 the search starts at ']', so colons inside the brackets are skipped.
 			// "[::1]:1521:orcl" gives host "::1", port "1521" and SID "orcl".
-			i = connString.indexOf(':', i);
+			i = java.lang.String.instancehelper_indexOf(connString, ':', i);
 			if (i == -1)
 				return connString;
 
-			int j = connString.indexOf(':', i + 1);
+			int j = java.lang.String.instancehelper_indexOf(connString, ':', i + 1);
 			if (j == -1)
 				return connString;
 
 			// Only "host:port:sid" is translated. A third colon raises error 67, and fewer than
 			// two colons returns the input as is.
-			if (connString.indexOf(':', j + 1) != -1)
+			if (java.lang.String.instancehelper_indexOf(connString, ':', j + 1) != -1)
 			{
 				throw DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 
 					67, connString);
@@ -401,14 +400,14 @@ namespace oracle.jdbc.driver
 			string s, s1, s2;
 			if (ipv6_format != 0)
 			{
-				s = connString.substring(1, i - 1);
+				s = java.lang.String.instancehelper_substring(connString, 1, i - 1);
 			}
 			else
 			{
-				s = connString.substring(0, i);
+				s = java.lang.String.instancehelper_substring(connString, 0, i);
 			}
-			s1 = connString.substring(i + 1, j);
-			s2 = connString.substring(j + 1, connString.length());
+			s1 = java.lang.String.instancehelper_substring(connString, i + 1, j);
+			s2 = java.lang.String.instancehelper_substring(connString, j + 1, java.lang.String.instancehelper_length(connString));
 			string connString_translated = "(DESCRIPTION=(ADDRESS=(PROTOCOL=tcp)(HOST=" + s 
 				+ ")(PORT=" + s1 + "))(CONNECT_DATA=(SID=" + s2 + ")))";
 			return connString_translated;
@@ -507,7 +506,7 @@ namespace oracle.jdbc.driver
 					{
 						// A location starting with '(' is converted and given a "file:" prefix
 						// before the wallet is opened.
-						if (secretStoreDirectory.startsWith("("))
+						if (java.lang.String.instancehelper_startsWith(secretStoreDirectory, "("))
 						{
 							secretStoreDirectory = "file:" + oracle.net.nt.CustomSSLSocketFactory.processWalletLocation(secretStoreDirectory);
 						}
@@ -517,7 +516,7 @@ namespace oracle.jdbc.driver
 							char[] password = null;
 							if (walletPassword != null)
 							{
-								password = walletPassword.toCharArray();
+								password = java.lang.String.instancehelper_toCharArray(walletPassword);
 							}
 							openWallet(wallet, secretStoreDirectory, password);
 							object secretStore = getSecretStore(wallet);
@@ -537,9 +536,9 @@ namespace oracle.jdbc.driver
 							while (propertyNames.hasMoreElements())
 							{
 								string propertyName = (string)propertyNames.nextElement();
-								if (propertyName.startsWith(SECRET_STORE_CONNECT))
+								if (java.lang.String.instancehelper_startsWith(propertyName, SECRET_STORE_CONNECT))
 								{
-									if (tnsName.equalsIgnoreCase(new string(getSecret(secretStore, propertyName))))
+									if (java.lang.String.instancehelper_equalsIgnoreCase(tnsName, new string(getSecret(secretStore, propertyName))))
 									{
 										matchingName = propertyName;
 										break;
@@ -548,8 +547,7 @@ namespace oracle.jdbc.driver
 							}
 							if (matchingName != null)
 							{
-								string matchingPropertyName = matchingName.substring(SECRET_STORE_CONNECT.length
-									());
+								string matchingPropertyName = java.lang.String.instancehelper_substring(matchingName, java.lang.String.instancehelper_length(SECRET_STORE_CONNECT));
 								up[0] = new string(getSecret(secretStore, SECRET_STORE_USERNAME + matchingPropertyName
 									));
 								up[1] = new string(getSecret(secretStore, SECRET_STORE_PASSWORD + matchingPropertyName
@@ -582,8 +580,8 @@ namespace oracle.jdbc.driver
 		{
 			// Camel case becomes upper snake case: "connpoolMinLimit" gives "CONNPOOL_MIN_LIMIT".
 			// A leading capital also gets an underscore, so "Foo" gives "_FOO".
-			char[] webConfigChars = new char[webConfigName.length()];
-			webConfigName.getChars(0, webConfigName.length(), webConfigChars, 0);
+			char[] webConfigChars = new char[java.lang.String.instancehelper_length(webConfigName)];
+			java.lang.String.instancehelper_getChars(webConfigName, 0, java.lang.String.instancehelper_length(webConfigName), webConfigChars, 0);
 			string allCapsName = "";
 			for (int i = 0; i < webConfigChars.Length; ++i)
 			{

@@ -11,7 +11,6 @@ using java.util.concurrent.atomic;
 using javax.transaction.xa;
 using oracle.jdbc;
 using oracle.jdbc.aq;
-using oracle.jdbc.cluster;
 using oracle.jdbc.util;
 using System;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using global::IKVM.Attributes;
-using global::oracle.jdbc.dbaccess;
 using global::oracle.jdbc.driver;
 using global::oracle.jdbc.oracore;
 using global::oracle.jdbc.pool;

@@ -1,6 +1,7 @@
 using IKVM.Attributes;
 using IKVM.Runtime;
 using System;
+using System.Runtime.CompilerServices;
 namespace oracle.jdbc.driver {
     public abstract partial class PhysicalConnection: global::oracle.jdbc.driver.OracleConnection {
 
@@ -184,7 +185,7 @@ namespace oracle.jdbc.driver {
         /// </summary>
         [Modifiers(global::IKVM.Attributes.Modifiers.Final)]
         internal global::java.util.Hashtable[] descriptorCacheStack;
-        internal global::System.Int32 DescriptorCacheIndex;
+        internal global::System.Int32 dci;
         internal global::oracle.jdbc.driver.OracleStatement statementHoldingLine;
         internal global::oracle.jdbc.OracleDatabaseMetaData databaseMetaData;
         internal global::oracle.jdbc.driver.LogicalConnection logicalConnectionAttached;

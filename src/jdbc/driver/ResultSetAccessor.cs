@@ -9,6 +9,10 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	internal class ResultSetAccessor : Accessor
 	{
+		public static void wr()
+		{
+		}
+
 		[Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
 		private static string _Copyright_2007_Oracle_All_Rights_Reserved_;
 

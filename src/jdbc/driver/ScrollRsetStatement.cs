@@ -17,7 +17,7 @@ namespace oracle.jdbc.driver
 
         string getOriginalSql();
 
-        oracle.jdbc.OracleResultSetCache getResultSetCache();
+        OracleResultSetCache getResultSetCache();
 
         int getMaxFieldSize();
     }

@@ -22,6 +22,10 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	internal class ScrollableResultSet : BaseResultSet
 	{
+		public static void wy()
+		{
+		}
+
 		internal PhysicalConnection connection;
 
 		internal OracleResultSetImpl resultSet;

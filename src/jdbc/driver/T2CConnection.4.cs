@@ -463,7 +463,7 @@ namespace oracle.jdbc.driver
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 171, 238, 103, 135, 147 })]
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		public override void registerTAFCallback(global::oracle.jdbc.driver.OracleOCIFailover oocif, object obj)
+		public override void registerTAFCallback(global::oracle.jdbc.OracleOCIFailover oocif, object obj)
 		{
 			// The callback is stored before native registration, so it is already set if
 			// registration fails.

@@ -11,6 +11,22 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	internal class T4CBinaryFloatAccessor : BinaryFloatAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CBinaryFloatAccessor(OracleStatement stmt, int maxLength, short formOfUse, int externalType, bool isOutBind, T4CMAREngine mare) : base(stmt, maxLength, formOfUse, externalType, isOutBind)
+		{
+			this.mare = mare;
+			meta = new int[1];
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CBinaryFloatAccessor(OracleStatement stmt, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			30,

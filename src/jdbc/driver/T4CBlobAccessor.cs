@@ -8,6 +8,22 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	internal class T4CBlobAccessor : BlobAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CBlobAccessor(OracleStatement stmt, int maxLength, short formOfUse, int externalType, bool isOutBind, T4CMAREngine mare) : base(stmt, maxLength, formOfUse, externalType, isOutBind)
+		{
+			this.mare = mare;
+			meta = new int[1];
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CBlobAccessor(OracleStatement stmt, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+		}
+
 		internal T4CMAREngine mare;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static string _Copyright_2007_Oracle_All_Rights_Reserved_;

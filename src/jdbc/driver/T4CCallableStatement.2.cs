@@ -765,7 +765,7 @@ internal override Binder getRowidNullBinder(int index)
 	{
 		// In a call block, a null rowid is bound as a one-character varchar null.
 		this.currentRowCharLens[index] = 1;
-		return T4CCallableStatement.theVarcharNullBinder;
+		return this.theVarcharNullBinder;
 	}
 	return this.theRowidNullBinder;
 }

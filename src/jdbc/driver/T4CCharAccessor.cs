@@ -10,6 +10,31 @@ namespace oracle.jdbc.driver
 {
 	internal class T4CCharAccessor : CharAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CCharAccessor(OracleStatement stmt, int maxLength, short formOfUse, int externalType, bool isOutBind, T4CMAREngine mare) : base(stmt, maxLength, formOfUse, externalType, isOutBind)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			tmp = new int[1];
+			calculateSizeTmpByteArray();
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CCharAccessor(OracleStatement stmt, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, int oacmxl, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			tmp = new int[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+			this.oacmxl = oacmxl;
+			if (definedColumnType == -1 || definedColumnType == -16)
+			{
+				underlyingLong = true;
+			}
+			calculateSizeTmpByteArray();
+		}
+
 		public const bool TRACE = false;
 
 		internal T4CMAREngine mare;

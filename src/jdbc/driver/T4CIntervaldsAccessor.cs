@@ -7,6 +7,22 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	internal class T4CIntervaldsAccessor : global::oracle.jdbc.driver.IntervaldsAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CIntervaldsAccessor(OracleStatement stmt, int maxLength, short formOfUse, int externalType, bool isOutBind, T4CMAREngine mare) : base(stmt, maxLength, formOfUse, externalType, isOutBind)
+		{
+			this.mare = mare;
+			meta = new int[1];
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CIntervaldsAccessor(OracleStatement stmt, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+		}
+
 		internal global::oracle.jdbc.driver.T4CMAREngine mare;
 
 		internal static int maxLength;

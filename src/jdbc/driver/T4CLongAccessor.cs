@@ -14,6 +14,26 @@ namespace oracle.jdbc.driver;
 /// </summary>
 internal class T4CLongAccessor : LongAccessor
 {
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CLongAccessor(OracleStatement stmt, int columnPosition, int maxLength, short formOfUse, int externalType, T4CMAREngine mare) : base(stmt, columnPosition, maxLength, formOfUse, externalType)
+		{
+			this.mare = mare;
+			escapeSequenceArr = new int[1];
+			readHeaderArr = new bool[1];
+			readAsNonStreamArr = new bool[1];
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CLongAccessor(OracleStatement stmt, int columnPosition, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, columnPosition, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse)
+		{
+			this.mare = mare;
+			escapeSequenceArr = new int[1];
+			readHeaderArr = new bool[1];
+			readAsNonStreamArr = new bool[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+		}
+
     internal T4CMAREngine mare;
 
     internal const int t4MaxLength = int.MaxValue;

@@ -16,6 +16,22 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	internal class T4CNamedTypeAccessor : NamedTypeAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CNamedTypeAccessor(OracleStatement stmt, string typeName, short formOfUse, int externalType, bool isOutBind, T4CMAREngine mare) : base(stmt, typeName, formOfUse, externalType, isOutBind)
+		{
+			this.mare = mare;
+			meta = new int[1];
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CNamedTypeAccessor(OracleStatement stmt, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, string typeName, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse, typeName)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+		}
+
 		internal virtual void processIndicator(int indicator)
 		{
 			// Both branches consume extra wire fields after the value; the count of reads must

@@ -15,6 +15,13 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	internal class T4COutRawAccessor : OutRawAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4COutRawAccessor(OracleStatement stmt, int maxLength, short formOfUse, int externalType, T4CMAREngine mare) : base(stmt, maxLength, formOfUse, externalType)
+		{
+			this.mare = mare;
+			meta = new int[1];
+		}
+
 		internal virtual void processIndicator(int indicator)
 		{
 			if (internalType == 1 && describeType == 112 || internalType == 23 && describeType == 113)

@@ -6,6 +6,14 @@ namespace oracle.jdbc.driver
 {
 	internal class T4CPlsqlIndexTableAccessor : PlsqlIndexTableAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CPlsqlIndexTableAccessor(OracleStatement stmt, int maxLength, int elementInternalType, int elementMaxLength, int maxNumberOfElements, short formOfUse, bool isNullable, T4CMAREngine mare) : base(stmt, maxLength, elementInternalType, elementMaxLength, maxNumberOfElements, formOfUse, isNullable)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			tmp = new int[1];
+		}
+
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static string _Copyright_2007_Oracle_All_Rights_Reserved_;
 

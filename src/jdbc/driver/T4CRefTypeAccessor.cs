@@ -8,6 +8,22 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	class T4CRefTypeAccessor : RefTypeAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CRefTypeAccessor(OracleStatement stmt, string typeName, short formOfUse, int externalType, bool isOutBind, T4CMAREngine mare) : base(stmt, typeName, formOfUse, externalType, isOutBind)
+		{
+			this.mare = mare;
+			meta = new int[1];
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CRefTypeAccessor(OracleStatement stmt, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, string typeName, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse, typeName)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+		}
+
         internal const int maxLength = 4000;
 		
         internal T4CMAREngine mare;

@@ -126,6 +126,12 @@ namespace oracle.jdbc.driver
 
 		public const bool TRACE = false;
 
+		internal T4CTTIfun(T4CConnection connection, byte ttcCode) : base(connection, ttcCode)
+		{
+			ttilist = new LinkedList();
+			oer = connection.getT4CTTIoer();
+		}
+
 		[Throws(new string[]
 		{
 			"java.io.IOException"

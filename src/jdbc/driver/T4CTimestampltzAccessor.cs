@@ -8,6 +8,22 @@ namespace oracle.jdbc.driver
 {
     internal class T4CTimestampltzAccessor : TimestampltzAccessor
     {
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CTimestampltzAccessor(OracleStatement stmt, int maxLength, short formOfUse, int externalType, bool isOutBind, T4CMAREngine mare) : base(stmt, maxLength, formOfUse, externalType, isOutBind)
+		{
+			this.mare = mare;
+			meta = new int[1];
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CTimestampltzAccessor(OracleStatement stmt, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+		}
+
         internal T4CMAREngine mare;
 
         internal bool underlyingLongRaw;
@@ -449,9 +465,9 @@ namespace oracle.jdbc.driver
             // the metadata byte are copied.
             if (!isNullByDescribe)
             {
-                Array.Copy(rowSpaceByte, srcData, rowSpaceByte, destData, dataLength);
+                System.Array.Copy(rowSpaceByte, srcData, rowSpaceByte, destData, dataLength);
             }
-            Array.Copy(rowSpaceMetaData, srcMeta, rowSpaceMetaData, destMeta, 1);
+            System.Array.Copy(rowSpaceMetaData, srcMeta, rowSpaceMetaData, destMeta, 1);
             lastRowProcessed++;
         }
 
@@ -474,7 +490,7 @@ namespace oracle.jdbc.driver
             // A length of 0 means null or empty, so there are no bytes to copy.
             if (dataLength != 0)
             {
-                Array.Copy(oldByteArray, srcData, rowSpaceByte, destData, dataLength);
+                System.Array.Copy(oldByteArray, srcData, rowSpaceByte, destData, dataLength);
             }
         }
 

@@ -12,6 +12,37 @@ namespace oracle.jdbc.driver
 	/// </summary>
 	internal class T4CVarcharAccessor : VarcharAccessor
 	{
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CVarcharAccessor(OracleStatement stmt, int maxLength, short formOfUse, int externalType, bool isOutBind, T4CMAREngine mare) : base(stmt, maxLength, formOfUse, externalType, isOutBind)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			tmp = new int[1];
+			escapeSequenceArr = new int[1];
+			readHeaderArr = new bool[1];
+			readAsNonStreamArr = new bool[1];
+			calculateSizeTmpByteArray();
+		}
+
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		internal T4CVarcharAccessor(OracleStatement stmt, int maxLength, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short formOfUse, int oacmxl, int definedColumnType, int definedColumnSize, T4CMAREngine mare) : base(stmt, maxLength, nullable, flags, precision, scale, contflag, totalElems, formOfUse)
+		{
+			this.mare = mare;
+			meta = new int[1];
+			tmp = new int[1];
+			escapeSequenceArr = new int[1];
+			readHeaderArr = new bool[1];
+			readAsNonStreamArr = new bool[1];
+			this.definedColumnType = definedColumnType;
+			this.definedColumnSize = definedColumnSize;
+			this.oacmxl = oacmxl;
+			if (definedColumnType == -1 || definedColumnType == -16)
+			{
+				underlyingLong = true;
+			}
+			calculateSizeTmpByteArray();
+		}
+
 		/// <summary>
 		/// Unmarshalling engine that every network read in this accessor goes through.
 		/// </summary>

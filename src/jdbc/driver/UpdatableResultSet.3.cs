@@ -274,9 +274,9 @@ namespace oracle.jdbc.driver
 					if (value is OracleData)
 					{
 						object obj = ((OracleData)value).toJDBCObject(connection);
-						if (obj is oracle.jdbc.proxy.OracleProxy)
+						if (obj is oracle.jdbc.proxy._Proxy_)
 						{
-							oracle.jdbc.proxy.OracleProxy proxy = (oracle.jdbc.proxy.OracleProxy)obj;
+							oracle.jdbc.proxy._Proxy_ proxy = (oracle.jdbc.proxy._Proxy_)obj;
 							ProxyUnwrapAction proxyUnwrapAction = new ProxyUnwrapAction(this, proxy);
 							obj = java.security.AccessController.doPrivileged((java.security.PrivilegedAction)proxyUnwrapAction, acr());
 						}

@@ -7,6 +7,12 @@ namespace oracle.jdbc.driver
 	internal abstract class TypeAccessor : oracle.jdbc.driver.Accessor
 	{
 		internal byte[][] pickledData;
+
+		/// <summary>The pickled rows under the name the T4C accessors fill them by.</summary>
+		internal byte[][] acn
+		{
+			get { return pickledData; }
+		}
 		[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
 		private static string _Copyright_2007_Oracle_All_Rights_Reserved_;
 		public const bool TRACE = false;

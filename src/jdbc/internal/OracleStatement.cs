@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 using IKVM.Attributes;
 
-using Microsoft.CodeAnalysis;
+
 
 #pragma warning disable CS0626, CS1591, SYSLIB0050, SYSLIB0051
 
@@ -337,6 +337,58 @@ namespace oracle.jdbc.@internal
 				}
 			}
 
+			/// <summary>
+			/// Names the code uses for kinds of the list above: adw and PLSQL are the PL/SQL block
+			/// (the PL/SQL size limits apply to its binds and defines), adx and PL_CALL the CALL block.
+			/// </summary>
+			public static global::oracle.jdbc.@internal.OracleStatement.SqlKind adw
+			{
+				get
+				{
+					return global::oracle.jdbc.@internal.OracleStatement.SqlKind.plsqlBlockKind;
+				}
+			}
+			public static global::oracle.jdbc.@internal.OracleStatement.SqlKind adx
+			{
+				get
+				{
+					return global::oracle.jdbc.@internal.OracleStatement.SqlKind.callBlockKind;
+				}
+			}
+			public static global::oracle.jdbc.@internal.OracleStatement.SqlKind PLSQL
+			{
+				get
+				{
+					return global::oracle.jdbc.@internal.OracleStatement.SqlKind.plsqlBlockKind;
+				}
+			}
+			/// <summary>A statement whose text is not parsed yet (UNINITIALIZED).</summary>
+			public static global::oracle.jdbc.@internal.OracleStatement.SqlKind SQL
+			{
+				get
+				{
+					return global::oracle.jdbc.@internal.OracleStatement.SqlKind.uninitializedKind;
+				}
+			}
+			public static global::oracle.jdbc.@internal.OracleStatement.SqlKind PL_CALL
+			{
+				get
+				{
+					return global::oracle.jdbc.@internal.OracleStatement.SqlKind.callBlockKind;
+				}
+			}
+			/// <summary>
+			/// A PL/SQL block with a RETURNING clause. The SQL parser reports no such kind, so
+			/// statements compare unequal to it and take the plain paths.
+			/// </summary>
+			public static global::oracle.jdbc.@internal.OracleStatement.SqlKind PLSQL_WITH_RETURNING
+			{
+				get
+				{
+					return global::oracle.jdbc.@internal.OracleStatement.SqlKind.plsqlWithReturningKind;
+				}
+			}
+			private static readonly global::oracle.jdbc.@internal.OracleStatement.SqlKind plsqlWithReturningKind = new global::oracle.jdbc.@internal.OracleStatement.SqlKind("PLSQL_WITH_RETURNING", 11, true, false, false, false);
 			/// <summary>
 			/// .NET enum mirror of the constants. Member order must match the ordinals assigned in
 			/// the static constructor.

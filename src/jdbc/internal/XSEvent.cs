@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using IKVM.Attributes;
 
-using Microsoft.CodeAnalysis;
 
 #pragma warning disable CS0626, CS1591, SYSLIB0050, SYSLIB0051
 
@@ -19,7 +18,7 @@ namespace oracle.jdbc.@internal
 	{
 		public abstract byte[] getSessionId();
 
-		public abstract global::oracle.jdbc.KeywordValueLong[] getDetails();
+		public abstract global::oracle.jdbc.@internal.KeywordValueLong[] getDetails();
 
 		public abstract int getFlags();
 

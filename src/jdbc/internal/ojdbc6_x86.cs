@@ -915,10 +915,10 @@ namespace oracle.jdbc.pool
     /// object argument is passed through unchanged.
     /// </summary>
     [System.ObsoleteAttribute]
-    bool handleAbandonedConnection(global::oracle.jdbc.pool.OracleConnection oc, object obj);
+    bool handleAbandonedConnection(global::oracle.jdbc.OracleConnection oc, object obj);
     
     [System.ObsoleteAttribute]
-    void releaseConnection(global::oracle.jdbc.pool.OracleConnection oc, object obj);
+    void releaseConnection(global::oracle.jdbc.OracleConnection oc, object obj);
   }
 }
 

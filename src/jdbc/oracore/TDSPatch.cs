@@ -80,7 +80,7 @@ namespace oracle.jdbc.oracore
 			}
 		}
 
-		protected internal virtual OracleConnection getConnectionDuringExceptionHandling()
+		protected internal virtual oracle.jdbc.@internal.OracleConnection getConnectionDuringExceptionHandling()
 		{
 			return null;
 		}

@@ -189,7 +189,7 @@ namespace oracle.jdbc.oracore
 			addPatch(new TDSPatch(0, oracleType, l, type));
 		}
 
-		protected internal virtual OracleConnection getConnectionDuringExceptionHandling()
+		protected internal virtual oracle.jdbc.@internal.OracleConnection getConnectionDuringExceptionHandling()
 		{
 			return null;
 		}

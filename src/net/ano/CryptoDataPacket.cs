@@ -56,7 +56,7 @@ namespace oracle.net.ano
 			}
 			if (encryption != null)
 			{
-				byte[] array4 = encryption.Decrypt(array3);
+				byte[] array4 = encryption.Encrypt(array3);
 				if (array4 == null)
 				{
 					throw new global::System.IO.IOException("Fail to encrypt buffer");
@@ -80,7 +80,7 @@ namespace oracle.net.ano
 			byte[] array = new byte[dataLen - 1];
 			dataLen--;
 			global::System.Array.Copy(buffer, (int)dataOff, array, 0, dataLen);
-			byte[] array2 = (byte[])((encryption != null) ? ((object)encryption.Encrypt(array)) : ((object)array));
+			byte[] array2 = (byte[])((encryption != null) ? ((object)encryption.Decrypt(array)) : ((object)array));
 			byte[] array3 = array2;
 			if (array2 == null)
 			{

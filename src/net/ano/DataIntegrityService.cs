@@ -20,44 +20,44 @@ namespace oracle.net.ano
 			diActive = false;
 		}
 
-		internal sealed override int Negotiate(SessionAtts sAtts)
+		internal sealed override int a(SessionAtts sAtts)
 		{
-			base.Negotiate(sAtts);
-			supLevel = 3;
-			serviceOption = sAtts.profile.getDataIntegrityLevelNum();
-			string[] array = Service.pruneAlg(sAtts.profile.getDataIntegrityServices(), AlgorithmNames);
-			algPriorityList = new int[array.Length];
-			for (int i = 0; i < algPriorityList.Length; i++)
+			base.a(sAtts);
+			h = 3;
+			axr = sAtts.profile.getDataIntegrityLevelNum();
+			string[] array = Service.a(sAtts.profile.getDataIntegrityServices(), AlgorithmNames);
+			axs = new int[array.Length];
+			for (int i = 0; i < axs.Length; i++)
 			{
-				algPriorityList[i] = (sbyte)Service.findAlg(AlgorithmNames, array[i]);
+				axs[i] = (sbyte)Service.a(AlgorithmNames, array[i]);
 			}
-			algPriorityList = Service.pruneAlg(algPriorityList, serviceOption);
-			supListBits = new byte[algPriorityList.Length];
-			for (int i = 0; i < supListBits.Length; i++)
+			axs = Service.a(axs, axr);
+			g = new byte[axs.Length];
+			for (int i = 0; i < g.Length; i++)
 			{
-				supListBits[i] = algIDBits[algPriorityList[i]];
+				g[i] = algIDBits[axs[i]];
 			}
 			int result = 1;
-			if (algPriorityList.Length == 0)
+			if (axs.Length == 0)
 			{
-				if (serviceOption == 3)
+				if (axr == 3)
 				{
 					throw new NetException(315);
 				}
 				result = 9;
 			}
-			else if (serviceOption == 3)
+			else if (axr == 3)
 			{
 				result = 17;
 			}
 			return result;
 		}
 
-		internal sealed override void ProcessServerResponse(int pktType)
+		internal sealed override void a(int pktType)
 		{
-			userOctetString.parse();
-			int num = userOctetString.receiveB1();
-			algAgreedIndex = -1;
+			axp.parse();
+			int num = axp.receiveB1();
+			i = -1;
 			int num2 = 0;
 			while (true)
 			{
@@ -67,18 +67,18 @@ namespace oracle.net.ano
 				}
 				if ((sbyte)algIDBits[num2] == num)
 				{
-					algAgreedIndex = (short)num2;
+					i = (short)num2;
 				}
 				num2++;
 			}
 			if (pktType == 8)
 			{
-				int num3 = (short)userOctetString.receiveUB2();
-				int num4 = (short)userOctetString.receiveUB2();
-				byte[] p = userOctetString.receiveKey();
-				byte[] array = userOctetString.receiveKey();
-				byte[] ca = userOctetString.receiveKey();
-				byte[] additionalInfo = userOctetString.receiveKey();
+				int num3 = (short)axp.receiveUB2();
+				int num4 = (short)axp.receiveUB2();
+				byte[] p = axp.receiveKey();
+				byte[] array = axp.receiveKey();
+				byte[] ca = axp.receiveKey();
+				byte[] additionalInfo = axp.receiveKey();
 				if (num3 <= 0 || num4 <= 0)
 				{
 					throw new global::System.IO.IOException("Bad parameters from server");
@@ -90,25 +90,25 @@ namespace oracle.net.ano
 				}
 				DiffieHellmanExchange simpleDH = new DiffieHellmanExchange(p, array, (short)num3, (short)num4);
 				ks = simpleDH.generate();
-				sAttsc.ano.cryptoKd = ks;
-				sAttsc.ano.cryptoNonce = additionalInfo;
-				sAttsc.ano.cryptoKa = simpleDH.getSecret(ca, ca.Length);
+				axq.ano.cryptoKd = ks;
+				axq.ano.cryptoNonce = additionalInfo;
+				axq.ano.cryptoKa = simpleDH.getSecret(ca, ca.Length);
 			}
-			diActive = algAgreedIndex > 0;
+			diActive = i > 0;
 		}
 
-		internal sealed override void ValidateAlgorithm()
+		internal sealed override void d()
 		{
-			if (algAgreedIndex < 0)
+			if (i < 0)
 			{
 				throw new NetException(319);
 			}
 			int num = 0;
 			while (true)
 			{
-				if (num < algPriorityList.Length)
+				if (num < axs.Length)
 				{
-					if (algPriorityList[num] == algAgreedIndex)
+					if (axs[num] == i)
 					{
 						break;
 					}
@@ -124,25 +124,25 @@ namespace oracle.net.ano
 			return diActive;
 		}
 
-		internal sealed override void InitializeDigest()
+		internal sealed override void e()
 		{
 			if (!diActive)
 			{
 				return;
 			}
-			if (AlgorithmNames[(int)algAgreedIndex] == "MD5")
+			if (AlgorithmNames[(int)i] == "MD5")
 			{
-				cryptoSupport.checksum = new Md5Digest();
+				axo.checksum = new Md5Digest();
 			}
-			else if (AlgorithmNames[(int)algAgreedIndex] == "SHA1")
+			else if (AlgorithmNames[(int)i] == "SHA1")
 			{
-				cryptoSupport.checksum = new Sha1Digest();
+				axo.checksum = new global::oracle.net.aso.b();
 			}
 			else
 			{
 				throw new NetException(318);
 			}
-			cryptoSupport.checksum.initialize(cryptoSupport.cryptoKa, cryptoSupport.cryptoNonce);
+			axo.checksum.initialize(axo.cryptoKa, axo.cryptoNonce);
 		}
 
 		public static byte nibbleToHex(byte b)

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 namespace oracle.net.aso
 {
 	[SourceFile(null)]
-	public abstract class d : global::java.lang.Object
+	public abstract partial class d : global::java.lang.Object
 	{
 		private f cipher;
 

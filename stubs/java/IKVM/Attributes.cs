@@ -56,7 +56,7 @@ namespace IKVM.Attributes
 	public sealed class ImplementsAttribute : Attribute
 	{
 		public readonly string[] Interfaces;
-		public ImplementsAttribute(string[] interfaces) { Interfaces = interfaces; }
+		public ImplementsAttribute(params string[] interfaces) { Interfaces = interfaces; }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -89,5 +89,13 @@ namespace IKVM.Attributes
 	public sealed class NameSigAttribute : Attribute
 	{
 		public NameSigAttribute(string name, string sig) { }
+	}
+
+	// On a Java annotation interface: names the .NET attribute class that carries it.
+	[AttributeUsage(AttributeTargets.Interface)]
+	public sealed class AnnotationAttributeAttribute : Attribute
+	{
+		public readonly string AttributeType;
+		public AnnotationAttributeAttribute(string attributeType) { AttributeType = attributeType; }
 	}
 }

@@ -1,0 +1,25 @@
+using System;
+using IKVM.Attributes;
+
+namespace oracle.jdbc.driver
+{
+	/// <summary>
+	/// Binds a boolean (1 or 0) as VARNUM: the length byte, then the number.
+	/// </summary>
+	internal class BooleanBinder : VarnumBinder
+	{
+		internal BooleanBinder()
+		{
+		}
+
+		[Throws(new string[] { "java.sql.SQLException" })]
+		internal override void bind(OraclePreparedStatement statement, int bindPosition, int rankInBuffer, int rank, byte[] bindBytes, char[] bindChars, short[] bindIndicators, int bytePitch, int charPitch, int byteOffset, int charOffset, int lengthOffset, int indicatorOffset, bool clearPriorBindValues)
+		{
+			int value = statement.parameterInt[rank][bindPosition];
+			int length = VarnumBinder.setLongInternal(bindBytes, byteOffset + 1, value != 0 ? 1L : 0L);
+			bindBytes[byteOffset] = (byte)length;
+			bindIndicators[indicatorOffset] = 0;
+			bindIndicators[lengthOffset] = (short)(length + 1);
+		}
+	}
+}

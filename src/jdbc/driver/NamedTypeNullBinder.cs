@@ -1,0 +1,24 @@
+using System;
+using IKVM.Attributes;
+
+namespace oracle.jdbc.driver
+{
+	/// <summary>Binds SQL NULL of a named type.</summary>
+	internal class NamedTypeNullBinder : NamedTypeBinder
+	{
+		internal NamedTypeNullBinder()
+		{
+		}
+
+		[Throws(new string[] { "java.sql.SQLException" })]
+		internal override void bind(OraclePreparedStatement statement, int bindPosition, int rankInBuffer, int rank, byte[] bindBytes, char[] bindChars, short[] bindIndicators, int bytePitch, int charPitch, int byteOffset, int charOffset, int lengthOffset, int indicatorOffset, bool clearPriorBindValues)
+		{
+			bindIndicators[indicatorOffset] = -1;
+		}
+
+		internal override Binder copyingBinder()
+		{
+			return this;
+		}
+	}
+}

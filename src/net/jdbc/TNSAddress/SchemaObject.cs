@@ -1,0 +1,28 @@
+namespace oracle.net.jdbc.TNSAddress
+{
+	/// <summary>
+	/// One node of a parsed connect descriptor. isA gives its kind: ADDR 0, ADDR_LIST 1, DESC 2,
+	/// DESC_LIST 3, ALIAS 4 (the codes SchemaObjectFactoryInterface.create takes).
+	/// </summary>
+	public interface SchemaObject
+	{
+		int isA();
+
+		string isA_String();
+
+		void initFromString(string str);
+
+		void initFromNVPair(oracle.net.jdbc.nl.NVPair nvp);
+
+		string toString();
+	}
+
+	public static class SchemaObject__Fields
+	{
+		public const int ADDR = 0;
+		public const int ADDR_LIST = 1;
+		public const int DESC = 2;
+		public const int DESC_LIST = 3;
+		public const int ALIAS = 4;
+	}
+}

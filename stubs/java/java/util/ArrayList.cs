@@ -1,0 +1,10 @@
+// Stand-in for the Java class library: java.util.ArrayList.
+namespace java.util
+{
+	public class ArrayList : ArrayBackedList
+	{
+		public ArrayList() { }
+		public ArrayList(int initialCapacity) : base(initialCapacity) { }
+		public ArrayList(Collection c) : base(c) { }
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the Java class library: java.util.Set.
+namespace java.util
+{
+	public interface Set : Collection
+	{
+	}
+}

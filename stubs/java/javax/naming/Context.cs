@@ -1,0 +1,10 @@
+// Stand-in for the Java runtime's javax.naming.Context interface.
+using java.sql;
+
+namespace javax.naming
+{
+	public interface Context
+	{
+		object lookup(string p0);
+	}
+}

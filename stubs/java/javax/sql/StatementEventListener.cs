@@ -1,0 +1,11 @@
+// Stand-in for the Java runtime's javax.sql.StatementEventListener interface.
+using java.sql;
+
+namespace javax.sql
+{
+	public interface StatementEventListener : java.util.EventListener
+	{
+		void statementClosed(StatementEvent p0);
+		void statementErrorOccurred(StatementEvent p0);
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Java runtime's javax.sql.XAConnection interface.
+using java.sql;
+
+namespace javax.sql
+{
+	public interface XAConnection : PooledConnection
+	{
+		javax.transaction.xa.XAResource getXAResource();
+	}
+}
