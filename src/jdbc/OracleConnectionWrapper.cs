@@ -975,31 +975,6 @@ namespace oracle.jdbc
 			return connection.createStruct(p0, p1);
 		}
 
-		public virtual void setSchema(string p0)
-		{
-			connection.setSchema(p0);
-		}
-
-		public virtual string getSchema()
-		{
-			return connection.getSchema();
-		}
-
-		public virtual void abort(global::java.util.concurrent.Executor p0)
-		{
-			connection.abort(p0);
-		}
-
-		public virtual void setNetworkTimeout(global::java.util.concurrent.Executor p0, int p1)
-		{
-			connection.setNetworkTimeout(p0, p1);
-		}
-
-		public virtual int getNetworkTimeout()
-		{
-			return connection.getNetworkTimeout();
-		}
-
 		public virtual object unwrap(global::java.lang.Class p0)
 		{
 			return connection.unwrap(p0);
@@ -1008,6 +983,36 @@ namespace oracle.jdbc
 		public virtual bool isWrapperFor(global::java.lang.Class p0)
 		{
 			return connection.isWrapperFor(p0);
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public virtual void setSchema(string schema)
+		{
+			throw new global::java.lang.AbstractMethodError("oracle.jdbc.OracleConnectionWrapper.setSchema(Ljava.lang.String;)V");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public virtual string getSchema()
+		{
+			throw new global::java.lang.AbstractMethodError("oracle.jdbc.OracleConnectionWrapper.getSchema()Ljava.lang.String;");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public virtual void abort(java.util.concurrent.Executor executor)
+		{
+			throw new global::java.lang.AbstractMethodError("oracle.jdbc.OracleConnectionWrapper.abort(Ljava.util.concurrent.Executor;)V");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public virtual void setNetworkTimeout(java.util.concurrent.Executor executor, int milliseconds)
+		{
+			throw new global::java.lang.AbstractMethodError("oracle.jdbc.OracleConnectionWrapper.setNetworkTimeout(Ljava.util.concurrent.Executor;I)V");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public virtual int getNetworkTimeout()
+		{
+			throw new global::java.lang.AbstractMethodError("oracle.jdbc.OracleConnectionWrapper.getNetworkTimeout()I");
 		}
 
 	}

@@ -485,6 +485,11 @@ namespace oracle.jdbc
 			return resultSet;
 		}
 
+		/// <summary>Static setup hook that subclasses run first; this class has none.</summary>
+		public static void kq()
+		{
+		}
+
 		// Field values mirror the matching java.sql.DatabaseMetaData constants. The connection
 		// kept is the physical one inside oc, and getConnection hands back its wrapper instead.
 		[MethodImpl(MethodImplOptions.NoInlining), Obsolete]

@@ -383,8 +383,8 @@ namespace oracle.jdbc
             }
 
             /// <summary>
-            /// Names the accessors use for the indicators: kt is UNAUTHORIZED, ks UNKNOWN and ku
-            /// NONE.
+            /// Names the accessors use for the indicators, in their order: ks is NONE, kt
+            /// UNAUTHORIZED and ku UNKNOWN.
             /// </summary>
             internal static OracleResultSet.AuthorizationIndicator kt
             {
@@ -392,11 +392,11 @@ namespace oracle.jdbc
             }
             internal static OracleResultSet.AuthorizationIndicator ks
             {
-                get { return UnknownIndicator; }
+                get { return NoneIndicator; }
             }
             internal static OracleResultSet.AuthorizationIndicator ku
             {
-                get { return NoneIndicator; }
+                get { return UnknownIndicator; }
             }
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             public static OracleResultSet.AuthorizationIndicator NONE

@@ -86,13 +86,18 @@ namespace oracle.jdbc
             }
 
             /// <summary>
-            /// Names the accessors use for the attributes: kx is ENABLED and ky UNKNOWN.
+            /// Names the accessors use for the attributes, in their order: kx is NONE, ky ENABLED
+            /// and kz UNKNOWN.
             /// </summary>
             internal static OracleResultSetMetaData.SecurityAttribute kx
             {
-                get { return EnabledAttribute; }
+                get { return NoneAttribute; }
             }
             internal static OracleResultSetMetaData.SecurityAttribute ky
+            {
+                get { return EnabledAttribute; }
+            }
+            internal static OracleResultSetMetaData.SecurityAttribute kz
             {
                 get { return UnknownAttribute; }
             }

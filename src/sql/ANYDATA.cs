@@ -12,9 +12,10 @@ namespace oracle.sql
 			this.opaque = opaque;
 		}
 
-		public virtual OPAQUE toOPAQUE()
+		/// <summary>The image of the value (the OPAQUE's image).</summary>
+		public virtual byte[] getBytes()
 		{
-			return opaque;
+			return opaque.toBytes();
 		}
 
 		public virtual Datum toDatum(java.sql.Connection c)

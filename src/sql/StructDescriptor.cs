@@ -61,11 +61,6 @@ namespace oracle.sql
 			}
 		}
 
-		public virtual string getJavaClassName()
-		{
-			return getJavaObjectClassName(connection, getSchemaName(), getTypeName());
-		}
-
 		public override int getTypeCode()
 		{
 			return 2002;
@@ -122,11 +117,6 @@ namespace oracle.sql
 				javaAttributeNames = names;
 			}
 			return javaAttributeNames[i];
-		}
-
-		public virtual java.sql.ResultSetMetaData getMetaData()
-		{
-			return connection.newStructMetaData(this);
 		}
 	}
 }

@@ -121,11 +121,6 @@ namespace oracle.sql
 
 		public abstract int getTypeCode();
 
-		public virtual oracle.jdbc.@internal.OracleConnection getInternalConnection()
-		{
-			return connection;
-		}
-
 		public virtual void setPhysicalConnectionOf(java.sql.Connection conn)
 		{
 			connection = conn == null ? null : ((oracle.jdbc.OracleConnection)conn).physicalConnectionWithin();

@@ -10,12 +10,12 @@ namespace oracle.jdbc.driver
 
 		private readonly long regid;
 
-		private readonly java.util.TreeSet tables;
+		private readonly java.util.ArrayList tables;
 
 		internal NTFDCNRegistration(int jdbcRegId, bool jdbcGetsNotification, string dbName, long regid, string userName, string clientHost, int clientTCPPort, java.util.Properties options, short databaseVersion) : base(jdbcRegId, DCN_NAMESPACE, jdbcGetsNotification, dbName, clientHost, clientTCPPort, options, userName, databaseVersion)
 		{
 			this.regid = regid;
-			tables = new java.util.TreeSet();
+			tables = new java.util.ArrayList();
 		}
 
 		public virtual int getRegistrationId()
@@ -36,7 +36,10 @@ namespace oracle.jdbc.driver
 			{
 				if (names[i] != null && java.lang.String.instancehelper_length(names[i]) > 0)
 				{
-					tables.add(names[i]);
+					if (!tables.contains(names[i]))
+					{
+						tables.add(names[i]);
+					}
 				}
 			}
 		}

@@ -56,7 +56,7 @@ namespace oracle.jdbc.driver
 		}
 
 		// Returns this, so errors raised by this class are reported against this connection.
-		protected internal override oracle.jdbc.@internal.OracleConnection getConnectionDuringExceptionHandling()
+		protected internal virtual oracle.jdbc.@internal.OracleConnection getConnectionDuringExceptionHandling()
 		{
 			return this;
 		}
@@ -639,6 +639,9 @@ namespace oracle.jdbc.driver
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public abstract bool isLobStreamPosStandardCompliant();
+
+		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
+		public abstract string getDatabaseTimeZone();
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public abstract long getCurrentSCN();

@@ -48,6 +48,16 @@ namespace oracle.jdbc.driver
 			totalSize = 0;
 		}
 
+		/// <summary>
+		/// Converts the characters of a reader (form of use e), at most d of them when d is
+		/// nonzero.
+		/// </summary>
+		public OracleConversionInputStream(DBConversion a, java.io.Reader r, int c, int d, short e):this(a, (java.io.InputStream)null, c, e)
+		{
+			reader = r;
+			maxSize = d;
+		}
+
 		// length is not predefined, therefore we might not need
 		// to convert all the data from the stream
 		public OracleConversionInputStream(DBConversion a, java.io.InputStream b, int c, short d):base(CHUNK_SIZE)

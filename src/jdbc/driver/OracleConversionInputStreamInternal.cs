@@ -17,6 +17,10 @@ namespace oracle.jdbc.driver
 		public OracleConversionInputStreamInternal(DBConversion a, java.io.InputStream b, int c, int d):base(a, b, c, d)
 		{
 		}
+
+		public OracleConversionInputStreamInternal(DBConversion a, java.io.Reader r, int c, int d, short e):base(a, r, c, d, e)
+		{
+		}
 		
 		/// <summary>  This method override  read(byte[],int,int)  to make sure it's resettable.
 		/// 

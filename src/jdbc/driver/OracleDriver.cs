@@ -42,7 +42,9 @@ namespace oracle.jdbc.driver
 
 		private static T4CDriverExtension thinExtension;
 
-		private static T2CDriverExtension ociExtension;
+		private static OracleDriverExtension ociExtension;
+
+		private const string T2C_EXTENSION_CLASS = "oracle.jdbc.driver.T2CDriverExtension";
 
 		/// <summary>The same Properties as ta, under the name the connection code reads.</summary>
 		internal static java.util.Properties defaultProperties
@@ -135,6 +137,11 @@ namespace oracle.jdbc.driver
 			return java.lang.String.instancehelper_substring(url, begin, end);
 		}
 
+		/// <summary>
+		/// The driver extension of a protocol: T4CDriverExtension for "thin"; for "oci" and
+		/// "oci8" the native-client extension, loaded by its class name so that the driver works
+		/// without the native-client part. Null for any other protocol.
+		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		internal virtual OracleDriverExtension getDriverExtension(string protocol)
 		{
@@ -150,7 +157,16 @@ namespace oracle.jdbc.driver
 			{
 				if (ociExtension == null)
 				{
-					ociExtension = new T2CDriverExtension();
+					try
+					{
+						ociExtension = (OracleDriverExtension)java.lang.Class.forName(T2C_EXTENSION_CLASS).newInstance();
+					}
+					catch (System.Exception ex)
+					{
+						java.sql.SQLException sqlEx = DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, ex);
+						sqlEx.fillInStackTrace();
+						throw sqlEx;
+					}
 				}
 				return ociExtension;
 			}

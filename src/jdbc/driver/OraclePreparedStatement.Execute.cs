@@ -203,6 +203,12 @@ namespace oracle.jdbc.driver
 				slideDownCurrentRow(rows);
 				currentRank = 0;
 			}
+			if (userRsetType != 1 && sqlKind.isSELECT())
+			{
+				// a scrollable or updatable query reads through the result set built over it
+				currentResultSet = new OracleResultSetImpl(connection, this);
+				scrollRset = ResultSetUtil.createScrollResultSet(this, currentResultSet, realRsetType);
+			}
 			if (oracleBatch && connection.accumulateBatchResult)
 			{
 				validRows += prematureBatchCount;

@@ -318,7 +318,7 @@ namespace oracle.jdbc.driver
 					{
 						nextStream.close();
 					}
-					catch (java.lang.Exception ex)
+					catch (System.Exception ex)
 					{
 						java.io.IOException ioe = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.None);
 						if (ioe == null)
@@ -408,6 +408,15 @@ namespace oracle.jdbc.driver
 				connection.registerHeartbeat();
 				connection.needLine();
 				open();
+				// a result set that updates or refreshes its rows finds them again by ROWID, which
+				// the query then returns first
+				if (sqlKind.isSELECT() && !sqlObject.includeRowid && ResultSetUtil.needIdentifier(realRsetType))
+				{
+					sqlObject.includeRowid = true;
+					needToParse = true;
+					needToPrepareDefineBuffer = true;
+					accessors = null;
+				}
 				rowsProcessed = 0;
 				validRows = 0;
 				currentRow = -1;
@@ -441,12 +450,12 @@ namespace oracle.jdbc.driver
 						connection.getTimeout().cancelTimeout();
 					}
 				}
-				if (sqlKind.isSELECT() && validRows < rowPrefetchInLastFetch || sqlKind.isPlsqlOrCall() || sqlKind.isDML() || sqlKind.isOTHER())
+				if (!sqlKind.isSELECT())
 				{
 					gotLastBatch = true;
 				}
 			}
-			catch (java.lang.Exception ex)
+			catch (System.Exception ex)
 			{
 				java.sql.SQLException sqlEx = ByteCodeHelper.MapException<java.sql.SQLException>(ex, ByteCodeHelper.MapFlags.None);
 				if (sqlEx != null)
@@ -504,11 +513,11 @@ namespace oracle.jdbc.driver
 					executeForRows(true);
 				}
 			}
+			checkValidRowsStatus();
 			if (validRows < 0)
 			{
 				validRows = 0;
 			}
-			checkValidRowsStatus();
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]
@@ -516,8 +525,9 @@ namespace oracle.jdbc.driver
 		{
 			if (validRows == -2)
 			{
+				// a row whose LONG column is still coming: it is the one row of this fetch, and
+				// more may follow
 				validRows = 1;
-				gotLastBatch = true;
 			}
 			else if (validRows < rowPrefetchInLastFetch || rowPrefetchInLastFetch == -1 && validRows < rowPrefetch)
 			{
@@ -597,7 +607,9 @@ namespace oracle.jdbc.driver
 				acc.rowSpaceIndicator = defineIndicators;
 				acc.rowSpaceMetaData = metaData;
 			}
-			if (oldBytes != null && oldBytes != defineBytes || oldChars != null && oldChars != defineChars)
+			// the last row of the previous fetch stays readable (rows repeated by the server refer
+			// to it), so it moves to the new buffers
+			if (rowPrefetchInLastFetch > 0 && (oldBytes != null && oldBytes != defineBytes || oldChars != null && oldChars != defineChars))
 			{
 				saveDefineBuffersIfRequired(oldChars, oldBytes, oldIndicators, oldIndicators != null && oldIndicators != defineIndicators);
 			}
@@ -947,7 +959,7 @@ namespace oracle.jdbc.driver
 						updateCounts[done] = sqlKind.isPlsqlOrCall() || sqlKind.isOTHER() ? -2 : validRows;
 					}
 				}
-				catch (java.lang.Exception ex)
+				catch (System.Exception ex)
 				{
 					java.sql.SQLException sqlEx = ByteCodeHelper.MapException<java.sql.SQLException>(ex, ByteCodeHelper.MapFlags.None);
 					if (sqlEx == null)
@@ -1217,7 +1229,7 @@ namespace oracle.jdbc.driver
 					{
 						nextStream.close();
 					}
-					catch (java.lang.Exception ex)
+					catch (System.Exception ex)
 					{
 						java.io.IOException ioe = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.None);
 						if (ioe == null)
@@ -1248,7 +1260,7 @@ namespace oracle.jdbc.driver
 				{
 					nextStream.close();
 				}
-				catch (java.lang.Exception ex)
+				catch (System.Exception ex)
 				{
 					java.io.IOException ioe = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.None);
 					if (ioe == null)
@@ -1865,7 +1877,10 @@ namespace oracle.jdbc.driver
 				case 92:
 					return 12;
 				case 93:
+				case -100:
 					return 180;
+				case -14:
+					return 998;
 				case -101:
 					return 181;
 				case -102:

@@ -428,7 +428,7 @@ namespace oracle.jdbc.driver
 							int num3 = (sbyte)bytes[num2];
 							byte[] array3 = new byte[num3];
 							System.Array.Copy(bytes, num2 + 1, array3, 0, num3);
-							array2[j] = NUMBER.toBigDecimal(array3);
+							array2[j] = oracle.sql.NUMBER.toBigDecimal(array3);
 						}
 						num2 += elementMaxLen;
 					}

@@ -455,5 +455,258 @@ namespace oracle.jdbc.driver
 			ex.fillInStackTrace();
 			throw ex;
 		}
+
+		// ---- descriptors, session and the members this connection family does not serve -----
+
+		public override void putDescriptor(string sqlName, object descriptor)
+		{
+			if (sqlName != null && descriptor != null)
+			{
+				if (descriptorCacheStack[dci] == null)
+				{
+					descriptorCacheStack[dci] = new java.util.Hashtable(10);
+				}
+				descriptorCacheStack[dci].put(sqlName, descriptor);
+			}
+		}
+
+		public override void putDescriptor(byte[] oid, object descriptor)
+		{
+			if (oid != null && descriptor != null)
+			{
+				if (descriptorCacheStack[dci] == null)
+				{
+					descriptorCacheStack[dci] = new java.util.Hashtable(10);
+				}
+				descriptorCacheStack[dci].put(new ByteArrayKey(oid), descriptor);
+			}
+		}
+
+		public override oracle.jdbc.@internal.OracleConnection getPhysicalConnection()
+		{
+			return this;
+		}
+
+		public override java.util.Properties getServerSessionInfo()
+		{
+			return sessionProperties;
+		}
+
+		public override bool isConnectionSocketKeepAlive()
+		{
+			return keepAlive;
+		}
+
+		public override void addXSEventListener(oracle.jdbc.@internal.XSEventListener listener)
+		{
+			addXSEventListener(listener, null);
+		}
+
+		public override void addXSEventListener(oracle.jdbc.@internal.XSEventListener listener, java.util.concurrent.Executor executor)
+		{
+			java.sql.SQLException ex = DatabaseError.createUnsupportedFeatureSqlException("addXSEventListener");
+			ex.fillInStackTrace();
+			throw ex;
+		}
+
+		public override void removeXSEventListener(oracle.jdbc.@internal.XSEventListener listener)
+		{
+			java.sql.SQLException ex = DatabaseError.createUnsupportedFeatureSqlException("removeXSEventListener");
+			ex.fillInStackTrace();
+			throw ex;
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public override void setSchema(string schema)
+		{
+			throw new java.lang.AbstractMethodError("oracle.jdbc.driver.OracleConnection.setSchema(Ljava.lang.String;)V");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public override string getSchema()
+		{
+			throw new java.lang.AbstractMethodError("oracle.jdbc.driver.OracleConnection.getSchema()Ljava.lang.String;");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public override void abort(java.util.concurrent.Executor executor)
+		{
+			throw new java.lang.AbstractMethodError("oracle.jdbc.driver.OracleConnection.abort(Ljava.util.concurrent.Executor;)V");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public override void setNetworkTimeout(java.util.concurrent.Executor executor, int milliseconds)
+		{
+			throw new java.lang.AbstractMethodError("oracle.jdbc.driver.OracleConnection.setNetworkTimeout(Ljava.util.concurrent.Executor;I)V");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public override int getNetworkTimeout()
+		{
+			throw new java.lang.AbstractMethodError("oracle.jdbc.driver.OracleConnection.getNetworkTimeout()I");
+		}
+
+		// ---- helpers the generated code calls --------------------------------------------
+
+		/// <summary>Set false once the connection is closed.</summary>
+		internal bool vp = true;
+
+		/// <summary>Static setup hook that subclasses run first; the static constructor does the work.</summary>
+		public static void wb()
+		{
+		}
+
+		/// <summary>Stores the result of a ping run on another thread.</summary>
+		internal static int wc(PhysicalConnection connection, int result)
+		{
+			connection.pingResult = result;
+			return result;
+		}
+
+		private sealed class PhysicalConnectionCallerID : ikvm.@internal.CallerID
+		{
+		}
+
+		private static ikvm.@internal.CallerID callerID;
+
+		/// <summary>The caller identity of this class for class loading by name.</summary>
+		internal static ikvm.@internal.CallerID we()
+		{
+			if (callerID == null)
+			{
+				callerID = new PhysicalConnectionCallerID();
+			}
+			return callerID;
+		}
+
+		// ---- the pooled-connection life cycle --------------------------------------------
+
+		/// <summary>Closes what the last user of a pooled connection left open, keeping the connection.</summary>
+		internal virtual void cleanupAndClose()
+		{
+			closeStatements(false);
+			sqlWarning = null;
+		}
+
+		/// <summary>Detaches the logical connection that was handed out over this connection.</summary>
+		internal virtual void closeLogicalConnection()
+		{
+			logicalConnectionAttached = null;
+		}
+
+		// ---- the secret store (wallet) of the client, through its library when present -----
+
+		private const string WALLET_CLASS = "oracle.security.pki.OracleWallet";
+
+		private static object invokeWallet(object target, string method, java.lang.Class[] types, object[] args)
+		{
+			return java.lang.Object.instancehelper_getClass(target).getMethod(method, types).invoke(target, args);
+		}
+
+		/// <summary>A new wallet of the client's wallet library; NoClassDefFoundError when the library is not installed.</summary>
+		private static object createWallet()
+		{
+			try
+			{
+				return java.lang.Class.forName(WALLET_CLASS, we()).newInstance(we());
+			}
+			catch (java.lang.ClassNotFoundException)
+			{
+				throw new java.lang.NoClassDefFoundError(WALLET_CLASS.Replace('.', '/'));
+			}
+		}
+
+		private static bool walletExists(object wallet, string location)
+		{
+			return ((java.lang.Boolean)invokeWallet(wallet, "exists", new java.lang.Class[] { ikvm.@internal.ClassLiteral<string>.Value }, new object[] { location })).booleanValue();
+		}
+
+		private static void openWallet(object wallet, string location, char[] password)
+		{
+			invokeWallet(wallet, "open", new java.lang.Class[] { ikvm.@internal.ClassLiteral<string>.Value, ikvm.@internal.ClassLiteral<char[]>.Value }, new object[] { location, password });
+		}
+
+		private static object getSecretStore(object wallet)
+		{
+			return invokeWallet(wallet, "getSecretStore", new java.lang.Class[0], new object[0]);
+		}
+
+		private static bool containsSecret(object secretStore, string alias)
+		{
+			return ((java.lang.Boolean)invokeWallet(secretStore, "containsAlias", new java.lang.Class[] { ikvm.@internal.ClassLiteral<string>.Value }, new object[] { alias })).booleanValue();
+		}
+
+		private static char[] getSecret(object secretStore, string alias)
+		{
+			return (char[])invokeWallet(secretStore, "getSecret", new java.lang.Class[] { ikvm.@internal.ClassLiteral<string>.Value }, new object[] { alias });
+		}
+
+		private static java.util.Enumeration listSecretAliases(object secretStore)
+		{
+			return (java.util.Enumeration)invokeWallet(secretStore, "internalAliases", new java.lang.Class[0], new object[0]);
+		}
+
+		// ---- XMLType, made by name: the class belongs to the XML database library ---------
+
+		private static System.Type xmlType()
+		{
+			return typeof(PhysicalConnection).Assembly.GetType("oracle.xdb.XMLType");
+		}
+
+		/// <summary>The handle of the XMLType class; an empty handle when the class is not present.</summary>
+		private static System.RuntimeTypeHandle getXmlTypeClassHandle()
+		{
+			System.Type type = xmlType();
+			return type == null ? default(System.RuntimeTypeHandle) : type.TypeHandle;
+		}
+
+		private static object newXmlType(PhysicalConnection connection, object value)
+		{
+			return System.Activator.CreateInstance(xmlType(), new object[] { connection, value });
+		}
+
+		/// <summary>
+		/// Reads the instance name, server host, service name and database name of the session
+		/// from the server into props, for fast connection failover.
+		/// </summary>
+		internal virtual void queryFCFProperties(java.util.Properties props)
+		{
+			java.sql.Statement statement = null;
+			java.sql.ResultSet rs = null;
+			try
+			{
+				statement = createStatement();
+				rs = statement.executeQuery("SELECT SYS_CONTEXT('USERENV', 'INSTANCE_NAME'), SYS_CONTEXT('USERENV', 'SERVER_HOST'), SYS_CONTEXT('USERENV', 'SERVICE_NAME'), SYS_CONTEXT('USERENV', 'DB_UNIQUE_NAME') FROM DUAL");
+				if (rs.next())
+				{
+					string[] keys = new string[] { INSTANCE_NAME, SERVER_HOST, SERVICE_NAME, DATABASE_NAME };
+					for (int i = 0; i < keys.Length; i++)
+					{
+						string value = rs.getString(i + 1);
+						if (value != null)
+						{
+							props.put(keys[i], java.lang.String.instancehelper_trim(value));
+						}
+					}
+				}
+			}
+			finally
+			{
+				if (rs != null)
+				{
+					rs.close();
+				}
+				if (statement != null)
+				{
+					statement.close();
+				}
+			}
+		}
+
+		/// <summary>Milliseconds between checks of the statement timeout thread (property oracle.jdbc.TimeoutPollInterval, default 1000).</summary>
+		internal static string getSystemPropertyPollInterval()
+		{
+			return getSystemProperty("oracle.jdbc.TimeoutPollInterval", "1000");
+		}
 	}
 }

@@ -114,7 +114,7 @@ namespace oracle.jdbc.driver
             }
             // Options jr and js together, or jt and ju together, form a contradictory pair and are
             // rejected before any server call.
-            if ((commitFlags & oracle.jdbc.OracleConnection.CommitOption.jr.getCode()) != 0 && (commitFlags & oracle.jdbc.OracleConnection.CommitOption.js.getCode()) != 0 || (commitFlags & oracle.jdbc.OracleConnection.CommitOption.jt.getCode()) != 0 && (commitFlags & oracle.jdbc.OracleConnection.CommitOption.ju.getCode()) != 0)
+            if ((commitFlags & oracle.jdbc.OracleConnection.CommitOption.WRITEBATCH.getCode()) != 0 && (commitFlags & oracle.jdbc.OracleConnection.CommitOption.WRITEIMMED.getCode()) != 0 || (commitFlags & oracle.jdbc.OracleConnection.CommitOption.WAIT.getCode()) != 0 && (commitFlags & oracle.jdbc.OracleConnection.CommitOption.NOWAIT.getCode()) != 0)
             {
                 SQLException e2 = DatabaseError.createSqlException(this.getConnectionDuringExceptionHandling(), 191);
                 Throwable.instancehelper_fillInStackTrace(e2);

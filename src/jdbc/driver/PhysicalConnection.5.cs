@@ -50,7 +50,7 @@ namespace oracle.jdbc.driver {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override short getJdbcCsId() {
             if (conversion == null) {
-                oracle.jdbc.driver.OracleConnection connection = this.getConnectionDuringExceptionHandling();
+                oracle.jdbc.@internal.OracleConnection connection = this.getConnectionDuringExceptionHandling();
                 java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(connection, 65);
                 java.lang.Throwable.instancehelper_fillInStackTrace(e);
                 throw e;
@@ -384,12 +384,12 @@ namespace oracle.jdbc.driver {
                 // failure raises an error regardless of the property.
                 localHost = props.getProperty("NTF_LOCAL_HOST", java.net.InetAddress.getLocalHost().getHostAddress());
             } catch (java.lang.SecurityException) {
-                oracle.jdbc.driver.OracleConnection con2 = this.getConnectionDuringExceptionHandling();
+                oracle.jdbc.@internal.OracleConnection con2 = this.getConnectionDuringExceptionHandling();
                 java.sql.SQLException e2 = oracle.jdbc.driver.DatabaseError.createSqlException(con2, 241);
                 java.lang.Throwable.instancehelper_fillInStackTrace(e2);
                 throw e2;
             } catch (java.net.UnknownHostException) {
-                oracle.jdbc.driver.OracleConnection con1 = this.getConnectionDuringExceptionHandling();
+                oracle.jdbc.@internal.OracleConnection con1 = this.getConnectionDuringExceptionHandling();
                 java.sql.SQLException e1 = oracle.jdbc.driver.DatabaseError.createSqlException(con1, 240);
                 java.lang.Throwable.instancehelper_fillInStackTrace(e1);
                 throw e1;
@@ -405,13 +405,13 @@ namespace oracle.jdbc.driver {
                 // A missing port defaults to 0; negative or non-numeric values raise error 242.
                 localTcpPort = java.lang.Integer.parseInt(props.getProperty("NTF_LOCAL_TCP_PORT", "0"));
                 if (localTcpPort < 0) {
-                    oracle.jdbc.driver.OracleConnection connection = this.getConnectionDuringExceptionHandling();
+                    oracle.jdbc.@internal.OracleConnection connection = this.getConnectionDuringExceptionHandling();
                     java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(connection, 242);
                     java.lang.Throwable.instancehelper_fillInStackTrace(e);
                     throw e;
                 }
             } catch (java.lang.NumberFormatException) {
-                oracle.jdbc.driver.OracleConnection connection = this.getConnectionDuringExceptionHandling();
+                oracle.jdbc.@internal.OracleConnection connection = this.getConnectionDuringExceptionHandling();
                 java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(connection, 242);
                 java.lang.Throwable.instancehelper_fillInStackTrace(e);
                 throw e;
@@ -441,7 +441,7 @@ namespace oracle.jdbc.driver {
                 // A missing timeout defaults to 0; negative values are not rejected here.
                 timeout = java.lang.Integer.parseInt(props.getProperty("NTF_TIMEOUT", "0"));
             } catch (java.lang.NumberFormatException) {
-                oracle.jdbc.driver.OracleConnection connection = this.getConnectionDuringExceptionHandling();
+                oracle.jdbc.@internal.OracleConnection connection = this.getConnectionDuringExceptionHandling();
                 java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(connection, 243);
                 java.lang.Throwable.instancehelper_fillInStackTrace(e);
                 throw e;

@@ -565,7 +565,7 @@ namespace oracle.jdbc.driver
 			}
 			catch (SQLException)
 			{
-				text = new StringBuilder().append(this.svptPrefix).append(savepoint.getSavepointId()).toString();
+				text = new StringBuilder().append(svptPrefix).append(savepoint.getSavepointId()).toString();
 			}
 			// The savepoint name is appended into the SQL text as is, without quoting.
 			this.savepointStatement.executeUpdate(new StringBuilder().append("ROLLBACK TO ").append(text).toString());

@@ -405,7 +405,7 @@ namespace oracle.jdbc.driver
             try
             {
                 pingResult = -2;
-                java.lang.Thread thread = new java.lang.Thread(new am(this));
+                java.lang.Thread thread = new java.lang.Thread(new PingDatabaseRunnable(this));
                 thread.start();
                 thread.join((long)(timeout * 1000));
                 return pingResult;

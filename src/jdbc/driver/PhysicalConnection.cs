@@ -316,8 +316,6 @@ namespace oracle.jdbc.driver {
         [ThrowsAttribute(new global::System.String[] { "java.sql.SQLException" })]
         public abstract global::oracle.sql.CLOB createTemporaryClob(global::java.sql.Connection connection, global::System.Boolean cache, global::System.Int32 duration, global::System.Int16 form);
 
-        [ThrowsAttribute(new global::System.String[] { "java.sql.SQLException" })]
-        public abstract override void getPropertyForPooledConnection(global::oracle.jdbc.pool.OraclePooledConnection pooledConnection);
 
         [ThrowsAttribute(new global::System.String[] { "java.sql.SQLException" })]
         internal abstract void open(global::oracle.jdbc.driver.OracleStatement statement);

@@ -15,15 +15,14 @@ namespace oracle.jdbc.driver
 		[Throws(new string[] { "java.sql.SQLException" })]
 		internal RowidAccessor(OracleStatement stmt, int maxLen, short form, int externalType, bool forBind)
 		{
-			init(stmt, 104, 9, form, forBind);
-			defineType = 104;
+			init(stmt, 104, 104, form, forBind);
 			initForDataAccess(externalType, maxLen, null);
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		internal RowidAccessor(OracleStatement stmt, int maxLen, bool nullable, int flags, int precision, int scale, int contflag, int totalElems, short form)
 		{
-			init(stmt, 104, 9, form, false);
+			init(stmt, 104, 104, form, false);
 			initForDescribe(104, maxLen, nullable, flags, precision, scale, contflag, totalElems, form, null);
 			initForDataAccess(0, maxLen, null);
 		}

@@ -2,7 +2,6 @@ namespace oracle.jdbc.driver
 {
 	using System;
 	using System.Runtime.CompilerServices;
-	[IKVM.Attributes.ImplementsAttribute(new string[] { "oracle.sql.BfileDBAccess", "oracle.sql.BlobDBAccess", "oracle.sql.ClobDBAccess" })]
 	public partial class T2CConnection:oracle.jdbc.driver.PhysicalConnection, oracle.sql.BfileDBAccess, oracle.sql.BlobDBAccess, oracle.sql.ClobDBAccess
 	{
 		// Blob/Clob/BFile access
@@ -379,7 +378,7 @@ namespace oracle.jdbc.driver
 		
 		// Open a cursor for this connection
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void  open(OracleStatement os)
+		internal override void  open(OracleStatement os)
 		{
 			// The SQL text is encoded with the default String.getBytes, not with the connection's
 			// conversion.

@@ -12,6 +12,14 @@ namespace oracle.jdbc.driver {
         private static string _Copyright_2007_Oracle_All_Rights_Reserved_;
         
         public const bool TRACE = false;
+
+        [Throws(new string[] { "java.sql.SQLException" })]
+        internal T2CResultSetAccessor(OracleStatement stmt, int maxLen, short form, int externalTypeCode, bool forBind) : base(stmt, maxLen, form, externalTypeCode, forBind) {
+        }
+
+        [Throws(new string[] { "java.sql.SQLException" })]
+        internal T2CResultSetAccessor(OracleStatement stmt, int maxLen, bool nullable, int flags, int precision, int scale, int contflag, int totalElements, short form) : base(stmt, maxLen, nullable, flags, precision, scale, contflag, totalElements, form) {
+        }
         
         [HideFromJava]
         static T2CResultSetAccessor() {

@@ -75,7 +75,7 @@ namespace oracle.jdbc.driver
 		internal override void marshal()
 		{
 			this.meg.marshalUB1(7);
-			this.meg.marshalSWORD((long) this.cursor_id);
+			this.meg.marshalSWORD(this.cursor_id);
 			bool isEmpty = this.sqltext.Length == 0;
 			// An empty SQL text goes as a null pointer, and its length of 0 still follows.
 			if (isEmpty)
@@ -86,7 +86,7 @@ namespace oracle.jdbc.driver
 			{
 				this.meg.marshalPTR();
 			}
-			this.meg.marshalSB4((long) this.sqltext.Length);
+			this.meg.marshalSB4(this.sqltext.Length);
 			this.meg.marshalUB4(2L);
 			this.meg.marshalO2U(true);
 			this.meg.marshalO2U(true);

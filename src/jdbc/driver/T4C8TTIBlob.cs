@@ -38,7 +38,7 @@ namespace oracle.jdbc.driver
 			this.characterSet = 1;
 			this.destinationOffset = 113L;
 			// The duration travels in both the destination length and the amount fields.
-			this.destinationLength = (long)duration;
+			this.destinationLength = duration;
 			this.lobamt = (long)duration;
 			this.sendLobamt = true;
 			this.nullO2U = true;

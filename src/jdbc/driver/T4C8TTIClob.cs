@@ -49,7 +49,7 @@ namespace oracle.jdbc.driver
 				this.sourceOffset = 2L;
 			}
 			this.destinationOffset = 112L;
-			this.destinationLength = (long)duration;
+			this.destinationLength = duration;
 			this.lobamt = (long)duration;
 			this.sendLobamt = true;
 			this.nullO2U = true;
@@ -64,7 +64,7 @@ namespace oracle.jdbc.driver
 			{
 				charSetId = this.meg.conv.getNCharSetId();
 			}
-			this.characterSet = charSetId;
+			this.characterSet = (short)charSetId;
 			bool supportsScn = (long)this.connection.versionNumber >= 9000L;
 			if (supportsScn)
 			{

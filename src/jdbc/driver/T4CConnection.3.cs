@@ -139,7 +139,7 @@ namespace oracle.jdbc.driver
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 		"java.sql.SQLException"})]
-		public override void open(global::oracle.jdbc.driver.OracleStatement statement)
+		internal override void open(global::oracle.jdbc.driver.OracleStatement statement)
 		{
 			assertLoggedOn("T4CConnection.open");
 			// Cursor id 0 marks the statement as having no server cursor yet; no network call is
@@ -342,7 +342,7 @@ namespace oracle.jdbc.driver
 				{
 					options = 8;
 				}
-				else if (mode == global::oracle.jdbc.OracleConnection.DatabaseShutdownMode.NORMAL.getMode())
+				else if (mode == global::oracle.jdbc.OracleConnection.DatabaseShutdownMode.FINAL.getMode())
 				{
 					options = 64;
 				}

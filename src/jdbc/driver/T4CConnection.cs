@@ -156,7 +156,7 @@ namespace oracle.jdbc.driver
 					// A listener that has an executor is called asynchronously through it. One
 					// without an executor is called inline on this thread, so a slow listener
 					// delays the listeners after it.
-					executor.execute(new ap(this, listener, ntfxsEvent));
+					executor.execute(new XSEventNotifier(this, listener, ntfxsEvent));
 				}
 				else
 				{
@@ -359,7 +359,7 @@ namespace oracle.jdbc.driver
 			if (cursorToCloseOffset == cursorToClose.Length)
 			{
 				int[] array = new int[cursorToClose.Length * 2];
-				Array.Copy(cursorToClose, 0, array, 0, cursorToClose.Length);
+				System.Array.Copy(cursorToClose, 0, array, 0, cursorToClose.Length);
 				cursorToClose = array;
 			}
 			cursorToClose[cursorToCloseOffset++] = cursor;

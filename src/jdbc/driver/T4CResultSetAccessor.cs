@@ -106,6 +106,8 @@ namespace oracle.jdbc.driver
             }
             newstmt[lastRowProcessed] = statement.connection.RefCursorBytesToStatement(empty, (OracleStatement)statement);
             newstmt[lastRowProcessed].needToSendOalToFetch = true;
+            // the cursor's rows are fetched as a query's
+            newstmt[lastRowProcessed].sqlKind = oracle.jdbc.@internal.OracleStatement.SqlKind.SELECT;
 
             T4CTTIdcb idcb = new T4CTTIdcb((T4CConnection)statement.connection);
 

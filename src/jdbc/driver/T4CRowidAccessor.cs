@@ -128,6 +128,12 @@ namespace oracle.jdbc.driver
 			return text;
 		}
 
+		/// <summary>The text of the row id whose parts (object, file, block, slot) are given.</summary>
+		internal static byte[] rowidToString(long[] parts)
+		{
+			return rowidToString(parts[0], (int)parts[1], parts[2], (int)parts[3]);
+		}
+
 		/// <summary>Writes value as digits of the row id alphabet, most significant first.</summary>
 		internal static int kgrd42b(byte[] text, long value, int digits, int offset)
 		{

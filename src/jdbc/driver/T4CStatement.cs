@@ -2,6 +2,11 @@ using System;
 
 namespace oracle.jdbc.driver
 {
+	/// <summary>
+	/// The thin protocol's plain statement: the round trips of OracleStatement (parse, execute,
+	/// describe, fetch, close) as OALL8 and describe messages on the connection, the same way
+	/// T4CPreparedStatement makes them for a prepared statement.
+	/// </summary>
 	internal class T4CStatement : OracleStatement
 	{
 		internal static byte[] EMPTY_BYTE = new byte[0];

@@ -36,8 +36,8 @@ namespace oracle.jdbc.driver
 
 		internal const byte TTIBVC = 21;
 
-		/// <summary>The row count of a reply header is sent as two UB2 halves; the high half counts in units of this.</summary>
-		internal const int TTIEOCETS = 65536;
+		/// <summary>Length of the version text buffer; also the unit of the iteration number in reply headers.</summary>
+		internal const int TTIEOCETS = 256;
 
 		/// <summary>Largest error message buffer.</summary>
 		internal const int TTIEOCFCP = 2048;

@@ -528,17 +528,17 @@ namespace oracle.jdbc.driver
 				paramArrayOfAccessor[paramInt].internalOtype = null;
 			}
 			paramArrayOfAccessor[paramInt].columnName = paramString;
-			paramArrayOfAccessor[paramInt].securityAttribute = oracle.jdbc.OracleResultSetMetaData.SecurityAttribute.kx;
+			paramArrayOfAccessor[paramInt].securityAttribute = oracle.jdbc.OracleResultSetMetaData.SecurityAttribute.NONE;
 			
 			// Bit 0x1 takes precedence over bit 0x2. With neither bit set, the default attribute
 			// assigned above stays.
 			if ((paramT4C8TTIuds.udsflg & 0x1) != 0)
 			{
-				paramArrayOfAccessor[paramInt].securityAttribute = oracle.jdbc.OracleResultSetMetaData.SecurityAttribute.ky;
+				paramArrayOfAccessor[paramInt].securityAttribute = oracle.jdbc.OracleResultSetMetaData.SecurityAttribute.ENABLED;
 			}
 			else if ((paramT4C8TTIuds.udsflg & 0x2) != 0)
 			{
-				paramArrayOfAccessor[paramInt].securityAttribute = oracle.jdbc.OracleResultSetMetaData.SecurityAttribute.kz;
+				paramArrayOfAccessor[paramInt].securityAttribute = oracle.jdbc.OracleResultSetMetaData.SecurityAttribute.UNKNOWN;
 			}
 			
 			// The original byte length is tested here, not the adjusted limit k.

@@ -156,7 +156,7 @@ namespace oracle.jdbc.driver
 						if (accessors[i].statement.statementType != 2 && !accessors[i].statement.sqlKind.isPlsqlOrCall())
 						{
 							index = accessors[i].metaDataIndex + accessors[i].lastRowProcessed * 1;
-							if (accessors[i].securityAttribute == OracleResultSetMetaData.SecurityAttribute.enabled)
+							if (accessors[i].securityAttribute == oracle.jdbc.OracleResultSetMetaData.SecurityAttribute.ENABLED)
 							{
 								value = this.meg.unmarshalUB1();
 							}

@@ -1,6 +1,5 @@
 namespace oracle.jdbc.driver
 {
-	using OracleConnection = oracle.jdbc.@internal.OracleConnection;
 	using SQLException = java.sql.SQLException;
 	
 	/// <summary>
@@ -186,7 +185,7 @@ namespace oracle.jdbc.driver
 			return this.serverConversion;
 		}
 		
-		protected internal virtual OracleConnection getConnectionDuringExceptionHandling()
+		protected internal virtual oracle.jdbc.@internal.OracleConnection getConnectionDuringExceptionHandling()
 		{
 			return null;
 		}

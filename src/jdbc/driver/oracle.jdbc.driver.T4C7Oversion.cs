@@ -137,7 +137,7 @@ namespace oracle.jdbc.driver
 			// The request is four fields: a flag, the buffer length from TTIEOCETS, and two more
 			// flags. The server expects them in this order.
 			this.meg.marshalO2U(true);
-			this.meg.marshalSWORD(this.TTIEOCETS);
+			this.meg.marshalSWORD(TTIEOCETS);
 			this.meg.marshalO2U(true);
 			this.meg.marshalO2U(true);
 		}

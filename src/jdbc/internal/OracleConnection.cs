@@ -383,6 +383,8 @@ namespace oracle.jdbc.@internal
             internal static OracleConnection.InstanceProperty asmVolumeSupported;
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             internal static OracleConnection.InstanceProperty instanceType;
+            internal static OracleConnection.InstanceProperty accumulativeBatchingBufferSize;
+            internal static OracleConnection.InstanceProperty accumulativeBatchingBufferUsed;
             [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
             private static OracleConnection.InstanceProperty[] enumValues;
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -416,10 +418,14 @@ namespace oracle.jdbc.@internal
                 // views are used to identify the same constant.
                 asmVolumeSupported = new OracleConnection.InstanceProperty("ASM_VOLUME_SUPPORTED", 0);
                 instanceType = new OracleConnection.InstanceProperty("INSTANCE_TYPE", 1);
+                accumulativeBatchingBufferSize = new OracleConnection.InstanceProperty("ACCUMULATIVE_BATCHING_BUFFER_SIZE", 2);
+                accumulativeBatchingBufferUsed = new OracleConnection.InstanceProperty("ACCUMULATIVE_BATCHING_BUFFER_USED", 3);
                 enumValues = new OracleConnection.InstanceProperty[]
                 {
                     asmVolumeSupported,
-                    instanceType
+                    instanceType,
+                    accumulativeBatchingBufferSize,
+                    accumulativeBatchingBufferUsed
                 };
             }
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -442,6 +448,22 @@ namespace oracle.jdbc.@internal
                     return instanceType;
                 }
             }
+            public static OracleConnection.InstanceProperty ACCUMULATIVE_BATCHING_BUFFER_SIZE
+            {
+                [HideFromJava]
+                get
+                {
+                    return accumulativeBatchingBufferSize;
+                }
+            }
+            public static OracleConnection.InstanceProperty ACCUMULATIVE_BATCHING_BUFFER_USED
+            {
+                [HideFromJava]
+                get
+                {
+                    return accumulativeBatchingBufferUsed;
+                }
+            }
             [Serializable]
             [HideFromJava]
             public enum __Enum : int
@@ -451,6 +473,8 @@ namespace oracle.jdbc.@internal
                 /// </summary>
                 ASM_VOLUME_SUPPORTED = 0,
                 INSTANCE_TYPE = 1,
+                ACCUMULATIVE_BATCHING_BUFFER_SIZE = 2,
+                ACCUMULATIVE_BATCHING_BUFFER_USED = 3,
             }
         }
 

@@ -224,7 +224,7 @@ namespace oracle.jdbc.@internal
 				uninitializedKind = new global::oracle.jdbc.@internal.OracleStatement.SqlKind("UNINITIALIZED", 10, false, false, false, false);
 				// Array order must equal ordinal order, because values() exposes it as the ordinal
 				// sequence.
-				allKinds = new global::oracle.jdbc.@internal.OracleStatement.SqlKind[] { selectKind, deleteKind, insertKind, mergeKind, updateKind, plsqlBlockKind, callBlockKind, selectForUpdateKind, alterSessionKind, otherKind, uninitializedKind };
+				allKinds = new global::oracle.jdbc.@internal.OracleStatement.SqlKind[] { selectKind, deleteKind, insertKind, mergeKind, updateKind, plsqlBlockKind, callBlockKind, selectForUpdateKind, alterSessionKind, otherKind, uninitializedKind, plsqlWithReturningKind, refCursorKind };
 			}
 
 			[Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -388,6 +388,18 @@ namespace oracle.jdbc.@internal
 					return global::oracle.jdbc.@internal.OracleStatement.SqlKind.plsqlWithReturningKind;
 				}
 			}
+			/// <summary>
+			/// The kind given to a statement made for a REF CURSOR returned by another: its rows
+			/// are fetched as a query's.
+			/// </summary>
+			public static global::oracle.jdbc.@internal.OracleStatement.SqlKind REF_CURSOR
+			{
+				get
+				{
+					return global::oracle.jdbc.@internal.OracleStatement.SqlKind.refCursorKind;
+				}
+			}
+			private static readonly global::oracle.jdbc.@internal.OracleStatement.SqlKind refCursorKind = new global::oracle.jdbc.@internal.OracleStatement.SqlKind("REF_CURSOR", 12, false, false, true, false);
 			private static readonly global::oracle.jdbc.@internal.OracleStatement.SqlKind plsqlWithReturningKind = new global::oracle.jdbc.@internal.OracleStatement.SqlKind("PLSQL_WITH_RETURNING", 11, true, false, false, false);
 			/// <summary>
 			/// .NET enum mirror of the constants. Member order must match the ordinals assigned in
@@ -407,7 +419,9 @@ namespace oracle.jdbc.@internal
 				SELECT_FOR_UPDATE,
 				ALTER_SESSION,
 				OTHER,
-				UNINITIALIZED
+				UNINITIALIZED,
+				PLSQL_WITH_RETURNING,
+				REF_CURSOR
 			}
 		}
 

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 
 using IKVM.Attributes;
 
-using Microsoft.CodeAnalysis;
 
 #pragma warning disable CS0626, CS1591, SYSLIB0050, SYSLIB0051
 

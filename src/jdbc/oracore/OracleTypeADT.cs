@@ -229,11 +229,6 @@ namespace oracle.jdbc.oracore
 			return typeVersion;
 		}
 
-		public virtual int getCharSet()
-		{
-			return charSetId;
-		}
-
 		public virtual int getCharSetForm()
 		{
 			return charSetForm;

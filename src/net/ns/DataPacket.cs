@@ -63,11 +63,6 @@ namespace oracle.net.ns
 			return num < 0 ? 0 : num;
 		}
 
-		protected internal virtual int availableBytesToRead()
-		{
-			return length - pktOffset;
-		}
-
 		/// <summary>
 		/// Sends the bytes put so far (pktOffset is the packet length) with the given data flags
 		/// and empties the packet for the next data.

@@ -1,3 +1,4 @@
+using IKVM.Attributes;
 namespace oracle.net.ns
 {
 	[Implements(new string[] { "oracle.net.ns.SQLnetDef" })]

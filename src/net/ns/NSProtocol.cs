@@ -300,7 +300,6 @@ namespace oracle.net.ns
 		public virtual void setO3logSessionKey(byte[] barr)
 		{
 			SessionAtts sa = connectedAtts();
-			sa.o3logSessionKey = barr;
 			if (sa.ano != null)
 			{
 				sa.ano.setO3logSessionKey(barr);

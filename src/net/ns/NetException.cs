@@ -29,11 +29,6 @@ namespace oracle.net.ns
 			return errorNumber;
 		}
 
-		public virtual string getUserMessage()
-		{
-			return userMsg;
-		}
-
 		private sealed class Texts : java.lang.Object, Message
 		{
 			public string getMessage(int i, string str)

@@ -138,11 +138,6 @@ namespace oracle.net.ns
 			data = new string(chars);
 		}
 
-		public virtual int getDataLength()
-		{
-			return dataLen;
-		}
-
 		public virtual string getData()
 		{
 			return data;

@@ -23,7 +23,6 @@ namespace oracle.net.ns
 		public bool onBreakReset;
 		public int negotiatedOptions;
 		public int version;
-		public byte[] o3logSessionKey;
 		protected internal int sdu;
 		protected internal int tdu;
 

@@ -33,7 +33,7 @@ namespace oracle.net.resolver {
             // The class-wide lock makes the lookup and insert one step, so two callers with the
             // same key never build two resolvers.
             global::java.lang.Class classLock = global::ikvm.@internal.ClassLiteral<global::oracle.net.resolver.NameResolverFactory>.Value;
-            System.Threading.Monitor.Enter(classLock);
+            global::System.Threading.Monitor.Enter(classLock);
             try {
                 // Only the directory is the key, so a cached resolver keeps the osuser and
                 // programName it was first built with.
@@ -44,7 +44,7 @@ namespace oracle.net.resolver {
                 }
                 return resolver;
             } finally {
-                System.Threading.Monitor.Exit(classLock);
+                global::System.Threading.Monitor.Exit(classLock);
             }
         }
         

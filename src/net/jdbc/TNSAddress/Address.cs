@@ -19,11 +19,6 @@ namespace oracle.net.jdbc.TNSAddress
 			return 0;
 		}
 
-		public virtual string isA_String()
-		{
-			return "ADDRESS";
-		}
-
 		public virtual void initFromString(string str)
 		{
 			initFromNVPair(new oracle.net.jdbc.nl.NVFactory().createNVPair(str));

@@ -25,11 +25,6 @@ namespace oracle.net.jdbc.TNSAddress
 			return 1;
 		}
 
-		public virtual string isA_String()
-		{
-			return "ADDRESS_LIST";
-		}
-
 		public virtual void initFromString(string str)
 		{
 			initFromNVPair(new oracle.net.jdbc.nl.NVFactory().createNVPair(str));

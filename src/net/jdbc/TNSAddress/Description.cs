@@ -49,11 +49,6 @@ namespace oracle.net.jdbc.TNSAddress
 			return 2;
 		}
 
-		public virtual string isA_String()
-		{
-			return "DESCRIPTION";
-		}
-
 		public virtual void initFromString(string str)
 		{
 			initFromNVPair(new oracle.net.jdbc.nl.NVFactory().createNVPair(str));

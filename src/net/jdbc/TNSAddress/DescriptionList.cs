@@ -23,11 +23,6 @@ namespace oracle.net.jdbc.TNSAddress
 			return 3;
 		}
 
-		public virtual string isA_String()
-		{
-			return "DESCRIPTION_LIST";
-		}
-
 		public virtual void initFromString(string str)
 		{
 			initFromNVPair(new oracle.net.jdbc.nl.NVFactory().createNVPair(str));

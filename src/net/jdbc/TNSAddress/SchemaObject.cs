@@ -8,21 +8,10 @@ namespace oracle.net.jdbc.TNSAddress
 	{
 		int isA();
 
-		string isA_String();
-
 		void initFromString(string str);
 
 		void initFromNVPair(oracle.net.jdbc.nl.NVPair nvp);
 
 		string toString();
-	}
-
-	public static class SchemaObject__Fields
-	{
-		public const int ADDR = 0;
-		public const int ADDR_LIST = 1;
-		public const int DESC = 2;
-		public const int DESC_LIST = 3;
-		public const int ALIAS = 4;
 	}
 }

@@ -21,11 +21,6 @@ namespace oracle.net.jdbc.TNSAddress
 			return 4;
 		}
 
-		public virtual string isA_String()
-		{
-			return "ALIAS";
-		}
-
 		public virtual void initFromString(string str)
 		{
 			initFromNVPair(new oracle.net.jdbc.nl.NVFactory().createNVPair(new java.lang.StringBuilder().append("(").append(str).append(")").toString()));

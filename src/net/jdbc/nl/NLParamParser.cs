@@ -8,7 +8,6 @@ namespace oracle.net.jdbc.nl
 	/// </summary>
 	public class NLParamParser : java.lang.Object
 	{
-		public const byte IGNORE_NONE = 0;
 		public const byte IGNORE_NL_EXCEPTION = 1;
 
 		private string filename;
@@ -195,9 +194,5 @@ namespace oracle.net.jdbc.nl
 			return (NVPair)entries.get(key);
 		}
 
-		public virtual string getFilename()
-		{
-			return filename;
-		}
 	}
 }

@@ -32,29 +32,9 @@ namespace oracle.net.jdbc.nl
 			this.parent = null;
 		}
 
-		public NVPair(string name, string atom) : this(name)
-		{
-			setAtom(atom);
-		}
-
-		public NVPair(string name, NVPair child) : this(name)
-		{
-			addListElement(child);
-		}
-
 		public virtual string getName()
 		{
 			return name;
-		}
-
-		public virtual void setName(string name)
-		{
-			this.name = name;
-		}
-
-		public virtual NVPair getParent()
-		{
-			return parent;
 		}
 
 		public virtual int getRHSType()
@@ -111,14 +91,6 @@ namespace oracle.net.jdbc.nl
 			}
 			pair.parent = this;
 			list.addElement(pair);
-		}
-
-		public virtual void removeListElement(int index)
-		{
-			if (list != null)
-			{
-				list.removeElementAt(index);
-			}
 		}
 
 		/// <summary>

@@ -120,6 +120,7 @@ namespace java.lang
 		private readonly int value;
 
 		public Integer(int value) { this.value = value; }
+		public Integer(string s) { value = parseInt(s, 10); }
 
 		private static Integer[] MakeCache()
 		{
@@ -149,6 +150,7 @@ namespace java.lang
 		}
 
 		public static string toString(int i) { return i.ToString(CultureInfo.InvariantCulture); }
+		public static string toString(int i, int radix) { return Long.toString(i, radix); }
 		public static string toHexString(int i) { return ((uint)i).ToString("x", CultureInfo.InvariantCulture); }
 
 		public override int intValue() { return value; }

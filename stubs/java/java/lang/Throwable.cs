@@ -35,7 +35,14 @@ namespace java.lang
 
 		protected Throwable(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-		public override string Message { get { return detailMessage ?? toString(); } }
+		public override string Message
+		{
+			get
+			{
+				string m = getMessage();
+				return m ?? Class.forType(GetType()).getName();
+			}
+		}
 
 		public virtual string getMessage() { return detailMessage; }
 

@@ -148,8 +148,6 @@ namespace java.math
 
 		public virtual int signum() => intVal.Sign;
 
-		public virtual BigInteger unscaledValue() => new BigInteger(intVal);
-
 		// Digits in the unscaled value (1 for zero).
 		public virtual int precision()
 		{

@@ -8,8 +8,7 @@ namespace java.sql
 	{
 		public Date(long date) : base(date) { }
 
-		// Local midnight of the given day (year counted from 1900, month from 0), as Java's deprecated form.
-		public Date(int year, int month, int day) : base(SqlDateText.LocalMillis(year, month, day, 0, 0, 0)) { }
+		public Date(int year, int month, int day) : base(year, month, day) { }
 
 		// Reads yyyy-[m]m-[d]d.
 		public static Date valueOf(string s)
@@ -51,12 +50,6 @@ namespace java.sql
 				if (c < '0' || c > '9')
 					return false;
 			return true;
-		}
-
-		// Milliseconds of a local date and time in the default time zone (year from 1900, month from 0, lenient).
-		internal static long LocalMillis(int year, int month, int day, int hour, int minute, int second)
-		{
-			return new java.util.GregorianCalendar(year + 1900, month, day, hour, minute, second).getTimeInMillis();
 		}
 
 		internal static string Pad(int value, int width)

@@ -4,5 +4,6 @@ namespace java.sql
 {
 	public interface RowId
 	{
+		byte[] getBytes();
 	}
 }

@@ -8,7 +8,7 @@ namespace java.sql
 	{
 		public Time(long time) : base(time) { }
 
-		public Time(int hour, int minute, int second) : base(SqlDateText.LocalMillis(70, 0, 1, hour, minute, second)) { }
+		public Time(int hour, int minute, int second) : base(70, 0, 1, hour, minute, second) { }
 
 		// Reads hh:mm:ss.
 		public static Time valueOf(string s)

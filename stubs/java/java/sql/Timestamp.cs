@@ -19,7 +19,7 @@ namespace java.sql
 		}
 
 		public Timestamp(int year, int month, int date, int hour, int minute, int second, int nano)
-			: base(SqlDateText.LocalMillis(year, month, date, hour, minute, second))
+			: base(year, month, date, hour, minute, second)
 		{
 			if (nano > 999999999 || nano < 0)
 				throw new java.lang.IllegalArgumentException("nanos > 999999999 or < 0");

@@ -18,13 +18,6 @@ namespace java.util
 
 		public virtual bool isEmpty() { return size() == 0; }
 
-		public virtual bool containsValue(object value)
-		{
-			foreach (Map.Entry e in entryList())
-				if (ObjectHelper.eq(value, e.getValue())) return true;
-			return false;
-		}
-
 		public virtual void putAll(Map m)
 		{
 			for (Iterator it = m.entrySet().iterator(); it.hasNext();)

@@ -5,6 +5,5 @@ namespace java.util
 	{
 		public ArrayList() { }
 		public ArrayList(int initialCapacity) : base(initialCapacity) { }
-		public ArrayList(Collection c) : base(c) { }
 	}
 }

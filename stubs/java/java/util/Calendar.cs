@@ -150,5 +150,15 @@ namespace java.util
 			long t = getTimeInMillis();
 			return (int)t ^ (int)(t >> 32) ^ otheritems;
 		}
+
+		/// <summary>A copy with its own fields and its own copy of the time zone.</summary>
+		public override object clone()
+		{
+			var other = (Calendar)MemberwiseClone();
+			other.fields = (int[])fields.Clone();
+			other.stamp = (int[])stamp.Clone();
+			other.zone = zone.copy();
+			return other;
+		}
 	}
 }

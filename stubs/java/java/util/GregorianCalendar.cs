@@ -105,13 +105,15 @@ namespace java.util
 			return g >= CUTOVER_JDN ? g : julianJdn(year, month + 1, 1);
 		}
 
-		private static long yearOfJdn(long jdn)
+		/// <summary>Julian day number of a date (month 0-11, any year and day), in the calendar in force on it.</summary>
+		private static long dateJdn(long year, int month, int day)
 		{
-			long y;
-			int m, d;
-			if (jdn >= CUTOVER_JDN) fromGregorianJdn(jdn, out y, out m, out d);
-			else fromJulianJdn(jdn, out y, out m, out d);
-			return y;
+			year += floorDiv(month, 12);
+			month = (int)floorMod(month, 12);
+			if (year > CUTOVER_YEAR) return gregorianJdn(year, month + 1, day);
+			if (year < CUTOVER_YEAR) return julianJdn(year, month + 1, day);
+			long g = gregorianJdn(year, month + 1, day);
+			return g >= CUTOVER_JDN ? g : julianJdn(year, month + 1, day);
 		}
 
 		/// <summary>Number of days of a month (0-11) of a year (year 0 is 1 BC).</summary>
@@ -140,8 +142,7 @@ namespace java.util
 			else
 			{
 				int month = isSet(MONTH) ? internalGet(MONTH) : 0;
-				jdn = firstOfMonthJdn(year, month);
-				if (isSet(DAY_OF_MONTH)) jdn += internalGet(DAY_OF_MONTH) - 1;
+				jdn = dateJdn(year, month, isSet(DAY_OF_MONTH) ? internalGet(DAY_OF_MONTH) : 1);
 			}
 
 			// The hour: HOUR_OF_DAY, or HOUR with AM_PM, whichever was set last.

@@ -176,21 +176,13 @@ namespace java.util
 			return r;
 		}
 
-		private List<object> column(bool keys)
-		{
-			List<object> es = entryList();
-			var r = new List<object>(es.Count);
-			foreach (MapNode e in es) r.Add(keys ? e.key : e.value);
-			return r;
-		}
-
 		public virtual Enumeration keys()
 		{
-			List<object> ks = column(true);
-			return new SnapshotIterator(ks, k => remove(k));
+			List<object> es = entryList();
+			var ks = new List<object>(es.Count);
+			foreach (MapNode e in es) ks.Add(e.key);
+			return new SnapshotIterator(ks, null);
 		}
-
-		public virtual Enumeration elements() { return new SnapshotIterator(column(false), null); }
 
 		public virtual Set keySet() { return new MapView(this, MapView.KEYS); }
 		public virtual Collection values() { return new MapView(this, MapView.VALUES); }

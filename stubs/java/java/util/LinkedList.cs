@@ -4,6 +4,5 @@ namespace java.util
 	public class LinkedList : ArrayBackedList
 	{
 		public LinkedList() { }
-		public LinkedList(Collection c) : base(c) { }
 	}
 }

@@ -66,6 +66,21 @@ namespace java.util
 			}
 		}
 
+		/// <summary>Prints "-- listing properties --" and a key=value line for each property, values cut to 37 characters and "..." past 40.</summary>
+		public virtual void list(java.io.PrintStream @out)
+		{
+			@out.println("-- listing properties --");
+			var h = new Hashtable();
+			enumerate(h, false);
+			for (Enumeration e = h.keys(); e.hasMoreElements();)
+			{
+				string key = (string)e.nextElement();
+				string val = (string)h.get(key);
+				if (val.Length > 40) val = val.Substring(0, 37) + "...";
+				@out.println(key + "=" + val);
+			}
+		}
+
 		/// <summary>
 		/// Writes the comment line, a line with the current date, and a key=value line for each entry,
 		/// in ISO-8859-1 with characters outside printable ASCII written as \uXXXX.

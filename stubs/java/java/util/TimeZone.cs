@@ -105,6 +105,8 @@ namespace java.util
 			return "GMT" + (offset < 0 ? "-" : "+") + (m / 60).ToString("00") + ":" + (m % 60).ToString("00");
 		}
 
+		internal TimeZone copy() { return (TimeZone)MemberwiseClone(); }
+
 		public virtual string getID() { return id; }
 
 		public virtual void setID(string id)

@@ -6,5 +6,7 @@ namespace javax.naming
 	public interface Context
 	{
 		object lookup(string p0);
+		java.util.Hashtable getEnvironment();
+		void close();
 	}
 }

@@ -13,12 +13,15 @@ namespace javax.naming
 
 		public InitialContext() : this(null) { }
 
+		// As in Java, a provider named in the environment is set up at once.
 		public InitialContext(java.util.Hashtable environment)
 		{
 			this.environment = environment;
+			if (environment != null && environment.get(INITIAL_CONTEXT_FACTORY) != null)
+				getDefaultInitCtx();
 		}
 
-		private Context getDefaultInitCtx()
+		protected Context getDefaultInitCtx()
 		{
 			if (defaultInitCtx == null)
 			{
@@ -44,5 +47,16 @@ namespace javax.naming
 		}
 
 		public virtual object lookup(string name) => getDefaultInitCtx().lookup(name);
+
+		public virtual java.util.Hashtable getEnvironment() => getDefaultInitCtx().getEnvironment();
+
+		public virtual void close()
+		{
+			if (defaultInitCtx != null)
+			{
+				defaultInitCtx.close();
+				defaultInitCtx = null;
+			}
+		}
 	}
 }

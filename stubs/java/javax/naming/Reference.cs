@@ -21,8 +21,6 @@ namespace javax.naming
 
 		public virtual string getClassName() => className;
 
-		public virtual string getFactoryClassName() => classFactory;
-
 		public virtual void add(RefAddr addr) => addrs.Add(addr);
 
 		// The first address of the given type, or null.

@@ -8,13 +8,9 @@ namespace javax.sql
 	{
 		private readonly java.sql.SQLException ex;
 
-		public ConnectionEvent(PooledConnection con) : base(con) { }
-
 		public ConnectionEvent(PooledConnection con, java.sql.SQLException ex) : base(con)
 		{
 			this.ex = ex;
 		}
-
-		public virtual java.sql.SQLException getSQLException() => ex;
 	}
 }

@@ -5,7 +5,5 @@ namespace javax.sql
 {
 	public interface StatementEventListener : java.util.EventListener
 	{
-		void statementClosed(StatementEvent p0);
-		void statementErrorOccurred(StatementEvent p0);
 	}
 }

@@ -63,8 +63,6 @@ namespace java.util.logging
 
 		public string getName() { return name; }
 
-		public Logger getParent() { return parent; }
-
 		public virtual void setLevel(Level newLevel) { level = newLevel; }
 
 		public Level getLevel() { return level; }

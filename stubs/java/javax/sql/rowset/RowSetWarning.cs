@@ -7,8 +7,6 @@ namespace javax.sql.rowset
 	{
 		public RowSetWarning(string reason) : base(reason) { }
 
-		public RowSetWarning() : base() { }
-
 		public virtual RowSetWarning getNextWarning() => getNextException() as RowSetWarning;
 
 		public virtual void setNextWarning(RowSetWarning warning) => setNextException(warning);

@@ -105,7 +105,7 @@ namespace javax.xml.parsers
 				}
 				catch (XmlException e)
 				{
-					throw new org.xml.sax.SAXParseException(e.Message, input.getSystemId(), e.LineNumber, e.LinePosition);
+					throw new org.xml.sax.SAXParseException(e.Message, null, e.LineNumber, e.LinePosition);
 				}
 			}
 		}

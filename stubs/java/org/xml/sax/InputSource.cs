@@ -5,7 +5,6 @@ namespace org.xml.sax
 	public class InputSource : java.lang.Object
 	{
 		private java.io.Reader characterStream;
-		private string systemId;
 
 		public InputSource(java.io.Reader characterStream)
 		{
@@ -13,7 +12,5 @@ namespace org.xml.sax
 		}
 
 		public virtual java.io.Reader getCharacterStream() => characterStream;
-
-		public virtual string getSystemId() => systemId;
 	}
 }

@@ -26,8 +26,6 @@ namespace org.xml.sax
 		public virtual string getSystemId() => systemId;
 
 		public virtual int getLineNumber() => lineNumber;
-
-		public virtual int getColumnNumber() => columnNumber;
 	}
 
 	[System.Serializable]

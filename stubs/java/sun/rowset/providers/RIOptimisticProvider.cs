@@ -7,8 +7,6 @@ namespace sun.rowset.providers
 	[System.Serializable]
 	public class RIOptimisticProvider : javax.sql.rowset.spi.SyncProvider
 	{
-		private int datasourceLock = DATASOURCE_NO_LOCK;
-
 		public override string getProviderID() => "com.sun.rowset.providers.RIOptimisticProvider";
 
 		// This stand-in carries no reader or writer of its own.
@@ -18,17 +16,7 @@ namespace sun.rowset.providers
 
 		public override int getProviderGrade() => GRADE_CHECK_MODIFIED_AT_COMMIT;
 
-		// Only the no-lock mode is offered.
-		public override void setDataSourceLock(int datasourceLock)
-		{
-			if (datasourceLock != DATASOURCE_NO_LOCK)
-				throw new javax.sql.rowset.spi.SyncProviderException("Locking classification is not supported");
-			this.datasourceLock = datasourceLock;
-		}
-
-		public override int getDataSourceLock() => datasourceLock;
-
-		public override int supportsUpdatableView() => NONUPDATABLE_VIEW_SYNC;
+		public override int getDataSourceLock() => DATASOURCE_NO_LOCK;
 
 		public override string getVersion() => "1.0";
 

@@ -1,0 +1,35 @@
+namespace oracle.jdbc.driver
+{
+	/// <summary>The driver extension of native-client ("oci") URLs: T2C connections, statements and column streams.</summary>
+	internal class T2CDriverExtension : OracleDriverExtension
+	{
+		public T2CDriverExtension()
+		{
+		}
+
+		internal override java.sql.Connection getConnection(string url, java.util.Properties info)
+		{
+			return new T2CConnection(url, info, this);
+		}
+
+		internal override OracleStatement allocateStatement(PhysicalConnection conn, int rsType, int rsConcur)
+		{
+			return new T2CStatement((T2CConnection)conn, 1, conn.defaultRowPrefetch, rsType, rsConcur);
+		}
+
+		internal override OraclePreparedStatement allocatePreparedStatement(PhysicalConnection conn, string sql, int rsType, int rsConcur)
+		{
+			return new T2CPreparedStatement((T2CConnection)conn, sql, conn.defaultExecuteBatch, conn.defaultRowPrefetch, rsType, rsConcur);
+		}
+
+		internal override OracleCallableStatement allocateCallableStatement(PhysicalConnection conn, string sql, int rsType, int rsConcur)
+		{
+			return new T2CCallableStatement((T2CConnection)conn, sql, conn.defaultExecuteBatch, conn.defaultRowPrefetch, rsType, rsConcur);
+		}
+
+		internal override OracleInputStream createInputStream(OracleStatement stmt, int pos, Accessor accessor)
+		{
+			return new T2CInputStream(stmt, pos, accessor);
+		}
+	}
+}

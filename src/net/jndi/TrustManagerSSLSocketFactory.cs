@@ -1,0 +1,22 @@
+namespace oracle.net.jndi
+{
+	/// <summary>
+	/// The directory connection's SSL socket factory whose certificates are checked by the trust
+	/// managers of the default trust store (the javax.net.ssl.trustStore settings).
+	/// </summary>
+	public class TrustManagerSSLSocketFactory : CustomSSLSocketFactory
+	{
+		protected internal TrustManagerSSLSocketFactory() : base()
+		{
+		}
+
+		protected internal override void setDefaultFactory()
+		{
+			javax.net.ssl.TrustManagerFactory trustFactory = javax.net.ssl.TrustManagerFactory.getInstance(javax.net.ssl.TrustManagerFactory.getDefaultAlgorithm());
+			trustFactory.init((java.security.KeyStore)null);
+			javax.net.ssl.SSLContext context = javax.net.ssl.SSLContext.getInstance("SSL");
+			context.init(null, trustFactory.getTrustManagers(), (java.security.SecureRandom)null);
+			setFactory(context.getSocketFactory());
+		}
+	}
+}
