@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 
 using ikvm.@internal;
-using ikvm.lang;
 
 using java.io;
 using java.sql;

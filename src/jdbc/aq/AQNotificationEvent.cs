@@ -11,6 +11,14 @@ namespace oracle.jdbc.aq
 
 		public abstract AdditionalEventType getAdditionalEventType();
 
+		public abstract string getQueueName();
+
+		public abstract string getConsumerName();
+
+		public abstract byte[] getMessageId();
+
+		public abstract string getConnectionInformation();
+
 		/// <summary>Kinds of EventType, each with the code the server sends for it.</summary>
 		public sealed class EventType : java.lang.Enum
 		{

@@ -295,6 +295,11 @@ namespace oracle.jdbc.driver
 			findFixedWidthInfo();
 		}
 
+		/// <summary>A conversion with neither strict nor quick ASCII conversion.</summary>
+		public DBConversion(short s1, short s2, short s3) : this(s1, s2, s3, false, false)
+		{
+		}
+
 		[Throws(new string[] {"java.sql.SQLException"})]
 		[LineNumberTable(new byte[]
 		{

@@ -95,25 +95,25 @@ namespace oracle.jdbc.driver
 			return additionalEventType;
 		}
 
-		public virtual string getQueueName()
+		public override string getQueueName()
 		{
 			initEvent();
 			return queueName;
 		}
 
-		public virtual string getConsumerName()
+		public override string getConsumerName()
 		{
 			initEvent();
 			return consumerName;
 		}
 
-		public virtual byte[] getMessageId()
+		public override byte[] getMessageId()
 		{
 			initEvent();
 			return messageId;
 		}
 
-		public virtual string getConnectionInformation()
+		public override string getConnectionInformation()
 		{
 			return conn.connectionDescription;
 		}

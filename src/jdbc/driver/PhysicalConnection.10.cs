@@ -309,6 +309,11 @@ namespace oracle.jdbc.driver
 
 	internal class PlsqlIndexTableAccessor : Accessor
 	{
+		/// <summary>Static setup hook that subclasses run first; this class has none.</summary>
+		internal static void initializeClass()
+		{
+		}
+
 		internal int elementInternalType;
 
 		internal int maxNumberOfElements;

@@ -708,5 +708,16 @@ namespace oracle.jdbc.driver
 		{
 			return getSystemProperty("oracle.jdbc.TimeoutPollInterval", "1000");
 		}
+
+		/// <summary>The statement timeout of this connection, made on first use.</summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		internal virtual OracleTimeout getTimeout()
+		{
+			if (timeout == null)
+			{
+				timeout = OracleTimeout.newTimeout(url);
+			}
+			return timeout;
+		}
 	}
 }

@@ -619,7 +619,7 @@ namespace oracle.jdbc.driver
 			int retVal = 0;
 			
 			// try volume manager  property
-			if (ocip == oracle.jdbc.@internal.OracleConnection.InstanceProperty.ASM_VOLUME)
+			if (ocip == oracle.jdbc.@internal.OracleConnection.InstanceProperty.ASM_VOLUME_SUPPORTED)
 			{
 				// The result is narrowed to sbyte and then returned as a byte. A property not in
 				// this list yields 0.

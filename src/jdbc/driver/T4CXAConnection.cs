@@ -63,7 +63,7 @@ namespace oracle.jdbc.driver
 						this.xaResource = new T4CXAResource(this.physicalConnection, this, this.isXAResourceTransLoose);
 						if (logicalHandle != null)
 						{
-							((OracleXAResource)this.xaResource).setLogicalConnection(logicalHandle);
+							((oracle.jdbc.xa.OracleXAResource)this.xaResource).setLogicalConnection(logicalHandle);
 						}
 					}
 				}
@@ -92,6 +92,9 @@ namespace oracle.jdbc.driver
 		internal T4CTTIOtxse otxse;
 
 		internal T4CConnection physicalConnection;
+
+		/// <summary>Whether XA resources made here couple their branches loosely; false unless set.</summary>
+		internal bool isXAResourceTransLoose;
 
 		public const bool TRACE = false;
 	}

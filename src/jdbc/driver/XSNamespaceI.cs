@@ -261,7 +261,7 @@ namespace oracle.jdbc.driver
 		})]
 		public override void setTimestamp(TIMESTAMPTZ timestampTZ)
 		{
-			this.timestampBytes = timestampTZ.toBytes();
+			this.timestampBytes = timestampTZ.getBytes();
 		}
 
 		public override string getNamespaceName()

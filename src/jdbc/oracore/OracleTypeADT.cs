@@ -26,6 +26,8 @@ namespace oracle.jdbc.oracore
 		internal OracleType[] attrTypes;
 		internal string[] attrNames;
 		internal string[] attrTypeNames;
+		internal bool described;
+		[System.NonSerialized] private OracleTypeADT resolved;
 
 		protected internal OracleTypeADT()
 		{
@@ -38,6 +40,7 @@ namespace oracle.jdbc.oracore
 			this.typeVersion = typeVersion;
 			this.charSetId = charSetId;
 			this.charSetForm = charSetForm;
+			described = true;
 			int dot = fullName.IndexOf('.');
 			sqlName = dot < 0 ? new oracle.sql.SQLName(null, fullName, null) : new oracle.sql.SQLName(fullName.Substring(0, dot), fullName.Substring(dot + 1), null);
 		}
@@ -244,11 +247,42 @@ namespace oracle.jdbc.oracore
 			return true;
 		}
 
+		/// <summary>
+		/// The type that reads and writes the values. A type made from a describe (type id and
+		/// name only) stands for the named type, which may also be a collection or an opaque type:
+		/// that is the type the data dictionary gives for the name (found through the connection,
+		/// once it is set). Any other type is itself.
+		/// </summary>
+		internal virtual OracleTypeADT resolvedType()
+		{
+			if (!described)
+			{
+				return this;
+			}
+			if (resolved == null)
+			{
+				oracle.sql.TypeDescriptor td = oracle.sql.TypeDescriptor.getTypeDescriptor(getFullName(), connection.getWrapper());
+				resolved = td == null ? this : (OracleTypeADT)td.getPickler();
+			}
+			return resolved;
+		}
+
 		private void ensureMetadata()
 		{
 			if (attrTypes == null)
 			{
-				initMetadata();
+				OracleTypeADT real = resolvedType();
+				if (real != this)
+				{
+					real.ensureMetadata();
+					attrTypes = real.attrTypes;
+					attrNames = real.attrNames;
+					attrTypeNames = real.attrTypeNames;
+				}
+				else
+				{
+					initMetadata();
+				}
 			}
 		}
 
@@ -280,6 +314,10 @@ namespace oracle.jdbc.oracore
 
 		public override oracle.sql.TypeDescriptor getTypeDescriptor()
 		{
+			if (described && resolvedType() != this)
+			{
+				return resolvedType().getTypeDescriptor();
+			}
 			if (descriptor == null)
 			{
 				descriptor = new oracle.sql.StructDescriptor(this, connection == null ? null : connection.getWrapper());
@@ -343,6 +381,10 @@ namespace oracle.jdbc.oracore
 		/// <summary>The image of a STRUCT of this type.</summary>
 		public override byte[] linearize(oracle.sql.Datum d)
 		{
+			if (resolvedType() != this)
+			{
+				return resolvedType().linearize(d);
+			}
 			PickleContext pc = new PickleContext();
 			pc.initStream();
 			int n = pc.writeImageHeader(false);
@@ -378,6 +420,10 @@ namespace oracle.jdbc.oracore
 		/// <summary>An object held in a collection: its whole image as one data value.</summary>
 		protected internal override int pickle81(PickleContext pc, oracle.sql.Datum d)
 		{
+			if (resolvedType() != this)
+			{
+				return resolvedType().pickle81(pc, d);
+			}
 			byte[] image = linearize(d);
 			return pc.writeLength(image.Length) + pc.writeData(image);
 		}
@@ -440,6 +486,10 @@ namespace oracle.jdbc.oracore
 			if (barr == null || barr.Length == 0)
 			{
 				return null;
+			}
+			if (resolvedType() != this)
+			{
+				return resolvedType().toObject(barr, style, map);
 			}
 			oracle.sql.STRUCT s = new oracle.sql.STRUCT(getStructDescriptor(), barr, connection == null ? null : connection.getWrapper());
 			if (style == STYLE_JAVA)

@@ -12,6 +12,9 @@ namespace oracle.jdbc.pool
 
 		private int nextCacheNumber;
 
+		/// <summary>The number of caches with fast connection failover enabled.</summary>
+		protected internal int failoverEnabledCacheCount;
+
 		private OracleConnectionCacheManager()
 		{
 		}

@@ -1254,6 +1254,11 @@ namespace oracle.jdbc.pool
             throw ex;
         }
 
+        /// <summary>Static setup hook that subclasses run first; the static constructor does the work.</summary>
+        public static void afg()
+        {
+        }
+
         [LineNumberTable(new byte[] {
             45, 249, 167, 51
         })]

@@ -8,6 +8,8 @@ namespace oracle.jdbc.pool
 	{
 		private readonly java.util.Hashtable connections = new java.util.Hashtable();
 
+		private readonly java.util.Properties poolConfig = new java.util.Properties();
+
 		/// <summary>
 		/// Puts the pool settings into config in the order the native layer reads them: minimum,
 		/// maximum, increment, timeout, no-wait (1/0), distributed transactions (1/0).
@@ -27,6 +29,18 @@ namespace oracle.jdbc.pool
 		public virtual void connectionClosed(oracle.jdbc.oci.OracleOCIConnection connection)
 		{
 			connections.remove(connection);
+		}
+
+		/// <summary>Takes the pool settings (minimum, maximum, increment, timeout, no-wait ...) given as properties.</summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		public virtual void setPoolConfig(java.util.Properties config)
+		{
+			java.util.Iterator it = config.stringPropertyNames().iterator();
+			while (it.hasNext())
+			{
+				string key = (string)it.next();
+				poolConfig.setProperty(key, config.getProperty(key));
+			}
 		}
 	}
 }

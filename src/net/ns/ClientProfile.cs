@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
-using IKVM.Internal;
 using IKVM.Runtime;
 using java.io;
 using java.lang;

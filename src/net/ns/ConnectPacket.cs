@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using IKVM.Internal;
 using IKVM.Runtime;
 using java.io;
 using java.lang;

@@ -7,7 +7,6 @@ using ikvm.@internal;
 
 using java.io;
 using java.lang;
-using java.lang.management;
 using java.net;
 using java.util;
 

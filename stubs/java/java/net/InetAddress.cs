@@ -25,6 +25,9 @@ namespace java.net
 			{
 				IPAddress[] addresses = Dns.GetHostAddresses(host);
 				if (addresses.Length == 0) throw new UnknownHostException(host);
+				// IPv4 addresses first, as Java orders them by default (java.net.preferIPv6Addresses=false).
+				addresses = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OrderBy(addresses,
+					a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork ? 0 : 1));
 				var result = new InetAddress[addresses.Length];
 				for (int i = 0; i < addresses.Length; i++) result[i] = new InetAddress(host, addresses[i]);
 				return result;

@@ -1,0 +1,680 @@
+// Database server stand-in: one session's SQL on the shared in-memory SQLite database, with the
+// session state (user, ALTER SESSION settings, SYS_CONTEXT values), its open cursors and its
+// transaction.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+using Microsoft.Data.Sqlite;
+
+namespace ServerStandIn
+{
+	/// <summary>The in-memory database all sessions share, with its own table DUAL.</summary>
+	internal sealed class Database : IDisposable
+	{
+		public readonly string ConnectionString;
+		public readonly string TimeZone;
+		private readonly SqliteConnection keeper;
+
+		public Database()
+		{
+			ConnectionString = new SqliteConnectionStringBuilder
+			{
+				DataSource = "standin-" + Guid.NewGuid().ToString("N"),
+				Mode = SqliteOpenMode.Memory,
+				Cache = SqliteCacheMode.Shared,
+				Pooling = false
+			}.ToString();
+			TimeSpan offset = TimeZoneInfo.Local.BaseUtcOffset;
+			TimeZone = (offset < TimeSpan.Zero ? "-" : "+") + offset.ToString("hh\\:mm", CultureInfo.InvariantCulture);
+			// The in-memory database lives as long as one connection to it is open.
+			keeper = new SqliteConnection(ConnectionString);
+			keeper.Open();
+			using (SqliteCommand cmd = keeper.CreateCommand())
+			{
+				cmd.CommandText = "CREATE TABLE DUAL (DUMMY VARCHAR2(1)); INSERT INTO DUAL VALUES ('X')";
+				cmd.ExecuteNonQuery();
+			}
+		}
+
+		public void Dispose()
+		{
+			keeper.Dispose();
+		}
+	}
+
+	internal enum SqlKind
+	{
+		Query, Dml, Ddl, AlterSession, Commit, Rollback, Savepoint, RollbackTo, Other
+	}
+
+	/// <summary>An open cursor: its statement and, for a query, its columns and rows.</summary>
+	internal sealed class Cursor
+	{
+		public int Id;
+		public string Sql;
+		public SqlKind Kind;
+		public List<Column> Columns;
+		public List<object[]> Rows;
+		public int Position;
+		public int RowCount;
+		public int[] BindTypes;
+	}
+
+	internal sealed class SqlSession : IDisposable
+	{
+		private static readonly string[] PseudoColumns = { "SYSDATE", "SYSTIMESTAMP", "USER", "SESSIONTIMEZONE", "DBTIMEZONE" };
+
+		private readonly Database database;
+		private readonly SqliteConnection connection;
+		private readonly Dictionary<int, Cursor> cursors = new Dictionary<int, Cursor>();
+		private int nextCursor = 1;
+		private bool inTransaction;
+		private OraException functionError;
+
+		/// <summary>The session state: ALTER SESSION settings and the USERENV context.</summary>
+		public readonly Dictionary<string, string> Settings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+		public readonly Dictionary<string, string> UserEnv = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+		public SqlSession(Database database, string user)
+		{
+			this.database = database;
+			connection = new SqliteConnection(database.ConnectionString);
+			connection.Open();
+			string upper = user.ToUpperInvariant();
+			UserEnv["SESSION_USER"] = upper;
+			UserEnv["CURRENT_USER"] = upper;
+			UserEnv["CURRENT_SCHEMA"] = upper;
+			Settings["TIME_ZONE"] = database.TimeZone;
+			connection.CreateFunction("SYSDATE", () => OracleValues.ToStorage(DateTime.Now.AddTicks(-(DateTime.Now.Ticks % TimeSpan.TicksPerSecond))));
+			connection.CreateFunction("SYSTIMESTAMP", () => OracleValues.ToStorage(DateTime.Now));
+			connection.CreateFunction("USER", () => UserEnv["SESSION_USER"]);
+			connection.CreateFunction("SESSIONTIMEZONE", () => Settings["TIME_ZONE"]);
+			connection.CreateFunction("DBTIMEZONE", () => database.TimeZone);
+			connection.CreateFunction("SYS_CONTEXT", (string ns, string name) => SysContext(ns, name));
+			connection.CreateFunction("TO_DATE", (string text, string format) => Call(() => ToDate(text, format, false)));
+			connection.CreateFunction("TO_DATE", (string text) => Call(() => ToDate(text, null, false)));
+			connection.CreateFunction("TO_TIMESTAMP", (string text, string format) => Call(() => ToDate(text, format, true)));
+			connection.CreateFunction("TO_TIMESTAMP", (string text) => Call(() => ToDate(text, null, true)));
+		}
+
+		public string User
+		{
+			get { return UserEnv["SESSION_USER"]; }
+		}
+
+		/// <summary>Runs a function for SQLite and keeps its database error for the statement's answer.</summary>
+		private string Call(Func<string> f)
+		{
+			try
+			{
+				return f();
+			}
+			catch (OraException e)
+			{
+				functionError = e;
+				throw;
+			}
+		}
+
+		private string SysContext(string ns, string name)
+		{
+			if (ns == null || name == null || !string.Equals(ns, "USERENV", StringComparison.OrdinalIgnoreCase))
+			{
+				return null;
+			}
+			return UserEnv.TryGetValue(name, out string v) ? v : null;
+		}
+
+		private static string ToDate(string text, string format, bool timestamp)
+		{
+			if (text == null)
+			{
+				return null;
+			}
+			if (format == null)
+			{
+				return OracleValues.ToStorage(OracleValues.ToDateTime(text));
+			}
+			string f = format.ToUpperInvariant()
+				.Replace("YYYY", "yyyy").Replace("HH24", "HH").Replace("HH12", "hh").Replace("MI", "mm")
+				.Replace("SS", "ss").Replace("DD", "dd").Replace("MONTH", "MMMM").Replace("MON", "MMM");
+			for (int n = 9; n >= 1; n--)
+			{
+				f = f.Replace("FF" + n, new string('F', Math.Min(n, 7)));
+			}
+			f = f.Replace("FF", "FFFFFFF").Replace("AM", "tt").Replace("PM", "tt");
+			if (!DateTime.TryParseExact(text, f, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out DateTime t))
+			{
+				throw new OraException(1861, "literal does not match format string");
+			}
+			return OracleValues.ToStorage(timestamp ? t : t.AddTicks(-(t.Ticks % TimeSpan.TicksPerSecond)));
+		}
+
+		// ---- cursors ----
+
+		public Cursor Parse(int cursorId, string sql)
+		{
+			Cursor c;
+			if (cursorId == 0 || !cursors.TryGetValue(cursorId, out c))
+			{
+				c = new Cursor();
+				c.Id = nextCursor++;
+				cursors[c.Id] = c;
+			}
+			c.Sql = sql;
+			c.Kind = Classify(sql);
+			c.Columns = null;
+			c.Rows = null;
+			c.Position = 0;
+			c.RowCount = 0;
+			return c;
+		}
+
+		public Cursor Get(int cursorId)
+		{
+			if (!cursors.TryGetValue(cursorId, out Cursor c))
+			{
+				throw new OraException(1001, "invalid cursor");
+			}
+			return c;
+		}
+
+		public void Close(int cursorId)
+		{
+			cursors.Remove(cursorId);
+		}
+
+		// ---- execution ----
+
+		/// <summary>
+		/// Runs the cursor's statement with the given bind values (null for none). A query's rows
+		/// are read at once and handed out by the fetches. DML starts a transaction when none is
+		/// open and commits when commitOnSuccess is set; DDL commits what is pending first, as the
+		/// database does.
+		/// </summary>
+		public void Execute(Cursor c, bool commitOnSuccess, List<object> binds)
+		{
+			functionError = null;
+			try
+			{
+				switch (c.Kind)
+				{
+					case SqlKind.Query:
+						Query(c, binds);
+						break;
+					case SqlKind.Dml:
+						Begin();
+						c.RowCount = NonQuery(Translate(c.Sql), binds);
+						if (commitOnSuccess)
+						{
+							Commit();
+						}
+						break;
+					case SqlKind.Ddl:
+						Commit();
+						NonQuery(Translate(c.Sql), binds);
+						break;
+					case SqlKind.AlterSession:
+						AlterSession(c.Sql);
+						break;
+					case SqlKind.Commit:
+						Commit();
+						break;
+					case SqlKind.Rollback:
+						Rollback();
+						break;
+					case SqlKind.Savepoint:
+						Begin();
+						NonQuery(c.Sql, null);
+						break;
+					case SqlKind.RollbackTo:
+						if (!inTransaction)
+						{
+							throw new OraException(1086, "savepoint '" + LastWord(c.Sql) + "' never established in this session or is invalid");
+						}
+						NonQuery(c.Sql, null);
+						break;
+					default:
+						NonQuery(Translate(c.Sql), binds);
+						break;
+				}
+			}
+			catch (SqliteException e)
+			{
+				throw Map(e, c.Sql);
+			}
+		}
+
+		private void Query(Cursor c, List<object> binds)
+		{
+			using (SqliteCommand cmd = Command(Translate(c.Sql), binds))
+			using (SqliteDataReader reader = cmd.ExecuteReader())
+			{
+				System.Data.DataTable schema = reader.GetSchemaTable();
+				string[] declared = new string[reader.FieldCount];
+				for (int i = 0; i < declared.Length; i++)
+				{
+					declared[i] = DeclaredType(schema.Rows[i]["BaseTableName"] as string, schema.Rows[i]["BaseColumnName"] as string);
+				}
+				List<object[]> rows = new List<object[]>();
+				while (reader.Read())
+				{
+					object[] row = new object[reader.FieldCount];
+					for (int i = 0; i < row.Length; i++)
+					{
+						row[i] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+					}
+					rows.Add(row);
+				}
+				List<Column> columns = new List<Column>();
+				for (int i = 0; i < reader.FieldCount; i++)
+				{
+					object sample = null;
+					foreach (object[] row in rows)
+					{
+						if (row[i] != null)
+						{
+							sample = row[i];
+							break;
+						}
+					}
+					columns.Add(Describe(reader.GetName(i), declared[i], schema.Rows[i], sample));
+				}
+				c.Columns = columns;
+				c.Rows = rows;
+				c.Position = 0;
+			}
+		}
+
+		/// <summary>
+		/// A column's name and type: a table column has the type written in CREATE TABLE; an
+		/// expression is named by its text and typed by the function that makes it or by its values.
+		/// </summary>
+		private static Column Describe(string sqliteName, string tableType, System.Data.DataRow schema, object sample)
+		{
+			string name = sqliteName.ToUpperInvariant();
+			string origin = schema["BaseColumnName"] as string;
+			string declared = null;
+			bool nullable = true;
+			if (!string.IsNullOrEmpty(origin))
+			{
+				declared = tableType;
+				nullable = !(schema["AllowDBNull"] is bool b) || b;
+			}
+			else
+			{
+				// An expression: SQLite keeps no type for it.
+				foreach (string p in PseudoColumns)
+				{
+					if (name == p + "()")
+					{
+						name = p;
+						declared = p == "SYSDATE" ? "DATE" : p == "SYSTIMESTAMP" ? "TIMESTAMP" : null;
+					}
+				}
+				if (name.StartsWith("TO_DATE("))
+				{
+					declared = "DATE";
+				}
+				else if (name.StartsWith("TO_TIMESTAMP("))
+				{
+					declared = "TIMESTAMP";
+				}
+			}
+			Column c = Column.FromDeclaration(name, declared, sample);
+			c.Nullable = nullable;
+			return c;
+		}
+
+		/// <summary>The type written in CREATE TABLE for a table column, "NUMBER(8,2)" for example.</summary>
+		private string DeclaredType(string table, string column)
+		{
+			if (string.IsNullOrEmpty(table) || string.IsNullOrEmpty(column))
+			{
+				return null;
+			}
+			using (SqliteCommand cmd = connection.CreateCommand())
+			{
+				cmd.CommandText = "SELECT type FROM pragma_table_info($table) WHERE name = $column COLLATE NOCASE";
+				cmd.Parameters.AddWithValue("$table", table);
+				cmd.Parameters.AddWithValue("$column", column);
+				return cmd.ExecuteScalar() as string;
+			}
+		}
+
+		private int NonQuery(string sql, List<object> binds)
+		{
+			using (SqliteCommand cmd = Command(sql, binds))
+			{
+				int n = cmd.ExecuteNonQuery();
+				return n < 0 ? 0 : n;
+			}
+		}
+
+		private SqliteCommand Command(string sql, List<object> binds)
+		{
+			SqliteCommand cmd = connection.CreateCommand();
+			cmd.CommandText = sql;
+			if (binds != null)
+			{
+				List<string> names = BindNames(sql);
+				for (int i = 0; i < binds.Count && i < names.Count; i++)
+				{
+					cmd.Parameters.AddWithValue(names[i], binds[i] ?? DBNull.Value);
+				}
+			}
+			return cmd;
+		}
+
+		private void Begin()
+		{
+			if (!inTransaction)
+			{
+				NonQuery("BEGIN", null);
+				inTransaction = true;
+			}
+		}
+
+		public void Commit()
+		{
+			if (inTransaction)
+			{
+				inTransaction = false;
+				NonQuery("COMMIT", null);
+			}
+		}
+
+		public void Rollback()
+		{
+			if (inTransaction)
+			{
+				inTransaction = false;
+				NonQuery("ROLLBACK", null);
+			}
+		}
+
+		/// <summary>ALTER SESSION SET name = value ...: the settings the session keeps.</summary>
+		public void AlterSession(string sql)
+		{
+			List<string> tokens = Tokens(sql);
+			int i = 0;
+			while (i < tokens.Count && !tokens[i].Equals("SET", StringComparison.OrdinalIgnoreCase))
+			{
+				i++;
+			}
+			if (i >= tokens.Count)
+			{
+				throw new OraException(922, "missing or invalid option");
+			}
+			for (i++; i < tokens.Count; i += 3)
+			{
+				if (i + 2 >= tokens.Count || tokens[i + 1] != "=")
+				{
+					throw new OraException(922, "missing or invalid option");
+				}
+				string name = tokens[i].ToUpperInvariant();
+				string value = tokens[i + 2];
+				value = value.StartsWith("'") ? value.Substring(1, value.Length - 2).Replace("''", "'") : value.ToUpperInvariant();
+				Settings[name] = value;
+				if (name == "CURRENT_SCHEMA")
+				{
+					UserEnv["CURRENT_SCHEMA"] = value;
+				}
+			}
+		}
+
+		/// <summary>Words, quoted strings and single symbols of a statement.</summary>
+		private static List<string> Tokens(string sql)
+		{
+			List<string> tokens = new List<string>();
+			int i = 0;
+			while (i < sql.Length)
+			{
+				char ch = sql[i];
+				if (char.IsWhiteSpace(ch) || ch == '\0')
+				{
+					i++;
+				}
+				else if (ch == '\'')
+				{
+					int j = i + 1;
+					while (j < sql.Length && !(sql[j] == '\'' && (j + 1 >= sql.Length || sql[j + 1] != '\'')))
+					{
+						j += sql[j] == '\'' ? 2 : 1;
+					}
+					tokens.Add(sql.Substring(i, Math.Min(j + 1, sql.Length) - i));
+					i = j + 1;
+				}
+				else if (char.IsLetterOrDigit(ch) || ch == '_' || ch == '+' || ch == '-' || ch == ':' || ch == '.' || ch == '$' || ch == '#')
+				{
+					int j = i;
+					while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || "_+-:.$#".IndexOf(sql[j]) >= 0))
+					{
+						j++;
+					}
+					tokens.Add(sql.Substring(i, j - i));
+					i = j;
+				}
+				else
+				{
+					tokens.Add(ch.ToString());
+					i++;
+				}
+			}
+			return tokens;
+		}
+
+		private static string LastWord(string sql)
+		{
+			List<string> tokens = Tokens(sql);
+			return tokens.Count == 0 ? "" : tokens[tokens.Count - 1].ToUpperInvariant();
+		}
+
+		public static SqlKind Classify(string sql)
+		{
+			List<string> tokens = Tokens(sql.Replace("(", " "));
+			string first = tokens.Count > 0 ? tokens[0].ToUpperInvariant() : "";
+			string second = tokens.Count > 1 ? tokens[1].ToUpperInvariant() : "";
+			switch (first)
+			{
+				case "SELECT":
+				case "WITH":
+					return SqlKind.Query;
+				case "INSERT":
+				case "UPDATE":
+				case "DELETE":
+				case "MERGE":
+					return SqlKind.Dml;
+				case "CREATE":
+				case "DROP":
+				case "TRUNCATE":
+				case "RENAME":
+				case "COMMENT":
+					return SqlKind.Ddl;
+				case "ALTER":
+					return second == "SESSION" ? SqlKind.AlterSession : SqlKind.Ddl;
+				case "COMMIT":
+					return SqlKind.Commit;
+				case "ROLLBACK":
+					foreach (string t in tokens)
+					{
+						if (t.Equals("TO", StringComparison.OrdinalIgnoreCase))
+						{
+							return SqlKind.RollbackTo;
+						}
+					}
+					return SqlKind.Rollback;
+				case "SAVEPOINT":
+					return SqlKind.Savepoint;
+				default:
+					return SqlKind.Other;
+			}
+		}
+
+		/// <summary>
+		/// The statement in SQLite's terms: DATE '...' and TIMESTAMP '...' literals become the
+		/// text SQLite stores, the pseudo-columns (SYSDATE, USER ...) calls of the session's
+		/// functions, and TRUNCATE TABLE a DELETE.
+		/// </summary>
+		public static string Translate(string sql)
+		{
+			StringBuilder sb = new StringBuilder();
+			int i = 0;
+			string lastWord = null;
+			while (i < sql.Length)
+			{
+				char ch = sql[i];
+				if (ch == '\'' || ch == '"')
+				{
+					int j = i + 1;
+					while (j < sql.Length && !(sql[j] == ch && (j + 1 >= sql.Length || sql[j + 1] != ch)))
+					{
+						j += sql[j] == ch ? 2 : 1;
+					}
+					string literal = sql.Substring(i, Math.Min(j + 1, sql.Length) - i);
+					if (ch == '\'' && (lastWord == "DATE" || lastWord == "TIMESTAMP"))
+					{
+						string inner = literal.Length >= 2 ? literal.Substring(1, literal.Length - 2) : "";
+						literal = "'" + OracleValues.ToStorage(OracleValues.ToDateTime(inner)) + "'";
+						sb.Length -= sb.Length - sb.ToString().TrimEnd().Length;
+						sb.Length -= lastWord.Length;
+					}
+					sb.Append(literal);
+					lastWord = null;
+					i = j + 1;
+				}
+				else if (char.IsLetter(ch) || ch == '_')
+				{
+					int j = i;
+					while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || "_$#".IndexOf(sql[j]) >= 0))
+					{
+						j++;
+					}
+					string word = sql.Substring(i, j - i);
+					string upper = word.ToUpperInvariant();
+					int next = j;
+					while (next < sql.Length && char.IsWhiteSpace(sql[next]))
+					{
+						next++;
+					}
+					string before = sb.ToString().TrimEnd();
+					bool qualified = before.EndsWith(".");
+					if (Array.IndexOf(PseudoColumns, upper) >= 0 && !qualified && (next >= sql.Length || sql[next] != '('))
+					{
+						sb.Append(upper).Append("()");
+					}
+					else if (upper == "TRUNCATE" && lastWord == null && before.Length == 0)
+					{
+						sb.Append("DELETE");
+					}
+					else if (upper == "TABLE" && before.ToUpperInvariant() == "DELETE")
+					{
+						sb.Append("FROM");
+					}
+					else
+					{
+						sb.Append(word);
+					}
+					lastWord = upper;
+					i = j;
+				}
+				else
+				{
+					if (!char.IsWhiteSpace(ch))
+					{
+						lastWord = null;
+					}
+					sb.Append(ch);
+					i++;
+				}
+			}
+			return sb.ToString();
+		}
+
+		/// <summary>The bind names (:1, :name) of a statement in their order, outside quotes.</summary>
+		private static List<string> BindNames(string sql)
+		{
+			List<string> names = new List<string>();
+			for (int i = 0; i < sql.Length; i++)
+			{
+				char ch = sql[i];
+				if (ch == '\'' || ch == '"')
+				{
+					int j = i + 1;
+					while (j < sql.Length && sql[j] != ch)
+					{
+						j++;
+					}
+					i = j;
+				}
+				else if (ch == ':' && i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_'))
+				{
+					int j = i + 1;
+					while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_'))
+					{
+						j++;
+					}
+					names.Add(sql.Substring(i, j - i));
+					i = j - 1;
+				}
+			}
+			return names;
+		}
+
+		/// <summary>SQLite's error as the database's error number and text.</summary>
+		private OraException Map(SqliteException e, string sql)
+		{
+			if (functionError != null)
+			{
+				return functionError;
+			}
+			string m = e.Message;
+			int colon = m.IndexOf("'", StringComparison.Ordinal);
+			string detail = colon >= 0 ? m.Substring(colon + 1).TrimEnd('.', '\'') : m;
+			string after = detail.Contains(":") ? detail.Substring(detail.IndexOf(':') + 1).Trim().ToUpperInvariant() : "";
+			if (detail.StartsWith("no such table"))
+			{
+				return new OraException(942, "table or view does not exist");
+			}
+			if (detail.Contains("already exists"))
+			{
+				return new OraException(955, "name is already used by an existing object");
+			}
+			if (detail.StartsWith("no such column") || detail.StartsWith("no such function"))
+			{
+				return new OraException(904, "\"" + after + "\": invalid identifier");
+			}
+			if (detail.StartsWith("UNIQUE constraint failed"))
+			{
+				return new OraException(1, "unique constraint (" + User + "." + after + ") violated");
+			}
+			if (detail.StartsWith("NOT NULL constraint failed"))
+			{
+				return new OraException(1400, "cannot insert NULL into (\"" + User + "\".\"" + after.Replace(".", "\".\"") + "\")");
+			}
+			if (detail.StartsWith("no such savepoint"))
+			{
+				return new OraException(1086, "savepoint '" + after + "' never established in this session or is invalid");
+			}
+			System.Text.RegularExpressions.Match counts = System.Text.RegularExpressions.Regex.Match(detail, @"has (\d+) columns but (\d+) values were supplied");
+			if (counts.Success)
+			{
+				return int.Parse(counts.Groups[2].Value) > int.Parse(counts.Groups[1].Value)
+					? new OraException(913, "too many values")
+					: new OraException(947, "not enough values");
+			}
+			if (e.SqliteErrorCode == 6 || e.SqliteErrorCode == 5)
+			{
+				return new OraException(54, "resource busy and acquire with NOWAIT specified or timeout expired");
+			}
+			return new OraException(900, "invalid SQL statement");
+		}
+
+		public void Dispose()
+		{
+			cursors.Clear();
+			connection.Dispose();
+		}
+	}
+}
