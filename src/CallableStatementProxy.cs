@@ -9,13 +9,15 @@ using java.util;
 using oracle.jdbc.proxy;
 using oracle.jdbc.replay.driver;
 
+namespace oracle.jdbc.proxy;
+
 [Implements(new string[]
 {
 	"java.sql.CallableStatement",
 	"oracle.jdbc.proxy._Proxy_"
 })]
 [SourceFile(null)]
-public class CallableStatementProxy : NonTxnReplayableStatement, CallableStatement, PreparedStatement, Statement, Wrapper, AutoCloseable, _Proxy_
+public partial class CallableStatementProxy : NonTxnReplayableStatement, CallableStatement, PreparedStatement, Statement, Wrapper, AutoCloseable, _Proxy_
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	[SpecialName]

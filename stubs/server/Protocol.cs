@@ -30,7 +30,7 @@
 //   Functions: 118 OSESSKEY and 115 OAUTH (logon, see Logon.cs; RPA: UB2 count and key/value
 //   pairs), 59 OVERSION (RPA: UB2 length, text, UB4 version number), 94 OALL8 (parse, bind,
 //   execute, fetch; RPA: UB2 3, SCN UB4 UB4, cursor UB4, UB2 0, UB2 0 keywords, UB4 0), 5 OFETCH
-//   (cursor SB4, rows SB4), 14 OCOMMIT, 15 OROLLBACK, 9 OLOGOFF; piggy-backed 105 OCCA and 120
+//   (cursor SB4, rows SB4), 98 ODNY (describe only; RPA: UB2 count, columns), 14 OCOMMIT, 15 OROLLBACK, 9 OLOGOFF; piggy-backed 105 OCCA and 120
 //   OCANA (pointer, UB4 count, UB4 cursor ids). A fetch that reaches the end ends with error 1403.
 using System;
 using System.Collections.Generic;
@@ -205,6 +205,9 @@ namespace ServerStandIn
 						break;
 					case 5:
 						Fetch(seq);
+						break;
+					case 98:
+						Describe(seq);
 						break;
 					case 14:
 						sql.Commit();
@@ -578,27 +581,7 @@ namespace ServerStandIn
 			}
 			for (int i = 0; i < c.Columns.Count; i++)
 			{
-				Column col = c.Columns[i];
-				bool character = col.Type == Column.Varchar2 || col.Type == Column.Char;
-				byte[] name = Encoding.UTF8.GetBytes(col.Name);
-				ttc.UB1(col.Type);
-				ttc.UB1(0);
-				ttc.UB1(col.Precision);
-				ttc.SB1(col.Scale);
-				ttc.SB4(col.MaxLength);
-				ttc.SB4(0);
-				ttc.SB4(0);
-				ttc.DALC(null);
-				ttc.UB2(0);
-				ttc.UB2(character ? CharsetAl32Utf8 : 0);
-				ttc.UB1(character ? 1 : 0);
-				ttc.UB4(character ? col.MaxLength : 0);
-				ttc.UB1(col.Nullable ? 1 : 0);
-				ttc.UB1(Math.Min(name.Length, 255));
-				ttc.DALC(name);
-				ttc.DALC(null);
-				ttc.DALC(null);
-				ttc.UB2(i);
+				ColumnDescription(c.Columns[i], i);
 			}
 			ttc.DALC(null);
 			ttc.UB4(0);
@@ -606,6 +589,55 @@ namespace ServerStandIn
 			ttc.UB4(0);
 			ttc.UB4(0);
 			ttc.DALC(null);
+		}
+
+		/// <summary>One column (the driver's T4C8TTIuds with its T4CTTIoac).</summary>
+		private void ColumnDescription(Column col, int position)
+		{
+			bool character = col.Type == Column.Varchar2 || col.Type == Column.Char;
+			byte[] name = Encoding.UTF8.GetBytes(col.Name);
+			ttc.UB1(col.Type);
+			ttc.UB1(0);
+			ttc.UB1(col.Precision);
+			ttc.SB1(col.Scale);
+			ttc.SB4(col.MaxLength);
+			ttc.SB4(0);
+			ttc.SB4(0);
+			ttc.DALC(null);
+			ttc.UB2(0);
+			ttc.UB2(character ? CharsetAl32Utf8 : 0);
+			ttc.UB1(character ? 1 : 0);
+			ttc.UB4(character ? col.MaxLength : 0);
+			ttc.UB1(col.Nullable ? 1 : 0);
+			ttc.UB1(Math.Min(name.Length, 255));
+			ttc.DALC(name);
+			ttc.DALC(null);
+			ttc.DALC(null);
+			ttc.UB2(position);
+		}
+
+		/// <summary>
+		/// ODNY (98), the describe of a statement that has not run: UB1 7, cursor SB4, pointer,
+		/// text length SB4, UB4 2, two pointers, the text. RPA: UB2 column count and the columns.
+		/// </summary>
+		private void Describe(int seq)
+		{
+			ttc.UB1();
+			int cursorId = ttc.SB4();
+			ttc.Ptr();
+			int length = ttc.SB4();
+			ttc.UB4();
+			ttc.Ptr();
+			ttc.Ptr();
+			string text = Encoding.UTF8.GetString(ttc.Bytes(length));
+			List<Column> columns = sql.Describe(text.Length > 0 ? text : sql.Get(cursorId).Sql);
+			ttc.UB1(8);
+			ttc.UB2(columns.Count);
+			for (int i = 0; i < columns.Count; i++)
+			{
+				ColumnDescription(columns[i], i);
+			}
+			Oer(seq, null, 0, cursorId);
 		}
 
 		private void Rpa(int cursorId)

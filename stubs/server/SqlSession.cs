@@ -65,7 +65,6 @@ namespace ServerStandIn
 	{
 		private static readonly string[] PseudoColumns = { "SYSDATE", "SYSTIMESTAMP", "USER", "SESSIONTIMEZONE", "DBTIMEZONE" };
 
-		private readonly Database database;
 		private readonly SqliteConnection connection;
 		private readonly Dictionary<int, Cursor> cursors = new Dictionary<int, Cursor>();
 		private int nextCursor = 1;
@@ -78,7 +77,6 @@ namespace ServerStandIn
 
 		public SqlSession(Database database, string user)
 		{
-			this.database = database;
 			connection = new SqliteConnection(database.ConnectionString);
 			connection.Open();
 			string upper = user.ToUpperInvariant();
@@ -86,7 +84,7 @@ namespace ServerStandIn
 			UserEnv["CURRENT_USER"] = upper;
 			UserEnv["CURRENT_SCHEMA"] = upper;
 			Settings["TIME_ZONE"] = database.TimeZone;
-			connection.CreateFunction("SYSDATE", () => OracleValues.ToStorage(DateTime.Now.AddTicks(-(DateTime.Now.Ticks % TimeSpan.TicksPerSecond))));
+			connection.CreateFunction("SYSDATE", () => OracleValues.ToStorage(WholeSeconds(DateTime.Now)));
 			connection.CreateFunction("SYSTIMESTAMP", () => OracleValues.ToStorage(DateTime.Now));
 			connection.CreateFunction("USER", () => UserEnv["SESSION_USER"]);
 			connection.CreateFunction("SESSIONTIMEZONE", () => Settings["TIME_ZONE"]);
@@ -137,7 +135,7 @@ namespace ServerStandIn
 				return OracleValues.ToStorage(OracleValues.ToDateTime(text));
 			}
 			string f = format.ToUpperInvariant()
-				.Replace("YYYY", "yyyy").Replace("HH24", "HH").Replace("HH12", "hh").Replace("MI", "mm")
+				.Replace("YYYY", "yyyy").Replace("RRRR", "yyyy").Replace("YY", "yy").Replace("HH24", "HH").Replace("HH12", "hh").Replace("MI", "mm")
 				.Replace("SS", "ss").Replace("DD", "dd").Replace("MONTH", "MMMM").Replace("MON", "MMM");
 			for (int n = 9; n >= 1; n--)
 			{
@@ -148,7 +146,12 @@ namespace ServerStandIn
 			{
 				throw new OraException(1861, "literal does not match format string");
 			}
-			return OracleValues.ToStorage(timestamp ? t : t.AddTicks(-(t.Ticks % TimeSpan.TicksPerSecond)));
+			return OracleValues.ToStorage(timestamp ? t : WholeSeconds(t));
+		}
+
+		private static DateTime WholeSeconds(DateTime t)
+		{
+			return t.AddTicks(-(t.Ticks % TimeSpan.TicksPerSecond));
 		}
 
 		// ---- cursors ----
@@ -204,8 +207,18 @@ namespace ServerStandIn
 						Query(c, binds);
 						break;
 					case SqlKind.Dml:
+						bool begun = !inTransaction;
 						Begin();
-						c.RowCount = NonQuery(Translate(c.Sql), binds);
+						try
+						{
+							c.RowCount = NonQuery(Translate(c.Sql), binds);
+						}
+						catch (Exception) when (commitOnSuccess && begun)
+						{
+							// In auto-commit a failed statement leaves no transaction behind.
+							Rollback();
+							throw;
+						}
 						if (commitOnSuccess)
 						{
 							Commit();
@@ -244,6 +257,36 @@ namespace ServerStandIn
 			{
 				throw Map(e, c.Sql);
 			}
+			catch (InvalidOperationException e) when (e.Message.Contains("Must add values"))
+			{
+				throw new OraException(1008, "not all variables bound");
+			}
+		}
+
+		/// <summary>The columns a statement would yield (none unless it is a query), binds taken as NULL.</summary>
+		public List<Column> Describe(string sql)
+		{
+			Cursor c = new Cursor();
+			c.Sql = sql;
+			c.Kind = Classify(sql);
+			if (c.Kind != SqlKind.Query)
+			{
+				return new List<Column>();
+			}
+			List<object> binds = new List<object>();
+			foreach (string name in BindNames(sql))
+			{
+				binds.Add(null);
+			}
+			try
+			{
+				Query(c, binds);
+			}
+			catch (SqliteException e)
+			{
+				throw Map(e, sql);
+			}
+			return c.Columns;
 		}
 
 		private void Query(Cursor c, List<object> binds)
@@ -279,7 +322,20 @@ namespace ServerStandIn
 							break;
 						}
 					}
-					columns.Add(Describe(reader.GetName(i), declared[i], schema.Rows[i], sample));
+					Column column = Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
+					if (column.Type == Column.Varchar2 || column.Type == Column.Char)
+					{
+						// SQLite does not hold text to the declared length; the description
+						// covers the longest value so that the client's buffers fit it.
+						foreach (object[] row in rows)
+						{
+							if (row[i] != null)
+							{
+								column.MaxLength = Math.Max(column.MaxLength, Encoding.UTF8.GetByteCount(OracleValues.ToText(row[i])));
+							}
+						}
+					}
+					columns.Add(column);
 				}
 				c.Columns = columns;
 				c.Rows = rows;
@@ -361,7 +417,10 @@ namespace ServerStandIn
 				List<string> names = BindNames(sql);
 				for (int i = 0; i < binds.Count && i < names.Count; i++)
 				{
-					cmd.Parameters.AddWithValue(names[i], binds[i] ?? DBNull.Value);
+					if (!cmd.Parameters.Contains(names[i]))
+					{
+						cmd.Parameters.AddWithValue(names[i], binds[i] ?? DBNull.Value);
+					}
 				}
 			}
 			return cmd;
@@ -407,20 +466,29 @@ namespace ServerStandIn
 			{
 				throw new OraException(922, "missing or invalid option");
 			}
-			for (i++; i < tokens.Count; i += 3)
+			i++;
+			while (i < tokens.Count)
 			{
 				if (i + 2 >= tokens.Count || tokens[i + 1] != "=")
 				{
 					throw new OraException(922, "missing or invalid option");
 				}
 				string name = tokens[i].ToUpperInvariant();
-				string value = tokens[i + 2];
-				value = value.StartsWith("'") ? value.Substring(1, value.Length - 2).Replace("''", "'") : value.ToUpperInvariant();
+				// The value runs up to the next "name =" (ISOLATION_LEVEL = READ COMMITTED).
+				int j = i + 2;
+				List<string> words = new List<string>();
+				while (j < tokens.Count && !(j + 1 < tokens.Count && tokens[j + 1] == "="))
+				{
+					string w = tokens[j++];
+					words.Add(w.StartsWith("'") ? w.Substring(1, w.Length - 2).Replace("''", "'") : w.ToUpperInvariant());
+				}
+				string value = string.Join(" ", words);
 				Settings[name] = value;
 				if (name == "CURRENT_SCHEMA")
 				{
 					UserEnv["CURRENT_SCHEMA"] = value;
 				}
+				i = j;
 			}
 		}
 

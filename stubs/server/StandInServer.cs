@@ -83,6 +83,10 @@ namespace ServerStandIn
 					client.NoDelay = true;
 					new Protocol(this, client.GetStream()).Run();
 				}
+				catch (System.IO.IOException)
+				{
+					// The client went away.
+				}
 				catch (Exception e)
 				{
 					if (!stopped)

@@ -31,6 +31,7 @@ namespace oracle.jdbc.driver
 		/// </summary>
 		internal PhysicalConnection(string url, java.util.Properties info, OracleDriverExtension ext) : this()
 		{
+			connectionProperties = info;
 			readConnectionProperties(url, info);
 			driverExtension = ext;
 			initialize(null, null, null);

@@ -719,5 +719,63 @@ namespace oracle.jdbc.driver
 			}
 			return timeout;
 		}
+
+		// ---- transaction end, abort and the remaining close and unregister forms ----------
+
+		public override void rollback()
+		{
+			requireOpen();
+			needLine();
+			doRollback();
+		}
+
+		/// <summary>Commits with the given CommitOption flags (WRITEBATCH, WRITEIMMED, WAIT, NOWAIT).</summary>
+		public override void commit(java.util.EnumSet options)
+		{
+			int flags = 0;
+			if (options != null)
+			{
+				java.util.Iterator it = options.iterator();
+				while (it.hasNext())
+				{
+					flags |= ((oracle.jdbc.OracleConnection.CommitOption)it.next()).getCode();
+				}
+			}
+			commit(flags);
+		}
+
+		/// <summary>Ends the connection at once, without waiting for work in progress; a second call does nothing.</summary>
+		public override void abort()
+		{
+			if (lifecycle == ABORTED)
+			{
+				return;
+			}
+			doAbort();
+			lifecycle = ABORTED;
+		}
+
+		/// <summary>Applies the connection attributes, for the connection cache, and closes the connection.</summary>
+		public override void close(java.util.Properties connectionAttributes)
+		{
+			if (connectionAttributes != null)
+			{
+				applyConnectionAttributes(connectionAttributes);
+			}
+			close();
+		}
+
+		public override void unregisterDatabaseChangeNotification(oracle.jdbc.dcn.DatabaseChangeRegistration registration)
+		{
+			doUnregisterDatabaseChangeNotification((NTFDCNRegistration)registration);
+		}
+
+		/// <summary>Unregisters the registration with the given id made for this host on the default notification port.</summary>
+		public override void unregisterDatabaseChangeNotification(int regid)
+		{
+			unregisterDatabaseChangeNotification(regid, readNTFlocalhost(new java.util.Properties()), DEFAULT_NTF_PORT);
+		}
+
+		internal const int DEFAULT_NTF_PORT = 47632;
 	}
 }

@@ -35,9 +35,9 @@ namespace oracle.jdbc.driver
 			return callerID;
 		}
 
-		private static java.lang.LinkageError notLinked(string name)
+		private static java.lang.UnsatisfiedLinkError notLinked(string name)
 		{
-			return new java.lang.LinkageError("oracle.jdbc.driver.T2CConnection." + name);
+			return new java.lang.UnsatisfiedLinkError("oracle.jdbc.driver.T2CConnection." + name);
 		}
 
 		internal int t2cAbort(params object[] args)

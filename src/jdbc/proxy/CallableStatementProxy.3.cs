@@ -22,7 +22,7 @@ namespace oracle.jdbc.proxy
         /// NoInlining keeps each wrapper as its own stack frame. The same method object must be
         /// passed to the pre, post and error calls of one wrapper.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setBinaryStream(string parameterName, global::java.io.InputStream stream, int length) {
             try {
@@ -42,7 +42,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setObject(string parameterName, object value, int targetSqlType, int scale) {
             try {
@@ -63,7 +63,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setShort(string parameterName, short value) {
             // Only SQLException reaches the recovery layer. Any other exception from recording or
@@ -79,7 +79,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual int getResultSetConcurrency() {
             try {
@@ -98,7 +98,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual string getNString(string parameterName) {
             try {
@@ -113,7 +113,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setCharacterStream(string parameterName, global::java.io.Reader reader, int length) {
             try {
@@ -128,7 +128,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void registerOutParameter(string parameterName, int sqlType) {
             try {
@@ -144,7 +144,7 @@ namespace oracle.jdbc.proxy
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual bool getBoolean(string parameterName) {
             try {
@@ -160,7 +160,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual global::java.math.BigDecimal getBigDecimal(int parameterIndex) {
             try {
@@ -174,7 +174,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setBytes(int parameterIndex, byte[] value) {
             try {
@@ -190,7 +190,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual int executeUpdate(string sql) {
             try {
@@ -209,7 +209,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual global::java.sql.Timestamp getTimestamp(string parameterName, global::java.util.Calendar calendar) {
             try {
@@ -223,7 +223,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setClob(string parameterName, global::java.io.Reader reader) {
             try {
@@ -237,7 +237,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void addBatch(string sql) {
             try {
@@ -252,7 +252,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual bool execute(string sql, int[] columnIndexes) {
             try {
@@ -269,7 +269,7 @@ namespace oracle.jdbc.proxy
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public override global::java.sql.SQLXML getSQLXML(int parameterIndex) {
             try {
@@ -287,7 +287,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public override global::java.sql.Clob getClob(int parameterIndex) {
             try {
@@ -300,7 +300,7 @@ namespace oracle.jdbc.proxy
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual byte[] getBytes(string parameterName) {
             try {
@@ -317,7 +317,7 @@ namespace oracle.jdbc.proxy
         /// Cancel goes through the same recording step before the delegate is cancelled. A
         /// SQLException from either step goes to onErrorVoidForAll.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void cancel() {
             try {
@@ -329,7 +329,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual global::java.io.Reader getCharacterStream(int parameterIndex) {
             try {
@@ -342,7 +342,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setAsciiStream(string parameterName, global::java.io.InputStream stream, int length) {
             try {
@@ -357,7 +357,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setCharacterStream(int parameterIndex, global::java.io.Reader reader) {
             try {
@@ -371,7 +371,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual global::java.sql.ResultSet getResultSet() {
             try {
@@ -385,7 +385,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setAsciiStream(string parameterName, global::java.io.InputStream stream) {
             try {
@@ -399,7 +399,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setTimestamp(string parameterName, global::java.sql.Timestamp value, global::java.util.Calendar calendar) {
             try {
@@ -416,7 +416,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setTimestamp(int parameterIndex, global::java.sql.Timestamp value) {
             try {
@@ -430,7 +430,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setObject(int parameterIndex, object value) {
             try {
@@ -448,7 +448,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setBinaryStream(string parameterName, global::java.io.InputStream stream, long length) {
             try {
@@ -465,7 +465,7 @@ namespace oracle.jdbc.proxy
             }
         }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute("java.sql.SQLException")]
         public virtual void setBlob(string parameterName, global::java.io.InputStream stream, long length) {
             try {

@@ -4,7 +4,7 @@ namespace oracle.jdbc.proxy
 	public partial class CallableStatementProxy : global::oracle.jdbc.replay.driver.NonTxnReplayableStatement, global::java.sql.CallableStatement, global::java.sql.PreparedStatement, global::java.sql.Statement, global::java.sql.Wrapper, global::java.lang.AutoCloseable, global::oracle.jdbc.proxy._Proxy_
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual object getObject(int arg0)
 		{
 			global::java.sql.SQLException mapped;
@@ -22,7 +22,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setInt(int arg0, int arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -41,7 +41,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setShort(int arg0, short arg1)
 		{
 			int i = (int)arg1;
@@ -61,7 +61,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setEscapeProcessing(bool arg0)
 		{
 			int i = arg0 ? 1 : 0;
@@ -81,7 +81,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setObject(string arg0, object arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -100,7 +100,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setObject(int arg0, object arg1, int arg2)
 		{
 			global::java.sql.SQLException mapped;
@@ -119,7 +119,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setCharacterStream(string arg0, global::java.io.Reader arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -138,7 +138,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void clearBatch()
 		{
 			global::java.sql.SQLException mapped;
@@ -157,7 +157,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.net.URL getURL(string arg0)
 		{
 			global::java.sql.SQLException mapped;
@@ -175,7 +175,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int executeUpdate()
 		{
 			global::java.sql.SQLException mapped;
@@ -193,7 +193,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setByte(int arg0, byte arg1)
 		{
 			int i = (int)arg1;
@@ -213,7 +213,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void registerOutParameter(string arg0, int arg1, string arg2)
 		{
 			global::java.sql.SQLException mapped;
@@ -232,7 +232,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Timestamp getTimestamp(int arg0, global::java.util.Calendar arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -250,7 +250,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setNull(int arg0, int arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -269,7 +269,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getFetchSize()
 		{
 			global::java.sql.SQLException mapped;
@@ -287,7 +287,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void registerOutParameter(int arg0, int arg1, string arg2)
 		{
 			global::java.sql.SQLException mapped;
@@ -306,7 +306,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setNClob(int arg0, global::java.io.Reader arg1, long arg2)
 		{
 			global::java.sql.SQLException mapped;
@@ -325,7 +325,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setInt(string arg0, int arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -344,7 +344,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual object getObject(string arg0)
 		{
 			global::java.sql.SQLException mapped;
@@ -362,7 +362,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int getInt(string arg0)
 		{
 			global::java.sql.SQLException mapped;
@@ -380,7 +380,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Date getDate(string arg0, global::java.util.Calendar arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -398,7 +398,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void clearParameters()
 		{
 			global::java.sql.SQLException mapped;
@@ -417,7 +417,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual global::java.sql.Timestamp getTimestamp(int arg0)
 		{
 			global::java.sql.SQLException mapped;
@@ -435,7 +435,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual int executeUpdate(string arg0, string[] arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -453,7 +453,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public override global::java.sql.Array getArray(string arg0)
 		{
 			global::java.sql.SQLException mapped;
@@ -471,7 +471,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setAsciiStream(string arg0, global::java.io.InputStream arg1, long arg2)
 		{
 			global::java.sql.SQLException mapped;
@@ -490,7 +490,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void setBlob(string arg0, global::java.sql.Blob arg1)
 		{
 			global::java.sql.SQLException mapped;
@@ -509,7 +509,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public override global::java.sql.RowId getRowId(string arg0)
 		{
 			global::java.sql.SQLException mapped;
@@ -527,7 +527,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.Throws(global::java.lang.ClassLiteral<global::java.sql.SQLException>.Value)]
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public override global::java.sql.NClob getNClob(int arg0)
 		{
 			global::java.sql.SQLException mapped;

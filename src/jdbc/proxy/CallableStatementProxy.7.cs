@@ -282,7 +282,7 @@ namespace oracle.jdbc.proxy {
             return this._getDelegate_();
         }
         
-        public override object getDelegate() {
+        protected internal override object getDelegate() {
             // This returns the real statement, not a proxy.
             return this.@delegate;
         }
@@ -293,12 +293,12 @@ namespace oracle.jdbc.proxy {
         /// requires a java.sql.CallableStatement and throws on any other type.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void setDelegate(object @delegate) {
+        protected internal override void setDelegate(object @delegate) {
             this.proxyFactory.updateDelegate(this, this.@delegate, @delegate);
             this.@delegate = ( java.sql.CallableStatement)@delegate;
         }
         
-        public override object getCreator() {
+        protected internal override object getCreator() {
             // This is the object that created this proxy, as recorded by the factory.
             return this.creator;
         }

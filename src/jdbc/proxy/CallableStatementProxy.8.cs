@@ -4,7 +4,6 @@ using System.Runtime.Remoting;
 
 using System.Security;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;

@@ -13,7 +13,6 @@ namespace oracle.jdbc.proxy
     using Float = java.lang.Float;
     using Double = java.lang.Double;
     using Boolean = java.lang.Boolean;
-    using _Proxy_ = oracle.jdbc.proxy._Proxy_;
     using oracle.jdbc;
 
     using IKVM.Attributes;
@@ -32,11 +31,11 @@ namespace oracle.jdbc.proxy
             {
                 // The call and its boxed arguments are recorded before the delegate runs, so a
                 // call that then throws is already in the record when the error handler sees it.
-                preForAll((object)methodObject24391, this, new object[] {
+                preForAll(methodObject24391, this, new object[] {
                     Integer.valueOf(arg0)});
                 // methodObject24391 must be the same object in preForAll, postForAll and
                 // onErrorForAll, because it is what ties the three steps to one method.
-                return (oracle.sql.TIMESTAMP)postForAll((object)methodObject24391, @delegate.getTIMESTAMP(arg0));
+                return (oracle.sql.TIMESTAMP)postForAll(methodObject24391, @delegate.getTIMESTAMP(arg0));
             }
             catch (java.sql.SQLException _e)
             {
@@ -46,7 +45,7 @@ namespace oracle.jdbc.proxy
                 // Whatever onErrorForAll returns becomes this method's result after postForAll, so
                 // it must be a TIMESTAMP or null for the cast to succeed. If the handler throws
                 // instead, that exception leaves this method.
-                return (oracle.sql.TIMESTAMP)postForAll((object)methodObject24391, onErrorForAll((object)methodObject24391, temp));
+                return (oracle.sql.TIMESTAMP)postForAll(methodObject24391, onErrorForAll(methodObject24391, temp));
             }
         }
 
@@ -58,16 +57,16 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24349, this, new object[] {
+                preForAll(methodObject24349, this, new object[] {
                     Integer.valueOf(arg0)});
                 // The cast requires postForAll to hand back a Reader (or null) for the value it
                 // was given.
-                return (Reader)postForAll((object)methodObject24349, @delegate.getCharacterStream(arg0));
+                return (Reader)postForAll(methodObject24349, @delegate.getCharacterStream(arg0));
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                return (Reader)postForAll((object)methodObject24349, onErrorForAll((object)methodObject24349, temp));
+                return (Reader)postForAll(methodObject24349, onErrorForAll(methodObject24349, temp));
             }
         }
 
@@ -81,7 +80,7 @@ namespace oracle.jdbc.proxy
             {
                 // Setters that bind a Reader go through preForSetStreams rather than preForAll. A
                 // new stream setter should take the same path so its call is recorded alike.
-                preForSetStreams((object)methodObject24535, this, new object[] {
+                preForSetStreams(methodObject24535, this, new object[] {
                     Integer.valueOf(arg0),
                      arg1});
                 ((java.sql.PreparedStatement)@delegate).setCharacterStream(arg0, arg1);
@@ -91,7 +90,7 @@ namespace oracle.jdbc.proxy
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
                 // For void calls there is no value to recover. If onErrorVoidForAll returns
                 // normally, this method returns as if the delegate call had succeeded.
-                onErrorVoidForAll((object)methodObject24535, temp);
+                onErrorVoidForAll(methodObject24535, temp);
             }
         }
 
@@ -105,7 +104,7 @@ namespace oracle.jdbc.proxy
             {
                 // The column name and NUMBER are recorded as passed, in parameter order, before
                 // the Oracle-specific setter runs.
-                preForAll((object)methodObject24684, this, new object[] {
+                preForAll(methodObject24684, this, new object[] {
                     arg0,
                      arg1});
                 ((OraclePreparedStatement)@delegate).setNUMBERAtName(arg0, arg1);
@@ -113,7 +112,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24684, temp);
+                onErrorVoidForAll(methodObject24684, temp);
             }
         }
 
@@ -125,14 +124,14 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24389, this, new object[] {
+                preForAll(methodObject24389, this, new object[] {
                     Integer.valueOf(arg0)});
-                return (oracle.sql.INTERVALYM)postForAll((object)methodObject24389, @delegate.getINTERVALYM(arg0));
+                return (oracle.sql.INTERVALYM)postForAll(methodObject24389, @delegate.getINTERVALYM(arg0));
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                return (oracle.sql.INTERVALYM)postForAll((object)methodObject24389, onErrorForAll((object)methodObject24389, temp));
+                return (oracle.sql.INTERVALYM)postForAll(methodObject24389, onErrorForAll(methodObject24389, temp));
             }
         }
 
@@ -146,18 +145,18 @@ namespace oracle.jdbc.proxy
             {
                 // zeroLengthObjectArray is shared by every no-argument call, so nothing that
                 // receives it may write into it.
-                preForAll((object)methodObject24576, this, zeroLengthObjectArray);
+                preForAll(methodObject24576, this, zeroLengthObjectArray);
                 // The driver's ResultSet is passed through proxyFactory.proxyForCache, together
                 // with this statement, proxyCache and the method object, before postForAll sees
                 // it. The caller gets what proxyForCache yields, not the driver's object directly.
-                return (ResultSet)postForAll((object)methodObject24576, proxyFactory.proxyForCache(((java.sql.Statement)@delegate).getResultSet(), this, proxyCache, methodObject24576));
+                return (ResultSet)postForAll(methodObject24576, proxyFactory.proxyForCache(((java.sql.Statement)@delegate).getResultSet(), this, proxyCache, methodObject24576));
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
                 // On the error path the recovered value skips proxyForCache and goes straight to
                 // postForAll, so it must already be a ResultSet or null.
-                return (ResultSet)postForAll((object)methodObject24576, onErrorForAll((object)methodObject24576, temp));
+                return (ResultSet)postForAll(methodObject24576, onErrorForAll(methodObject24576, temp));
             }
         }
 
@@ -169,7 +168,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24627, this, new object[] {
+                preForAll(methodObject24627, this, new object[] {
                     Integer.valueOf(arg0),
                      arg1});
                 ((OraclePreparedStatement)@delegate).setBytesForBlob(arg0, arg1);
@@ -177,7 +176,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24627, temp);
+                onErrorVoidForAll(methodObject24627, temp);
             }
         }
 
@@ -190,14 +189,14 @@ namespace oracle.jdbc.proxy
             {
                 // Closing is recorded and guarded like any other call; a failure while closing
                 // goes to the same error handler.
-                preForAll((object)methodObject24747, this, new object[] {
+                preForAll(methodObject24747, this, new object[] {
                     arg0});
                 ((OracleStatement)@delegate).closeWithKey(arg0);
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24747, temp);
+                onErrorVoidForAll(methodObject24747, temp);
             }
         }
 
@@ -209,17 +208,17 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24751, this, zeroLengthObjectArray);
+                preForAll(methodObject24751, this, zeroLengthObjectArray);
                 // The long is boxed into Long for postForAll and unboxed again. The cast and
                 // longValue() need postForAll to yield a non-null Long here.
-                return ((Long)postForAll((object)methodObject24751, Long.valueOf(((OracleStatement)@delegate).getRegisteredQueryId()))).longValue();
+                return ((Long)postForAll(methodObject24751, Long.valueOf(((OracleStatement)@delegate).getRegisteredQueryId()))).longValue();
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
                 // The recovered value must also be a non-null Long, since longValue() is called on
                 // it directly.
-                return ((Long)postForAll((object)methodObject24751, onErrorForAll((object)methodObject24751, temp))).longValue();
+                return ((Long)postForAll(methodObject24751, onErrorForAll(methodObject24751, temp))).longValue();
             }
         }
 
@@ -231,7 +230,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24428, this, new object[] {
+                preForAll(methodObject24428, this, new object[] {
                     arg0,
                      arg1});
                 @delegate.setORAData(arg0, arg1);
@@ -239,7 +238,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24428, temp);
+                onErrorVoidForAll(methodObject24428, temp);
             }
         }
 
@@ -253,7 +252,7 @@ namespace oracle.jdbc.proxy
             {
                 // The boxed float in the record is the same value the delegate receives on the
                 // next line, so the record matches what was sent.
-                preForAll((object)methodObject24335, this, new object[] {
+                preForAll(methodObject24335, this, new object[] {
                     arg0,
                      Float.valueOf((float)arg1)});
                 @delegate.setFloat(arg0, (float)arg1);
@@ -261,7 +260,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24335, temp);
+                onErrorVoidForAll(methodObject24335, temp);
             }
         }
 
@@ -273,7 +272,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24417, this, new object[] {
+                preForAll(methodObject24417, this, new object[] {
                     arg0,
                      arg1});
                 @delegate.setBfile(arg0, arg1);
@@ -281,7 +280,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24417, temp);
+                onErrorVoidForAll(methodObject24417, temp);
             }
         }
 
@@ -294,14 +293,14 @@ namespace oracle.jdbc.proxy
             {
                 // The new size is recorded before the delegate applies it; if the delegate rejects
                 // it, the recorded call still stands when the handler runs.
-                preForAll((object)methodObject24606, this, new object[] {
+                preForAll(methodObject24606, this, new object[] {
                     Integer.valueOf(arg0)});
                 ((java.sql.Statement)@delegate).setMaxFieldSize(arg0);
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24606, temp);
+                onErrorVoidForAll(methodObject24606, temp);
             }
         }
 
@@ -313,18 +312,18 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24397, this, new object[] {
+                preForAll(methodObject24397, this, new object[] {
                     Integer.valueOf(arg0)});
                 // This follows the same proxyForCache step as getResultSet. The result is returned
                 // as object without a cast, so any type postForAll yields passes through.
-                return postForAll((object)methodObject24397, proxyFactory.proxyForCache(@delegate.getPlsqlIndexTable(arg0), this, proxyCache, methodObject24397));
+                return postForAll(methodObject24397, proxyFactory.proxyForCache(@delegate.getPlsqlIndexTable(arg0), this, proxyCache, methodObject24397));
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
                 // There is no cast on this path either, so whatever the handler recovers is
                 // returned unchecked.
-                return postForAll((object)methodObject24397, onErrorForAll((object)methodObject24397, temp));
+                return postForAll(methodObject24397, onErrorForAll(methodObject24397, temp));
             }
         }
 
@@ -336,7 +335,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24551, this, new object[] {
+                preForAll(methodObject24551, this, new object[] {
                     Integer.valueOf(arg0),
                      arg1});
                 ((java.sql.PreparedStatement)@delegate).setBigDecimal(arg0, arg1);
@@ -344,7 +343,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24551, temp);
+                onErrorVoidForAll(methodObject24551, temp);
             }
         }
 
@@ -356,7 +355,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24704, this, new object[] {
+                preForAll(methodObject24704, this, new object[] {
                     arg0,
                      arg1});
                 ((OraclePreparedStatement)@delegate).setINTERVALDSAtName(arg0, arg1);
@@ -364,7 +363,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24704, temp);
+                onErrorVoidForAll(methodObject24704, temp);
             }
         }
 
@@ -378,7 +377,7 @@ namespace oracle.jdbc.proxy
             {
                 // The three ints are boxed in parameter order; the recorded array must keep that
                 // order to match the call.
-                preForAll((object)methodObject24737, this, new object[] {
+                preForAll(methodObject24737, this, new object[] {
                     Integer.valueOf(arg0),
                      Integer.valueOf(arg1),
                      Integer.valueOf(arg2)});
@@ -387,7 +386,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24737, temp);
+                onErrorVoidForAll(methodObject24737, temp);
             }
         }
 
@@ -399,7 +398,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24506, this, new object[] {
+                preForAll(methodObject24506, this, new object[] {
                     arg0,
                      arg1});
                 ((CallableStatement)@delegate).setBlob(arg0, arg1);
@@ -407,7 +406,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24506, temp);
+                onErrorVoidForAll(methodObject24506, temp);
             }
         }
 
@@ -421,7 +420,7 @@ namespace oracle.jdbc.proxy
             {
                 // The long length is boxed alongside the Reader, so the record keeps the length
                 // the caller declared as well as the stream.
-                preForSetStreams((object)methodObject24536, this, new object[] {
+                preForSetStreams(methodObject24536, this, new object[] {
                     Integer.valueOf(arg0),
                      arg1,
                      Long.valueOf(arg2)});
@@ -430,7 +429,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24536, temp);
+                onErrorVoidForAll(methodObject24536, temp);
             }
         }
 
@@ -444,7 +443,7 @@ namespace oracle.jdbc.proxy
             {
                 // This overload differs from the three-int one only in its last argument. It has
                 // its own method object, so the two are recorded as different calls.
-                preForAll((object)methodObject24739, this, new object[] {
+                preForAll(methodObject24739, this, new object[] {
                     Integer.valueOf(arg0),
                      Integer.valueOf(arg1),
                      arg2});
@@ -453,7 +452,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24739, temp);
+                onErrorVoidForAll(methodObject24739, temp);
             }
         }
 
@@ -467,7 +466,7 @@ namespace oracle.jdbc.proxy
                 // The record keeps arg1 exactly as passed, proxy or not. Only the forwarded
                 // argument is unwrapped, so the driver receives the object under a _Proxy_ rather
                 // than the proxy itself. A null arg1 is not a _Proxy_ and is forwarded as null.
-                preForAll((object)methodObject24568, this, new object[] {
+                preForAll(methodObject24568, this, new object[] {
                     Integer.valueOf(arg0),
                      arg1});
                 ((java.sql.PreparedStatement)@delegate).setRef(arg0, arg1 is _Proxy_ ? (Ref)((_Proxy_)arg1)._getDelegate_() : arg1);
@@ -475,7 +474,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24568, temp);
+                onErrorVoidForAll(methodObject24568, temp);
             }
         }
 
@@ -487,7 +486,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24669, this, new object[] {
+                preForAll(methodObject24669, this, new object[] {
                     arg0,
                      arg1});
                 ((OraclePreparedStatement)@delegate).setBinaryDoubleAtName(arg0, arg1);
@@ -495,7 +494,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24669, temp);
+                onErrorVoidForAll(methodObject24669, temp);
             }
         }
 
@@ -507,17 +506,17 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24597, this, zeroLengthObjectArray);
+                preForAll(methodObject24597, this, zeroLengthObjectArray);
                 // The boolean is boxed for postForAll and unboxed again, so postForAll must yield
                 // a non-null Boolean.
-                return ((Boolean)postForAll((object)methodObject24597, Boolean.valueOf(((java.sql.Statement)@delegate).getMoreResults()))).booleanValue();
+                return ((Boolean)postForAll(methodObject24597, Boolean.valueOf(((java.sql.Statement)@delegate).getMoreResults()))).booleanValue();
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
                 // The recovered value must likewise be a non-null Boolean, since booleanValue() is
                 // called on it directly.
-                return ((Boolean)postForAll((object)methodObject24597, onErrorForAll((object)methodObject24597, temp))).booleanValue();
+                return ((Boolean)postForAll(methodObject24597, onErrorForAll(methodObject24597, temp))).booleanValue();
             }
         }
 
@@ -529,18 +528,18 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24448, this, new object[] {
+                preForAll(methodObject24448, this, new object[] {
                     Integer.valueOf(arg0)});
                 // The double is boxed for postForAll and unboxed again, so postForAll must yield a
                 // non-null Double here.
-                return ((Double)postForAll((object)methodObject24448, Double.valueOf(((CallableStatement)@delegate).getDouble(arg0)))).doubleValue();
+                return ((Double)postForAll(methodObject24448, Double.valueOf(((CallableStatement)@delegate).getDouble(arg0)))).doubleValue();
             }
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
                 // The recovered value must likewise be a non-null Double before doubleValue() is
                 // called.
-                return ((Double)postForAll((object)methodObject24448, onErrorForAll((object)methodObject24448, temp))).doubleValue();
+                return ((Double)postForAll(methodObject24448, onErrorForAll(methodObject24448, temp))).doubleValue();
             }
         }
 
@@ -552,7 +551,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24518, this, new object[] {
+                preForAll(methodObject24518, this, new object[] {
                     Integer.valueOf(arg0),
                      Float.valueOf((float)arg1)});
                 ((java.sql.PreparedStatement)@delegate).setFloat(arg0, (float)arg1);
@@ -560,7 +559,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24518, temp);
+                onErrorVoidForAll(methodObject24518, temp);
             }
         }
 
@@ -571,7 +570,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                preForAll((object)methodObject24626, this, new object[] {
+                preForAll(methodObject24626, this, new object[] {
                     Integer.valueOf(arg0),
                      arg1});
                 ((OraclePreparedStatement)@delegate).setStringForClob(arg0, arg1);
@@ -579,7 +578,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24626, temp);
+                onErrorVoidForAll(methodObject24626, temp);
             }
         }
 
@@ -593,7 +592,7 @@ namespace oracle.jdbc.proxy
             {
                 // The named, length-bearing stream setter uses the stream path too. Its record
                 // holds the name, the Reader and the boxed length, in that order.
-                preForSetStreams((object)methodObject24468, this, new object[] {
+                preForSetStreams(methodObject24468, this, new object[] {
                     arg0,
                      arg1,
                      Long.valueOf(arg2)});
@@ -602,7 +601,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24468, temp);
+                onErrorVoidForAll(methodObject24468, temp);
             }
         }
 
@@ -617,7 +616,7 @@ namespace oracle.jdbc.proxy
                 // A _Proxy_ NClob is swapped for _getDelegate_() only on the forwarded call, as in
                 // setRef. A plain NClob or null reaches the driver unchanged, while the record
                 // holds the original argument.
-                preForAll((object)methodObject24558, this, new object[] {
+                preForAll(methodObject24558, this, new object[] {
                     Integer.valueOf(arg0),
                      arg1});
                 ((java.sql.PreparedStatement)@delegate).setNClob(arg0, arg1 is _Proxy_ ? (NClob)((_Proxy_)arg1)._getDelegate_() : arg1);
@@ -625,7 +624,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24558, temp);
+                onErrorVoidForAll(methodObject24558, temp);
             }
         }
 
@@ -639,7 +638,7 @@ namespace oracle.jdbc.proxy
             {
                 // The named N-character stream setter also records through preForSetStreams, with
                 // no length in its argument array.
-                preForSetStreams((object)methodObject24621, this, new object[] {
+                preForSetStreams(methodObject24621, this, new object[] {
                     arg0,
                      arg1});
                 ((OraclePreparedStatement)@delegate).setNCharacterStreamAtName(arg0, arg1);
@@ -647,7 +646,7 @@ namespace oracle.jdbc.proxy
             catch (java.sql.SQLException _e)
             {
                 var temp = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(_e, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-                onErrorVoidForAll((object)methodObject24621, temp);
+                onErrorVoidForAll(methodObject24621, temp);
             }
         }
         #endregion

@@ -176,7 +176,7 @@ namespace oracle.jdbc.proxy
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override object getDelegate()
+		protected internal override object getDelegate()
 		{
 			// Returns the wrapped statement directly, without the pre and post reporting the
 			// proxied calls go through.
@@ -184,7 +184,7 @@ namespace oracle.jdbc.proxy
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void setDelegate(object @delegate)
+		protected internal override void setDelegate(object @delegate)
 		{
 			// The factory is told of the old and new delegate before the type check, so it runs
 			// even when the check below then throws.
@@ -199,7 +199,7 @@ namespace oracle.jdbc.proxy
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override object getCreator()
+		protected internal override object getCreator()
 		{
 			return creator;
 		}

@@ -103,13 +103,13 @@ namespace oracle.jdbc.proxy
 			return _getDelegate_();
 		}
 		
-		public override object getDelegate()
+		protected internal override object getDelegate()
 		{
 			return (object)((global::oracle.jdbc.@internal.OracleCallableStatement)@delegate);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void setDelegate(object @delegate)
+		protected internal override void setDelegate(object @delegate)
 		{
 			// Tell the factory before overwriting the field, because it needs both the old and the
 			// new delegate. After the assignment both would be the same object.
@@ -119,7 +119,7 @@ namespace oracle.jdbc.proxy
 			this.@delegate = (global::oracle.jdbc.@internal.OracleCallableStatement)(global::oracle.jdbc.@internal.OracleCallableStatement)@delegate;
 		}
 		
-		public override object getCreator()
+		protected internal override object getCreator()
 		{
 			return (object)creator;
 		}

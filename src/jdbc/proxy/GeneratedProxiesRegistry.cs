@@ -46,7 +46,7 @@ namespace oracle.jdbc.proxy
 		{
 			return registry.values();
 		}
-		internal class Key : object
+		internal class Key : global::java.lang.Object
 		{
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Private)]
 			private string PREFIX = "oracle.jdbc.proxy.";
@@ -68,7 +68,7 @@ namespace oracle.jdbc.proxy
 				return superclass;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public string toString()
+			public override string toString()
 			{
 				// Superclass "a.B" and interface "c.D" give
 				// "oracle.jdbc.proxy.a$1B$2c$1D$$$Proxy". Dots become "$1" and "$2" separates the
@@ -134,7 +134,7 @@ namespace oracle.jdbc.proxy
 				superclass = parseSuperclass(name);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public bool equals(object other)
+			public override bool equals(object other)
 			{
 				if (null == other)
 				{
@@ -152,7 +152,7 @@ namespace oracle.jdbc.proxy
 				}
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public int hashCode()
+			public override int hashCode()
 			{
 				// The hash is computed once and cached; this holds only while iface and superclass
 				// do not change after construction. Example: 37*(37*23 + h(iface)) +

@@ -10,7 +10,6 @@ namespace oracle.jdbc.proxy
     using global::java.lang.reflect;
     
     
-    [global::IKVM.Attributes.Implements(new string[] { "java.sql.DatabaseMetaData", "oracle.jdbc.proxy._Proxy_" })]
     public partial class bg : oracle.jdbc.replay.driver.NonTxnReplayableBase, global::java.sql.DatabaseMetaData, global::java.sql.Wrapper, global::oracle.jdbc.proxy._Proxy_
     {
         #region Methods

@@ -49,7 +49,7 @@ namespace oracle.jdbc.proxy
 		{
 			// No-argument methods reuse the shared zeroLengthObjectArray instead of allocating a
 			// new empty array on each call. Hooks receive this same instance every time.
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32153, this, args);
@@ -97,7 +97,7 @@ namespace oracle.jdbc.proxy
 		{
 			// The int result is boxed into java.lang.Integer because postForAll works on objects.
 			// It is unboxed again with intValue before it is returned.
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32161, this, args);
@@ -119,7 +119,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual int getMaxStatementLength()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32148, this, args);
@@ -137,7 +137,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual string getTimeDateFunctions()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32173, this, args);
@@ -202,7 +202,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool supportsSchemasInDataManipulation()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32247, this, args);
@@ -244,7 +244,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool supportsPositionedUpdate()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32242, this, args);
@@ -299,7 +299,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool storesMixedCaseQuotedIdentifiers()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32195, this, args);
@@ -317,7 +317,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool supportsMixedCaseIdentifiers()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32228, this, args);
@@ -335,7 +335,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool storesUpperCaseQuotedIdentifiers()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32197, this, args);
@@ -353,7 +353,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool supportsCoreSQLGrammar()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32212, this, args);
@@ -371,7 +371,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual int getDatabaseMinorVersion()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32116, this, args);
@@ -389,7 +389,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual int getMaxRowSize()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32146, this, args);
@@ -407,7 +407,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool nullsAreSortedLow()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32185, this, args);
@@ -425,7 +425,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool supportsNamedParameters()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32233, this, args);
@@ -443,7 +443,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual string getURL()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32096, this, args);
@@ -479,7 +479,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual bool supportsTransactions()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32262, this, args);
@@ -518,7 +518,7 @@ namespace oracle.jdbc.proxy
 		public virtual global::java.sql.Connection getConnection()
 		{
 			// getConnection takes no arguments, so it reuses the shared empty array.
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32099, this, args);
@@ -541,7 +541,7 @@ namespace oracle.jdbc.proxy
 		})]
 		public virtual string getExtraNameCharacters()
 		{
-			object[] args = this.zeroLengthObjectArray;
+			object[] args = zeroLengthObjectArray;
 			try
 			{
 				base.preForAll(methodObject32125, this, args);

@@ -449,14 +449,14 @@ namespace oracle.jdbc.proxy {
             return this._getDelegate_();
         }
 
-        public override object getDelegate()
+        protected internal override object getDelegate()
         {
             // This returns the current field, which is null after setDelegate(null).
             return this.@delegate;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void setDelegate(object @delegate)
+        protected internal override void setDelegate(object @delegate)
         {
             // The factory is told about the swap first, with the old and new delegate, and only
             // then is the field overwritten; reversing the order would hand the factory the new
@@ -481,7 +481,7 @@ namespace oracle.jdbc.proxy {
             this.@delegate = metaData;
         }
 
-        public override object getCreator()
+        protected internal override object getCreator()
         {
             return this.creator;
         }

@@ -82,7 +82,7 @@ namespace oracle.jdbc.proxy
 			return _getDelegate_();
 		}
 
-		public override object getDelegate()
+		protected internal override object getDelegate()
 		{
 			return @delegate;
 		}
@@ -91,13 +91,13 @@ namespace oracle.jdbc.proxy
 		/// The factory is told about the old and new delegate before the field changes; the cast
 		/// throws if the new object is not AdditionalDatabaseMetaData.
 		/// </summary>
-		public override void setDelegate(object @delegate)
+		protected internal override void setDelegate(object @delegate)
 		{
 			proxyFactory.updateDelegate(this, this.@delegate, @delegate);
 			this.@delegate = (AdditionalDatabaseMetaData)@delegate;
 		}
 
-		public override object getCreator()
+		protected internal override object getCreator()
 		{
 			return creator;
 		}

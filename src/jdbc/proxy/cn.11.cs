@@ -287,14 +287,14 @@ namespace oracle.jdbc.proxy
             return (object)this._getDelegate_();
         }
         
-        public override object getDelegate()
+        protected internal override object getDelegate()
         {
             // This returns the current delegate, which is whatever setDelegate stored last.
             return @delegate;
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void setDelegate(object @delegate)
+        protected internal override void setDelegate(object @delegate)
         {
             // updateDelegate runs before the field is reassigned, so it still sees the old and the
             // new delegate side by side; swapping these two lines would pass the new delegate
@@ -304,7 +304,7 @@ namespace oracle.jdbc.proxy
             this.@delegate = (global::oracle.jdbc.@internal.OracleConnection)(global::oracle.jdbc.@internal.OracleConnection)@delegate;
         }
         
-        public override object getCreator()
+        protected internal override object getCreator()
         {
             // This returns the creator field unchanged. Nothing shown here sets it.
             return creator;

@@ -6,8 +6,6 @@ namespace oracle.jdbc.proxy
 
     #pragma warning disable 1591
 
-    [Implements(new string[] {"oracle.jdbc.internal.OracleConnection", "oracle.jdbc.proxy._Proxy_"})]
-    [SourceFile(null)]
     public partial class cn : oracle.jdbc.replay.driver.NonTxnReplayableConnection, oracle.jdbc.@internal.OracleConnection, oracle.jdbc.OracleConnection, java.sql.Connection, java.sql.Wrapper, java.lang.AutoCloseable, _Proxy_
     {
         static cn()

@@ -23,18 +23,18 @@ namespace oracle.jdbc.proxy
                 // The before-hook receives the method descriptor, this wrapper and the arguments,
                 // and must run before the delegate call so the call can be recorded or checked
                 // first.
-                base.preForAll(this.methodObject27936, (object)this, new object[]{arg0, arg1});
+                base.preForAll(methodObject27936, (object)this, new object[]{arg0, arg1});
                 @delegate.updateTime(arg0, arg1);
                 // The after-hook runs only when the delegate call succeeds. On failure, control
                 // passes to onErrorVoidForAll instead, so postForAll never sees a failed void
                 // call.
-                this.postForAll(this.methodObject27936);
+                this.postForAll(methodObject27936);
             }
             catch (global::java.sql.SQLException e)
             {
                 // Void methods have no value to replay. The error handler alone decides whether to
                 // recover or rethrow.
-                this.onErrorVoidForAll(this.methodObject27936, e);
+                this.onErrorVoidForAll(methodObject27936, e);
             }
         }
 
@@ -44,16 +44,16 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27840, (object)this, new object[]{arg0});
+                base.preForAll(methodObject27840, (object)this, new object[]{arg0});
                 // The reference result goes to postForAll, and its return value, not the
                 // delegate's, is what the caller gets, cast back to InputStream.
-                return (global::java.io.InputStream)this.postForAll(this.methodObject27840, (object)@delegate.getAsciiStream(arg0));
+                return (global::java.io.InputStream)this.postForAll(methodObject27840, (object)@delegate.getAsciiStream(arg0));
             }
             catch (global::java.sql.SQLException e)
             {
                 // A stream obtained through recovery is passed through the after-hook the same way
                 // as a normal read.
-                return (global::java.io.InputStream)this.postForAll(this.methodObject27840, this.onErrorForAll(this.methodObject27840, e));
+                return (global::java.io.InputStream)this.postForAll(methodObject27840, this.onErrorForAll(methodObject27840, e));
             }
         }
 
@@ -66,13 +66,13 @@ namespace oracle.jdbc.proxy
                 // Stream updates use preForUpdateStreams rather than preForAll, so the before-hook
                 // can treat stream arguments differently from plain values. Any new stream-taking
                 // update should follow this pattern.
-                base.preForUpdateStreams(this.methodObject27808, this, new object[]{arg0, arg1});
+                base.preForUpdateStreams(methodObject27808, this, new object[]{arg0, arg1});
                 @delegate.updateAsciiStream(arg0, arg1);
-                this.postForAll(this.methodObject27808);
+                this.postForAll(methodObject27808);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27808, e);
+                this.onErrorVoidForAll(methodObject27808, e);
             }
         }
 
@@ -84,13 +84,13 @@ namespace oracle.jdbc.proxy
             {
                 // The byte is boxed with Byte.valueOf because the hook argument array holds only
                 // objects.
-                base.preForAll(this.methodObject27892, (object)this, new object[]{arg0, java.lang.Byte.valueOf(arg1)});
+                base.preForAll(methodObject27892, (object)this, new object[]{arg0, java.lang.Byte.valueOf(arg1)});
                 @delegate.updateByte(arg0, arg1);
-                this.postForAll(this.methodObject27892);
+                this.postForAll(methodObject27892);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27892, e);
+                this.onErrorVoidForAll(methodObject27892, e);
             }
         }
 
@@ -101,18 +101,18 @@ namespace oracle.jdbc.proxy
             try
             {
                 // The column index is boxed for the hook's argument array.
-                base.preForAll(this.methodObject27760, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                base.preForAll(methodObject27760, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
                 // The primitive is boxed for postForAll and unboxed from its result. The
                 // after-hook may substitute the value, but it must return a Short. A null or
                 // another type fails at the cast or unboxing.
-                return ((java.lang.Short)this.postForAll(this.methodObject27760, (object)java.lang.Short.valueOf(@delegate.getShort(arg0)))).shortValue();
+                return ((java.lang.Short)this.postForAll(methodObject27760, (object)java.lang.Short.valueOf(@delegate.getShort(arg0)))).shortValue();
             }
             catch (global::java.sql.SQLException e)
             {
                 // The recovery result goes through the same after-hook and unboxing. If the
                 // handler returns null instead of a Short, the unboxing fails with a null
                 // reference error rather than yielding zero.
-                return ((java.lang.Short)this.postForAll(this.methodObject27760, this.onErrorForAll(this.methodObject27760, e))).shortValue();
+                return ((java.lang.Short)this.postForAll(methodObject27760, this.onErrorForAll(methodObject27760, e))).shortValue();
             }
         }
 
@@ -123,13 +123,13 @@ namespace oracle.jdbc.proxy
             try
             {
                 // The fetch size is boxed for the hook before being forwarded unchanged.
-                base.preForAll(this.methodObject27878, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                base.preForAll(methodObject27878, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
                 @delegate.setFetchSize(arg0);
-                this.postForAll(this.methodObject27878);
+                this.postForAll(methodObject27878);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27878, e);
+                this.onErrorVoidForAll(methodObject27878, e);
             }
         }
 
@@ -141,13 +141,13 @@ namespace oracle.jdbc.proxy
             {
                 // No-argument methods share zeroLengthObjectArray instead of allocating a new
                 // empty array on each call.
-                base.preForAll(this.methodObject27871, (object)this, zeroLengthObjectArray);
+                base.preForAll(methodObject27871, (object)this, zeroLengthObjectArray);
                 @delegate.moveToInsertRow();
-                this.postForAll(this.methodObject27871);
+                this.postForAll(methodObject27871);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27871, e);
+                this.onErrorVoidForAll(methodObject27871, e);
             }
         }
 
@@ -157,18 +157,18 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27754, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27754, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 // The returned value is wrapped by the proxy factory, with this result set as
                 // creator and the shared proxy cache, so objects read through getObject are also
                 // routed through hooks. postForAll receives the wrapped value, not the raw one.
-                return this.postForAll(this.methodObject27754, this.proxyFactory.proxyForCreate((object)@delegate.getObject(arg0, arg1), this, this.proxyCache, this.methodObject27754));
+                return this.postForAll(methodObject27754, this.proxyFactory.proxyForCreate((object)@delegate.getObject(arg0, arg1), this, this.proxyCache, methodObject27754));
             }
             catch (global::java.sql.SQLException e)
             {
                 // On failure, whatever the recovery handler returns still passes through
                 // postForAll. It does not go through proxyForCreate, so a replayed value is
                 // returned exactly as the handler built it.
-                return this.postForAll(this.methodObject27754, this.onErrorForAll(this.methodObject27754, e));
+                return this.postForAll(methodObject27754, this.onErrorForAll(methodObject27754, e));
             }
         }
 
@@ -180,13 +180,13 @@ namespace oracle.jdbc.proxy
             {
                 // The stream, column name and boxed length all go to the stream-specific
                 // before-hook.
-                base.preForUpdateStreams(this.methodObject27810, this, new object[]{arg0, arg1, java.lang.Integer.valueOf(arg2)});
+                base.preForUpdateStreams(methodObject27810, this, new object[]{arg0, arg1, java.lang.Integer.valueOf(arg2)});
                 @delegate.updateBinaryStream(arg0, arg1, arg2);
-                this.postForAll(this.methodObject27810);
+                this.postForAll(methodObject27810);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27810, e);
+                this.onErrorVoidForAll(methodObject27810, e);
             }
         }
 
@@ -196,16 +196,16 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27926, (object)this, new object[]{arg0, arg1});
+                base.preForAll(methodObject27926, (object)this, new object[]{arg0, arg1});
                 // Proxied Ref values are unwrapped to the underlying driver object before being
                 // handed to the delegate; a plain Ref is passed through unchanged, and null is not
                 // a _Proxy_, so it also goes through as null.
                 @delegate.updateRef(arg0, !((object)arg1 is _Proxy_) ? arg1 : (global::java.sql.Ref)((_Proxy_)(object)arg1)._getDelegate_());
-                this.postForAll(this.methodObject27926);
+                this.postForAll(methodObject27926);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27926, e);
+                this.onErrorVoidForAll(methodObject27926, e);
             }
         }
 
@@ -215,15 +215,15 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27912, (object)this, new object[]{arg0, arg1});
+                base.preForAll(methodObject27912, (object)this, new object[]{arg0, arg1});
                 // The NClob argument is unwrapped the same way, so the delegate receives the
                 // driver's own object rather than this layer's wrapper.
                 @delegate.updateNClob(arg0, !((object)arg1 is _Proxy_) ? arg1 : (global::java.sql.NClob)((_Proxy_)(object)arg1)._getDelegate_());
-                this.postForAll(this.methodObject27912);
+                this.postForAll(methodObject27912);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27912, e);
+                this.onErrorVoidForAll(methodObject27912, e);
             }
         }
 
@@ -234,13 +234,13 @@ namespace oracle.jdbc.proxy
             try
             {
                 // cancelRowUpdates passes the shared empty argument array to the before-hook.
-                base.preForAll(this.methodObject27835, (object)this, zeroLengthObjectArray);
+                base.preForAll(methodObject27835, (object)this, zeroLengthObjectArray);
                 @delegate.cancelRowUpdates();
-                this.postForAll(this.methodObject27835);
+                this.postForAll(methodObject27835);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27835, e);
+                this.onErrorVoidForAll(methodObject27835, e);
             }
         }
 
@@ -250,14 +250,14 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27857, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27857, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 // The Time result, and below it a recovered one, is returned as whatever
                 // postForAll yields, cast to Time.
-                return (global::java.sql.Time)this.postForAll(this.methodObject27857, (object)@delegate.getTime(arg0, arg1));
+                return (global::java.sql.Time)this.postForAll(methodObject27857, (object)@delegate.getTime(arg0, arg1));
             }
             catch (global::java.sql.SQLException e)
             {
-                return (global::java.sql.Time)this.postForAll(this.methodObject27857, this.onErrorForAll(this.methodObject27857, e));
+                return (global::java.sql.Time)this.postForAll(methodObject27857, this.onErrorForAll(methodObject27857, e));
             }
         }
 
@@ -267,15 +267,15 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27849, (object)this, zeroLengthObjectArray);
+                base.preForAll(methodObject27849, (object)this, zeroLengthObjectArray);
                 // The holdability is boxed for the after-hook and unboxed from its result, so the
                 // hook must hand back an Integer.
-                return ((java.lang.Integer)this.postForAll(this.methodObject27849, (object)java.lang.Integer.valueOf(@delegate.getHoldability()))).intValue();
+                return ((java.lang.Integer)this.postForAll(methodObject27849, (object)java.lang.Integer.valueOf(@delegate.getHoldability()))).intValue();
             }
             catch (global::java.sql.SQLException e)
             {
                 // A null from the recovery handler cannot be unboxed to int here.
-                return ((java.lang.Integer)this.postForAll(this.methodObject27849, this.onErrorForAll(this.methodObject27849, e))).intValue();
+                return ((java.lang.Integer)this.postForAll(methodObject27849, this.onErrorForAll(methodObject27849, e))).intValue();
             }
         }
 
@@ -285,15 +285,15 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27911, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27911, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 // The NClob argument is unwrapped here too; only a _Proxy_ instance is replaced by
                 // its delegate.
                 @delegate.updateNClob(arg0, !((object)arg1 is _Proxy_) ? arg1 : (global::java.sql.NClob)((_Proxy_)(object)arg1)._getDelegate_());
-                this.postForAll(this.methodObject27911);
+                this.postForAll(methodObject27911);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27911, e);
+                this.onErrorVoidForAll(methodObject27911, e);
             }
         }
 
@@ -303,13 +303,13 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27783, (object)this, new object[]{arg0});
+                base.preForAll(methodObject27783, (object)this, new object[]{arg0});
                 // The after-hook may replace the string, and the caller receives its return value.
-                return (string)this.postForAll(this.methodObject27783, (object)@delegate.getString(arg0));
+                return (string)this.postForAll(methodObject27783, (object)@delegate.getString(arg0));
             }
             catch (global::java.sql.SQLException e)
             {
-                return (string)this.postForAll(this.methodObject27783, this.onErrorForAll(this.methodObject27783, e));
+                return (string)this.postForAll(methodObject27783, this.onErrorForAll(methodObject27783, e));
             }
         }
 
@@ -319,15 +319,15 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27768, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                base.preForAll(methodObject27768, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
                 // The double is boxed for the hook and read back with doubleValue, so the hook
                 // must return a Double.
-                return ((java.lang.Double)this.postForAll(this.methodObject27768, (object)java.lang.Double.valueOf(@delegate.getDouble(arg0)))).doubleValue();
+                return ((java.lang.Double)this.postForAll(methodObject27768, (object)java.lang.Double.valueOf(@delegate.getDouble(arg0)))).doubleValue();
             }
             catch (global::java.sql.SQLException e)
             {
                 // The recovery result must also be a Double for the unboxing to succeed.
-                return ((java.lang.Double)this.postForAll(this.methodObject27768, this.onErrorForAll(this.methodObject27768, e))).doubleValue();
+                return ((java.lang.Double)this.postForAll(methodObject27768, this.onErrorForAll(methodObject27768, e))).doubleValue();
             }
         }
 
@@ -337,15 +337,15 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27759, (object)this, new object[]{arg0});
+                base.preForAll(methodObject27759, (object)this, new object[]{arg0});
                 // The byte is boxed for the hook and read back with byteValue, so the hook must
                 // return a Byte.
-                return ((java.lang.Byte)this.postForAll(this.methodObject27759, (object)java.lang.Byte.valueOf(@delegate.getByte(arg0)))).byteValue();
+                return ((java.lang.Byte)this.postForAll(methodObject27759, (object)java.lang.Byte.valueOf(@delegate.getByte(arg0)))).byteValue();
             }
             catch (global::java.sql.SQLException e)
             {
                 // The recovery result must be a Byte for the unboxing to succeed.
-                return ((java.lang.Byte)this.postForAll(this.methodObject27759, this.onErrorForAll(this.methodObject27759, e))).byteValue();
+                return ((java.lang.Byte)this.postForAll(methodObject27759, this.onErrorForAll(methodObject27759, e))).byteValue();
             }
         }
 
@@ -355,15 +355,15 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27872, (object)this, zeroLengthObjectArray);
+                base.preForAll(methodObject27872, (object)this, zeroLengthObjectArray);
                 // refreshRow changes the delegate's current row in place. Only success reaches the
                 // after-hook.
                 @delegate.refreshRow();
-                this.postForAll(this.methodObject27872);
+                this.postForAll(methodObject27872);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27872, e);
+                this.onErrorVoidForAll(methodObject27872, e);
             }
         }
 
@@ -375,13 +375,13 @@ namespace oracle.jdbc.proxy
             {
                 // The Reader and its long length are passed to preForAll, not preForUpdateStreams,
                 // unlike the InputStream updates.
-                base.preForAll(this.methodObject27914, (object)this, new object[]{arg0, arg1, java.lang.Long.valueOf(arg2)});
+                base.preForAll(methodObject27914, (object)this, new object[]{arg0, arg1, java.lang.Long.valueOf(arg2)});
                 @delegate.updateNClob(arg0, arg1, arg2);
-                this.postForAll(this.methodObject27914);
+                this.postForAll(methodObject27914);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27914, e);
+                this.onErrorVoidForAll(methodObject27914, e);
             }
         }
 
@@ -391,13 +391,13 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27901, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27901, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 @delegate.updateDate(arg0, arg1);
-                this.postForAll(this.methodObject27901);
+                this.postForAll(methodObject27901);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27901, e);
+                this.onErrorVoidForAll(methodObject27901, e);
             }
         }
 
@@ -408,13 +408,13 @@ namespace oracle.jdbc.proxy
             try
             {
                 // The int length is boxed so the hook's argument array holds only objects.
-                base.preForUpdateStreams(this.methodObject27803, this, new object[]{java.lang.Integer.valueOf(arg0), arg1, java.lang.Integer.valueOf(arg2)});
+                base.preForUpdateStreams(methodObject27803, this, new object[]{java.lang.Integer.valueOf(arg0), arg1, java.lang.Integer.valueOf(arg2)});
                 @delegate.updateAsciiStream(arg0, arg1, arg2);
-                this.postForAll(this.methodObject27803);
+                this.postForAll(methodObject27803);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27803, e);
+                this.onErrorVoidForAll(methodObject27803, e);
             }
         }
 
@@ -424,15 +424,15 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27879, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27879, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 // The Array argument is unwrapped in the same way before the update reaches the
                 // real result.
                 @delegate.updateArray(arg0, !((object)arg1 is _Proxy_) ? arg1 : (global::java.sql.Array)((_Proxy_)(object)arg1)._getDelegate_());
-                this.postForAll(this.methodObject27879);
+                this.postForAll(methodObject27879);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27879, e);
+                this.onErrorVoidForAll(methodObject27879, e);
             }
         }
 
@@ -442,14 +442,14 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27920, (object)this, new object[]{arg0});
+                base.preForAll(methodObject27920, (object)this, new object[]{arg0});
                 // A null column update is recorded with only the column name as argument.
                 @delegate.updateNull(arg0);
-                this.postForAll(this.methodObject27920);
+                this.postForAll(methodObject27920);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27920, e);
+                this.onErrorVoidForAll(methodObject27920, e);
             }
         }
 
@@ -459,15 +459,15 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27764, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                base.preForAll(methodObject27764, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
                 // The long is boxed for the hook and read back with longValue, so the hook must
                 // return a Long.
-                return ((java.lang.Long)this.postForAll(this.methodObject27764, (object)java.lang.Long.valueOf(@delegate.getLong(arg0)))).longValue();
+                return ((java.lang.Long)this.postForAll(methodObject27764, (object)java.lang.Long.valueOf(@delegate.getLong(arg0)))).longValue();
             }
             catch (global::java.sql.SQLException e)
             {
                 // The recovery result must be a Long for the unboxing to succeed.
-                return ((java.lang.Long)this.postForAll(this.methodObject27764, this.onErrorForAll(this.methodObject27764, e))).longValue();
+                return ((java.lang.Long)this.postForAll(methodObject27764, this.onErrorForAll(methodObject27764, e))).longValue();
             }
         }
 
@@ -479,13 +479,13 @@ namespace oracle.jdbc.proxy
             {
                 // The long length is boxed with Long.valueOf, which keeps it distinct from the int
                 // overload in the hook arguments.
-                base.preForUpdateStreams(this.methodObject27806, this, new object[]{arg0, arg1, java.lang.Long.valueOf(arg2)});
+                base.preForUpdateStreams(methodObject27806, this, new object[]{arg0, arg1, java.lang.Long.valueOf(arg2)});
                 @delegate.updateAsciiStream(arg0, arg1, arg2);
-                this.postForAll(this.methodObject27806);
+                this.postForAll(methodObject27806);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27806, e);
+                this.onErrorVoidForAll(methodObject27806, e);
             }
         }
 
@@ -497,13 +497,13 @@ namespace oracle.jdbc.proxy
             {
                 // This Reader-based NClob update uses preForAll with the int index and long length
                 // boxed.
-                base.preForAll(this.methodObject27913, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1, java.lang.Long.valueOf(arg2)});
+                base.preForAll(methodObject27913, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1, java.lang.Long.valueOf(arg2)});
                 @delegate.updateNClob(arg0, arg1, arg2);
-                this.postForAll(this.methodObject27913);
+                this.postForAll(methodObject27913);
             }
             catch (global::java.sql.SQLException e)
             {
-                this.onErrorVoidForAll(this.methodObject27913, e);
+                this.onErrorVoidForAll(methodObject27913, e);
             }
         }
 
@@ -513,12 +513,12 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(this.methodObject27828, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
-                return (global::java.io.InputStream)this.postForAll(this.methodObject27828, (object)@delegate.getBinaryStream(arg0));
+                base.preForAll(methodObject27828, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                return (global::java.io.InputStream)this.postForAll(methodObject27828, (object)@delegate.getBinaryStream(arg0));
             }
             catch (global::java.sql.SQLException e)
             {
-                return (global::java.io.InputStream)this.postForAll(this.methodObject27828, this.onErrorForAll(this.methodObject27828, e));
+                return (global::java.io.InputStream)this.postForAll(methodObject27828, this.onErrorForAll(methodObject27828, e));
             }
         }
     }

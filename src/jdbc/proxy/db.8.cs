@@ -169,18 +169,18 @@ namespace oracle.jdbc.proxy
             return _getDelegate_();
         }
 
-        public override object getCreator()
+        protected internal override object getCreator()
         {
             return creator;
         }
 
-        public override object getDelegate()
+        protected internal override object getDelegate()
         {
             return @delegate;
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void setDelegate(object @delegate)
+        protected internal override void setDelegate(object @delegate)
         {
             // The factory is told of the swap before the field changes, so it sees both the old
             // delegate and the new one.

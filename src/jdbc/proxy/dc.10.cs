@@ -9,13 +9,13 @@ namespace oracle.jdbc.proxy
 
     public partial class dc : NonTxnReplayableResultSet, OracleResultSet, ResultSet, global::java.sql.Wrapper, global::java.lang.AutoCloseable, _Proxy_
     {
-        public override object getDelegate()
+        protected internal override object getDelegate()
         {
             return @delegate;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void setDelegate(object @delegate)
+        protected internal override void setDelegate(object @delegate)
         {
             // The proxy factory is told about the old and new delegate before the type check, so
             // it is notified even when the new value is then rejected.
@@ -30,7 +30,7 @@ namespace oracle.jdbc.proxy
             this.@delegate = newDelegate;
         }
 
-        public override object getCreator()
+        protected internal override object getCreator()
         {
             return creator;
         }

@@ -8,8 +8,7 @@ namespace oracle.jdbc.proxy
 	/// replay layer records a call before the real result sees it and can repeat it after a lost
 	/// connection.
 	/// </summary>
-	[Implements(new string[] { "oracle.jdbc.OracleResultSet", "oracle.jdbc.proxy._Proxy_" })]
-	public class dc : oracle.jdbc.replay.driver.NonTxnReplayableResultSet, oracle.jdbc.OracleResultSet, java.sql.ResultSet, java.sql.Wrapper, java.lang.AutoCloseable, _Proxy_
+	public partial class dc : oracle.jdbc.replay.driver.NonTxnReplayableResultSet, oracle.jdbc.OracleResultSet, java.sql.ResultSet, java.sql.Wrapper, java.lang.AutoCloseable, _Proxy_
 	{
 		// Stream updates use preForUpdateStreams rather than preForAll, so the replay layer can
 		// treat a stream argument differently from a plain value. The stream is passed as given,

@@ -13,11 +13,8 @@ namespace oracle.jdbc.proxy
 	using global::java.net;
 	using global::java.security;
 	using global::java.sql;
-	using global::java.sql.rowset;
 	using global::java.util;
 	using global::javax.naming;
-	using global::javax.xml.datatype;
-	using global::javax.xml.@namespace;
 	using global::oracle.jdbc.dcn;
 	using global::oracle.jdbc.@internal;
 	using global::oracle.jdbc.replay.driver;
@@ -26,8 +23,6 @@ namespace oracle.jdbc.proxy
 	using global::oracle.jdbc.xa;
 	using global::oracle.jdbc.xa.client;
 	using global::oracle.sql;
-	using global::oracle.xdb;
-	using global::sun.@misc;
 
 	/// <summary>
 	/// Every public member below follows the same shape. It calls the "pre" hook with the
@@ -35,82 +30,8 @@ namespace oracle.jdbc.proxy
 	/// "post" hook. On an SQLException, the error hook decides what comes back, so the value a
 	/// caller sees may not come from the wrapped result at all.
 	/// </summary>
-	[Implements(new string[] { "oracle.jdbc.OracleResultSet", "oracle.jdbc.proxy._Proxy_" })]
-	[SourceFile((string) null)]
-	public class dc : NonTxnReplayableResultSet, OracleResultSet, ResultSet, Wrapper, AutoCloseable, _Proxy_
+	public partial class dc : NonTxnReplayableResultSet, global::oracle.jdbc.OracleResultSet, ResultSet, Wrapper, AutoCloseable, _Proxy_
 	{
-		 // All reads, updates and cursor moves are forwarded here. This object holds no row state
-		 // of its own, so any state change happens only on this wrapped result.
-		 private OracleResultSet @delegate;
-		[Modifiers(Modifiers.Private | Modifiers.Final)]
-		 private ProxyFactory proxyFactory;
-		// This cache is handed to the proxy factory in getObject, so wrapped objects returned from
-		// this result set are shared through it.
-		[Modifiers(Modifiers.Private | Modifiers.Final)]
-		[Signature("Ljava/util/Map<Ljava/lang/Object;Ljava/lang/Object;>;")]
-		 private Map proxyCache;
-
-		// This array is shared by every call that takes no arguments. Hooks receive it as the
-		// argument list, so nothing may write into it.
-		private static object[] zeroLengthObjectArray;
-
-		// Each Method field identifies one forwarded call to the hooks. A method must pass its own
-		// field to pre, post and error hooks alike, or the hooks would record or replay the wrong
-		// call.
-		private static Method methodObject27983;
-
-		private static Method methodObject27987;
-
-		private static Method methodObject28053;
-
-		private static Method methodObject28214;
-
-		private static Method methodObject28207;
-
-		private static Method methodObject28023;
-
-		private static Method methodObject28106;
-
-		private static Method methodObject28131;
-
-		private static Method methodObject27976;
-
-		private static Method methodObject28185;
-
-		private static Method methodObject28138;
-
-		private static Method methodObject28078;
-
-		private static Method methodObject28027;
-
-		private static Method methodObject28109;
-
-		private static Method methodObject28020;
-
-		private static Method methodObject28125;
-
-		private static Method methodObject28018;
-
-		private static Method methodObject28198;
-
-		private static Method methodObject27991;
-
-		private static Method methodObject28147;
-
-		private static Method methodObject28215;
-
-		private static Method methodObject28030;
-
-		private static Method methodObject28040;
-
-		private static Method methodObject28065;
-
-		private static Method methodObject28012;
-
-		private static Method methodObject28136;
-
-		private static Method methodObject27953;
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
 		

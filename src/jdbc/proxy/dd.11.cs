@@ -32,13 +32,13 @@ namespace oracle.jdbc.proxy
 			return _getDelegate_();
 		}
 		
-		public override object getDelegate()
+		protected internal override object getDelegate()
 		{
 			return @delegate;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void setDelegate(object @delegate)
+		protected internal override void setDelegate(object @delegate)
 		{
 			// The factory is told of the swap with the old and new delegate before the type check,
 			// so it is recorded even when the new value is then rejected and the old delegate
@@ -54,7 +54,7 @@ namespace oracle.jdbc.proxy
 			this.@delegate = _c;
 		}
 		
-		public override object getCreator()
+		protected internal override object getCreator()
 		{
 			return creator;
 		}

@@ -2,7 +2,7 @@ using System;
 
 namespace oracle.jdbc.proxy
 {
-	public partial class di : global::oracle.jdbc.replay.driver.NonTxnReplayableStatement, global::OraclePreparedStatement, global::java.sql.PreparedStatement, global::java.sql.Statement, global::java.sql.Wrapper, global::java.lang.AutoCloseable, global::OracleStatement, global::_Proxy_
+	public partial class di : global::oracle.jdbc.replay.driver.NonTxnReplayableStatement, global::oracle.jdbc.OraclePreparedStatement, global::java.sql.PreparedStatement, global::java.sql.Statement, global::java.sql.Wrapper, global::java.lang.AutoCloseable, global::oracle.jdbc.OracleStatement, global::oracle.jdbc.proxy._Proxy_
 	{
 		/// <summary>
 		/// NoInlining keeps each wrapper as its own stack frame, as is done on every intercepted
@@ -54,7 +54,7 @@ namespace oracle.jdbc.proxy
 				// A RowId argument that is itself a proxy is unwrapped to its inner object before
 				// reaching the wrapped statement, so the wrapped statement never receives a proxy
 				// of this layer; non-proxy values pass through unchanged.
-				this.@delegate.setRowId(arg0, (!(arg1 is global::_Proxy_)) ? arg1 : ((global::java.sql.RowId)((global::_Proxy_)arg1)._getDelegate_()));
+				this.@delegate.setRowId(arg0, (!(arg1 is global::oracle.jdbc.proxy._Proxy_)) ? arg1 : ((global::java.sql.RowId)((global::oracle.jdbc.proxy._Proxy_)arg1)._getDelegate_()));
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -318,23 +318,23 @@ namespace oracle.jdbc.proxy
 		/// <summary>
 		/// Returns the wrapped statement itself, not a proxy; this is null after setDelegate(null).
 		/// </summary>
-		public override object getDelegate()
+		protected internal override object getDelegate()
 		{
 			return this.@delegate;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void setDelegate(object @delegate)
+		protected internal override void setDelegate(object @delegate)
 		{
 			// The factory is told of the swap while the old delegate is still in the field, so it
 			// sees both old and new; assigning first would lose the old one.
 			this.proxyFactory.updateDelegate(this, this.@delegate, @delegate);
 			// Any non-null object that is not an OraclePreparedStatement makes this cast throw,
 			// after the factory has already been updated.
-			this.@delegate = ((@delegate == null) ? null : ((global::OraclePreparedStatement)@delegate));
+			this.@delegate = ((@delegate == null) ? null : ((global::oracle.jdbc.OraclePreparedStatement)@delegate));
 		}
 
-		public override object getCreator()
+		protected internal override object getCreator()
 		{
 			return this.creator;
 		}

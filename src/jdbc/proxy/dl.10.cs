@@ -45,13 +45,13 @@ namespace oracle.jdbc.proxy
 			return _getDelegate_();
 		}
 
-		public override object getDelegate()
+		protected internal override object getDelegate()
 		{
 			return @delegate;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void setDelegate(object @delegate)
+		protected internal override void setDelegate(object @delegate)
 		{
 			// The factory is told of the swap before the field changes, so it still receives the
 			// old delegate alongside the new one.
@@ -72,7 +72,7 @@ namespace oracle.jdbc.proxy
 			this.@delegate = statement;
 		}
 
-		public override object getCreator()
+		protected internal override object getCreator()
 		{
 			return creator;
 		}

@@ -10,9 +10,7 @@ namespace oracle.jdbc.proxy
 	/// onErrorForAll with the same method object, so the recorder can match the error to the call
 	/// that raised it.
 	/// </summary>
-	[global::IKVM.Attributes.Implements(new string[]{"oracle.jdbc.internal.OraclePreparedStatement", "oracle.jdbc.proxy._Proxy_"})]
-	[global::IKVM.Attributes.SourceFile(null)]
-	public class dl : oracle.jdbc.replay.driver.NonTxnReplayableStatement, oracle.jdbc.@internal.OraclePreparedStatement, OraclePreparedStatement, java.sql.PreparedStatement, java.sql.Statement, java.sql.Wrapper, java.lang.AutoCloseable, OracleStatement, oracle.jdbc.@internal.OracleStatement, _Proxy_
+	public partial class dl : oracle.jdbc.replay.driver.NonTxnReplayableStatement, oracle.jdbc.@internal.OraclePreparedStatement, OraclePreparedStatement, java.sql.PreparedStatement, java.sql.Statement, java.sql.Wrapper, java.lang.AutoCloseable, OracleStatement, oracle.jdbc.@internal.OracleStatement, _Proxy_
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[]{"java.sql.SQLException"})]

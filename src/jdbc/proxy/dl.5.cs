@@ -15,7 +15,6 @@ using oracle.jdbc.replay;
 using oracle.jdbc.replay.driver;
 using oracle.jdbc.util;
 using oracle.sql;
-using sun.misc;
 
 
 namespace oracle.jdbc.proxy

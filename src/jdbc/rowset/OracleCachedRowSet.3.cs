@@ -96,7 +96,7 @@ namespace oracle.jdbc.rowset
         {
             // A null marker array means a plain value. Only the stream setters pass a length and
             // marker.
-            updateObject(i, obj, null);
+            updateObject(i, obj, (int[])null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

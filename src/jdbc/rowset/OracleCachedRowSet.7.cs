@@ -13,7 +13,6 @@ namespace oracle.jdbc.rowset
     using global::javax.naming.directory;
     using global::javax.sql;
     using global::javax.sql.rowset;
-    using global::javax.sql.rowset.serial;
     using global::javax.sql.rowset.spi;
     using global::oracle.jdbc.driver;
 
@@ -167,7 +166,7 @@ namespace oracle.jdbc.rowset
             writer = syncProvider.getRowSetWriter();
         }
 
-        public override string getTableName()
+        internal override string getTableName()
         {
             return tableName;
         }
@@ -270,7 +269,7 @@ namespace oracle.jdbc.rowset
 
         [LineNumberTable(new byte[] {179, 8, 179})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void oracleRollback(OracleSavepoint os)
+        public virtual void oracleRollback(oracle.jdbc.OracleSavepoint os)
         {
             ((OracleConnection) getConnectionInternal()).oracleRollback(os);
         }

@@ -7,6 +7,8 @@ using java.sql;
 using java.util;
 using javax.naming;
 using javax.sql;
+using javax.sql.rowset;
+using javax.sql.rowset.spi;
 using oracle.jdbc.driver;
 namespace oracle.jdbc.rowset {
   [Serializable]
@@ -19,7 +21,7 @@ namespace oracle.jdbc.rowset {
     private int currentPage;
     private bool isPopulateDone;
     private bool previousColumnWasNull;
-    private OracleRow ava;
+    private OracleRow insertRowBuffer;
     private int insertRowPosition;
     private bool insertRowFlag;
     private int updateRowPosition;
@@ -260,7 +262,7 @@ namespace oracle.jdbc.rowset {
       if (this.insertRowFlag)
       {
         this.insertRowFlag = false;
-        this.ava.setRowUpdated(false);
+        this.insertRowBuffer.setRowUpdated(false);
         this.sqlWarning.setNextWarning(new SQLWarning("Cancelling insertion, due to cursor movement."));
       }
       else if (this.updateRowFlag)
@@ -471,7 +473,7 @@ namespace oracle.jdbc.rowset {
       for (int index = 0; index < length2; ++index)
         oracleCachedRowSet.param.add(this.param.elementAt(index));
       oracleCachedRowSet.metaData = new string[this.metaData.Length];
-      ((Array) this.metaData).CopyTo((Array) oracleCachedRowSet.metaData, 0);
+      ((System.Array) this.metaData).CopyTo((System.Array) oracleCachedRowSet.metaData, 0);
       return (RowSet) oracleCachedRowSet;
     }
 

@@ -44,6 +44,28 @@ namespace oracle.jdbc.proxy.annotation
 			return fromDescriptor((string)encoded[1]);
 		}
 
+		// A run of descriptors such as "Ljava/lang/String;[II".
+		internal static global::java.lang.Class[] fromDescriptors(string run)
+		{
+			global::System.Collections.Generic.List<global::java.lang.Class> list = new global::System.Collections.Generic.List<global::java.lang.Class>();
+			int i = 0;
+			while (i < run.Length)
+			{
+				int start = i;
+				while (run[i] == '[')
+				{
+					i++;
+				}
+				if (run[i] == 'L')
+				{
+					i = run.IndexOf(';', i);
+				}
+				i++;
+				list.Add(fromDescriptor(run.Substring(start, i - start)));
+			}
+			return list.ToArray();
+		}
+
 		private static bool isTag(object o, char tag)
 		{
 			return (o is byte b && b == (byte)tag) || (o is char ch && ch == tag);

@@ -25,6 +25,13 @@ namespace oracle.jdbc.proxy.annotation
 			base.setDefinition(definition);
 		}
 
+		// Signatures written as "name(descriptors)", e.g. "execute(Ljava/lang/String;I)".
+		public MethodsAttribute(string[] signatures)
+			: this()
+		{
+			base.setValue("signatures", signatures);
+		}
+
 		// Each entry is kept in its encoded form ((byte)64, "Loracle/jdbc/proxy/annotation/Signature;",
 		// "name", n, "args", ((byte)91, ((byte)99, descriptor) ...)) and becomes a Signature here.
 		Signature[] Methods.signatures()
@@ -33,6 +40,18 @@ namespace oracle.jdbc.proxy.annotation
 			if (v is Signature[] ready)
 			{
 				return ready;
+			}
+			if (v is string[] texts)
+			{
+				Signature[] parsed = new Signature[texts.Length];
+				for (int i = 0; i < texts.Length; i++)
+				{
+					string text = texts[i];
+					int open = text.IndexOf('(');
+					global::java.lang.Class[] classes = AnnotationValues.fromDescriptors(text.Substring(open + 1, text.Length - open - 2));
+					parsed[i] = new SignatureAttribute(text.Substring(0, open), global::System.Array.ConvertAll(classes, c => c.Type));
+				}
+				return parsed;
 			}
 			object[] items = (object[])v;
 			Signature[] result = new Signature[items == null ? 0 : items.Length];

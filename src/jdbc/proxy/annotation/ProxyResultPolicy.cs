@@ -9,7 +9,7 @@ namespace oracle.jdbc.proxy.annotation
 	/// equality is enough to compare policies.
 	/// </summary>
 	[global::System.Serializable]
-	[Signature("Ljava/lang/Enum<Loracle/jdbc/proxy/annotation/ProxyResultPolicy;>;")]
+	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Loracle/jdbc/proxy/annotation/ProxyResultPolicy;>;")]
 	[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 	public sealed class ProxyResultPolicy : java.lang.Enum
 	{
@@ -52,7 +52,7 @@ namespace oracle.jdbc.proxy.annotation
 			return (global::oracle.jdbc.proxy.annotation.ProxyResultPolicy[])allValues.Clone();
 		}
 
-		[Signature("()V")]
+		[global::IKVM.Attributes.Signature("()V")]
 		[LineNumberTable(21)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ProxyResultPolicy(string name, int ordinal)

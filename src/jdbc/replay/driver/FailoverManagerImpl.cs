@@ -545,7 +545,7 @@ namespace oracle.jdbc.replay.driver
 				// the callback disables replay with 380.
 				EnumSet transactionState = newConnection.getTransactionState();
 				MNGR_REPLAY_LOGGER.log(Level.FINER, "On connection {0}, after init-callback, transaction state={1}", new object[2] { connectionProxy, transactionState });
-				if (transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.adc))
+				if (transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.transactionStarted))
 				{
 					disableReplayAndThrowException(null, 380, "Replay disabled because of open transaction in Init callback", originalException);
 				}
@@ -617,7 +617,7 @@ namespace oracle.jdbc.replay.driver
 			MNGR_REPLAY_LOGGER.log(Level.FINER, "transaction state: {0}", transactionState);
 			// An open transaction (adc without adf) cannot start a request, because replay could
 			// not reproduce it.
-			if (transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.adc) && !transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.adf))
+			if (transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.transactionStarted) && !transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.transactionEnded))
 			{
 				SQLException exception = oracle.jdbc.driver.DatabaseError.createSqlException(391);
 				MNGR_REPLAY_LOGGER.throwing(((global::java.lang.Object)this).getClass().getName(), "beginRequest", exception);
@@ -660,7 +660,7 @@ namespace oracle.jdbc.replay.driver
 			MNGR_REPLAY_LOGGER.log(Level.FINER, "transaction state: {0}", transactionState);
 			// An open transaction at end of request is rolled back and 392 is thrown even if the
 			// rollback fails. The lifecycle is left unchanged on this path.
-			if (transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.adc) && !transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.adf))
+			if (transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.transactionStarted) && !transactionState.contains(oracle.jdbc.@internal.OracleConnection.TransactionState.transactionEnded))
 			{
 				try
 				{
@@ -777,7 +777,7 @@ namespace oracle.jdbc.replay.driver
 				// Uses the replayErrorCode field, not the errorCode parameter.
 				// disableReplayInternal and failReplayInternal store errorCode before this runs,
 				// so the two match on those paths.
-				SQLException exception = oracle.jdbc.driver.DatabaseError.createSqlException(replayErrorCode, text);
+				SQLException exception = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, replayErrorCode, text);
 				throw exception;
 			}
 		}
@@ -793,7 +793,7 @@ namespace oracle.jdbc.replay.driver
 				killConnectionBeforeReplayDisabledException();
 			}
 			string text = ((callCausingReplayError != null) ? callCausingReplayError.getName() : "");
-			SQLException exception = oracle.jdbc.driver.DatabaseError.createSqlException(replayErrorCode, text);
+			SQLException exception = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, replayErrorCode, text);
 			originalException.setNextException(exception);
 			throw originalException;
 		}

@@ -33,21 +33,21 @@ namespace oracle.jdbc.replay.driver
 		// CREATE means the returned ResultSet is wrapped in its own proxy, which postForAll then
 		// hands the failover manager.
 		[Throws(new Type[]{typeof(SQLException)})]
-		[ProxyResult(ProxyResultPolicy.CREATE)]
+		[ProxyResult(ProxyResultPolicy.__Enum.CREATE)]
 		public abstract ResultSet getResultSet();
 		
 		[Throws(new Type[]{typeof(SQLException)})]
-		[ProxyResult(ProxyResultPolicy.CREATE)]
+		[ProxyResult(ProxyResultPolicy.__Enum.CREATE)]
 		public abstract ResultSet getResultSet(long index, int count);
 		
 		[Throws(new Type[]{typeof(SQLException)})]
-		[Signature("(JILjava/util/Map<Ljava/lang/String;Ljava/lang/Class<*>;>;)Ljava/sql/ResultSet;")]
-		[ProxyResult(ProxyResultPolicy.CREATE)]
+		[IKVM.Attributes.Signature("(JILjava/util/Map<Ljava/lang/String;Ljava/lang/Class<*>;>;)Ljava/sql/ResultSet;")]
+		[ProxyResult(ProxyResultPolicy.__Enum.CREATE)]
 		public abstract ResultSet getResultSet(long index, int count, java.util.Map map);
 		
 		[Throws(new Type[]{typeof(SQLException)})]
-		[Signature("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/Class<*>;>;)Ljava/sql/ResultSet;")]
-		[ProxyResult(ProxyResultPolicy.CREATE)]
+		[IKVM.Attributes.Signature("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/Class<*>;>;)Ljava/sql/ResultSet;")]
+		[ProxyResult(ProxyResultPolicy.__Enum.CREATE)]
 		public abstract ResultSet getResultSet(java.util.Map map);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

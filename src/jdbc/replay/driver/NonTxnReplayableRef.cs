@@ -49,12 +49,14 @@ namespace oracle.jdbc.replay.driver
 		}
 
 		[OnError(typeof(java.sql.SQLException))]
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		protected internal override void onErrorVoidForAll(java.lang.reflect.Method m, java.sql.SQLException sqle)
 		{
 			base.onErrorVoidForAll(m, sqle);
 		}
 
 		[OnError(typeof(java.sql.SQLException))]
+		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		protected internal override object onErrorForAll(java.lang.reflect.Method m, java.sql.SQLException sqle)
 		{
 			return base.onErrorForAll(m, sqle);

@@ -55,7 +55,7 @@ namespace oracle.jdbc.replay.driver
 				checksum = 0L;
 				global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.RSET_REPLAY_LOGGER.log(global::java.util.logging.Level.WARNING, "On result set {0}, getChecksum() gets exception: {1}", new object[]{this, sqlException});
 			}
-			global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.update(this, (global::oracle.jdbc.replay.driver.FailoverManagerImpl.CallHistoryEntry)null, obj, "completed", checksum, -1L, sqle);
+			this.atm.update(this, (global::oracle.jdbc.replay.driver.FailoverManagerImpl.CallHistoryEntry)null, obj, "completed", checksum, -1L, sqle);
 		}
 
 		
@@ -65,7 +65,7 @@ namespace oracle.jdbc.replay.driver
 		{
 			try
 			{
-				global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle lifecycle = global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.getReplayLifecycle();
+				global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle lifecycle = this.atm.getReplayLifecycle();
 				// The switch uses LifecycleOrdinalMap values, not enum ordinals. Case 8 is
 				// REPLAYING, and every other state does nothing here.
 				switch (global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.LifecycleOrdinalMap.LifecycleOrdinals[lifecycle.ordinal()])
@@ -73,16 +73,16 @@ namespace oracle.jdbc.replay.driver
 					case 8:
 						// A recorded checksum of 0 means none was captured, so there is nothing to
 						// compare against.
-						if (global::oracle.jdbc.replay.driver.NonTxnReplayableBase.atp.checksum != 0L)
+						if (this.atp.checksum != 0L)
 						{
 							global::oracle.jdbc.@internal.OracleStatement creator = (global::oracle.jdbc.@internal.OracleStatement)((global::oracle.jdbc.replay.driver.NonTxnReplayableBase)this.getCreator()).getDelegate();
 							long after = creator.getChecksum();
-							global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.RSET_REPLAY_LOGGER.log(global::java.util.logging.Level.FINER, "On proxy {0}, replaying method {1}, new checksum: {2}, original checksum: {3}", new object[]{global::oracle.jdbc.replay.driver.NonTxnReplayableBase.atp.jdbcProxy, global::oracle.jdbc.replay.driver.NonTxnReplayableBase.atp.method, global::java.lang.Long.valueOf(after), global::java.lang.Long.valueOf(global::oracle.jdbc.replay.driver.NonTxnReplayableBase.atp.checksum)});
+							global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.RSET_REPLAY_LOGGER.log(global::java.util.logging.Level.FINER, "On proxy {0}, replaying method {1}, new checksum: {2}, original checksum: {3}", new object[]{this.atp.jdbcProxy, this.atp.method, global::java.lang.Long.valueOf(after), global::java.lang.Long.valueOf(this.atp.checksum)});
 							// Differing checksums mean the replayed query returned different data.
 							// Replay is then disabled with error 386, carrying the original error.
-							if (global::oracle.jdbc.replay.driver.NonTxnReplayableBase.atp.checksum != after)
+							if (this.atp.checksum != after)
 							{
-								global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.disableReplayAndThrowException(global::oracle.jdbc.replay.driver.NonTxnReplayableBase.atp.method, 386, "Replay failed because of checksum mismatch", global::oracle.jdbc.replay.driver.NonTxnReplayableBase.originalError);
+								this.atm.disableReplayAndThrowException(this.atp.method, 386, "Replay failed because of checksum mismatch", this.originalError);
 							}
 						}
 						break;
@@ -150,7 +150,7 @@ namespace oracle.jdbc.replay.driver
 		[global::oracle.jdbc.proxy.annotation.Methods(new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Methods;", "signatures", new object[]{(byte)91, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "deleteRow", "args", new object[]{(byte)91}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "insertRow", "args", new object[]{(byte)91}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateRow", "args", new object[]{(byte)91}}}})]
 		protected internal virtual void preForRowUpdates(global::java.lang.reflect.Method m, object obj, params object[] objarr)
 		{
-			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.getReplayLifecycle();
+			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = this.atm.getReplayLifecycle();
 			// Acts only while replay is enabled and not replaying. During replay, or once replay
 			// is off, the update proceeds untouched.
 			if (!object.ReferenceEquals(myStatus, global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle.ENABLED_NOT_REPLAYING))
@@ -158,11 +158,11 @@ namespace oracle.jdbc.replay.driver
 				return;
 			}
 			global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.RSET_REPLAY_LOGGER.log(global::java.util.logging.Level.FINER, "On result set {0}, entering preForRowUpdates({1})", new object[]{this, m.getName()});
-			if (global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm != null)
+			if (this.atm != null)
 			{
 				// Turns replay off with error 371 before the update reaches the database, so no
 				// later outage tries to replay a half-done transaction.
-				global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.disableReplayInternal(m, 371, "Replay disabled because of active transaction", (global::java.sql.SQLException)null);
+				this.atm.disableReplayInternal(m, 371, "Replay disabled because of active transaction", (global::java.sql.SQLRecoverableException)null);
 			}
 			else
 			{
@@ -178,16 +178,16 @@ namespace oracle.jdbc.replay.driver
 		[global::oracle.jdbc.proxy.annotation.Methods(new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Methods;", "signatures", new object[]{(byte)91, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateAsciiStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateAsciiStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "I"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateAsciiStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "J"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateBinaryStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateBinaryStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "I"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateBinaryStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "J"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "I"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "J"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateNCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateNCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "Ljava/lang/String, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "J"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateAsciiStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateAsciiStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "I"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateAsciiStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "J"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateBinaryStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateBinaryStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "I"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateBinaryStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/InputStream, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "J"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "I"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "J"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateNCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}}}, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "updateNCharacterStream", "args", new object[]{(byte)91, new object[]{(byte)99, "I"}, new object[]{(byte)99, "Ljava/io/Reader, IKVM/OpenJDK/Core, Version=8/0/5449/1, Culture=neutral, PublicKeyToken=13235d27fcbfff58;"}, new object[]{(byte)99, "J"}}}}})]
 		protected internal virtual void preForUpdateStreams(global::java.lang.reflect.Method m, object obj, params object[] objarr)
 		{
-			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.getReplayLifecycle();
+			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = this.atm.getReplayLifecycle();
 			if (!object.ReferenceEquals(myStatus, global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle.ENABLED_NOT_REPLAYING))
 			{
 				return;
 			}
 			global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.RSET_REPLAY_LOGGER.log(global::java.util.logging.Level.FINER, "On result set {0}, entering preForRowUpdates({1})", new object[]{this, m.getName()});
-			if (global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm != null)
+			if (this.atm != null)
 			{
 				// Error 371, as for row updates. The stream update itself still runs afterwards.
-				global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.disableReplayInternal(m, 371, "Replay disabled because of active transaction", (global::java.sql.SQLException)null);
+				this.atm.disableReplayInternal(m, 371, "Replay disabled because of active transaction", (global::java.sql.SQLRecoverableException)null);
 			}
 			else
 			{
@@ -217,7 +217,7 @@ namespace oracle.jdbc.replay.driver
 			// Holds the boolean as 1 or 0. For example, b = true gives 1, and the method returns
 			// true again.
 			int next_boolean = b ? 1 : 0;
-			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.getReplayLifecycle();
+			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = this.atm.getReplayLifecycle();
 			switch (global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.LifecycleOrdinalMap.LifecycleOrdinals[myStatus.ordinal()])
 			{
 				// Cases 1 and 2 are ENABLED_NOT_REPLAYING and REPLAYING_LASTCALL. The checksum is
@@ -251,7 +251,7 @@ namespace oracle.jdbc.replay.driver
 		[global::oracle.jdbc.proxy.annotation.Methods(new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Methods;", "signatures", new object[]{(byte)91, new object[]{(byte)64, "Loracle/jdbc/proxy/annotation/Signature;", "name", "close", "args", new object[]{(byte)91}}}})]
 		protected internal virtual void postForClose(global::java.lang.reflect.Method m)
 		{
-			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.getReplayLifecycle();
+			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = this.atm.getReplayLifecycle();
 			switch (global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.LifecycleOrdinalMap.LifecycleOrdinals[myStatus.ordinal()])
 			{
 				case 1:
@@ -292,18 +292,18 @@ namespace oracle.jdbc.replay.driver
 			{
 				throw sqle;
 			}
-			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.getReplayLifecycle();
+			global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle myStatus = this.atm.getReplayLifecycle();
 			// Only a connection-loss error (SQLRecoverableException) on the first outage, with
 			// replay enabled and not replaying, disables replay. Other errors go straight to the
 			// base handler.
 			if ((sqle is global::java.sql.SQLRecoverableException) && (object.ReferenceEquals(myStatus, global::oracle.jdbc.replay.driver.FailoverManagerImpl.ReplayLifecycle.ENABLED_NOT_REPLAYING)))
 			{
 				global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.RSET_REPLAY_LOGGER.log(global::java.util.logging.Level.FINER, "On proxy {0}, failed call for initial outage is last()", this);
-				if (global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm != null)
+				if (this.atm != null)
 				{
 					// Error 372. It is recorded before the base handler runs, so that handler sees
 					// replay already disabled.
-					global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.disableReplayInternal(m, 372, "Replay disabled because of nonreplayable call", (global::java.sql.SQLException)null);
+					this.atm.disableReplayInternal(m, 372, "Replay disabled because of nonreplayable call", (global::java.sql.SQLRecoverableException)null);
 				}
 				else
 				{
@@ -326,7 +326,7 @@ namespace oracle.jdbc.replay.driver
 			// recorded.
 			long after = creator.getChecksum();
 			global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.RSET_REPLAY_LOGGER.log(global::java.util.logging.Level.FINEST, "On proxy {0}, method {1}, filling in checksum: {2}", new object[]{fmiche.jdbcProxy, fmiche.method, global::java.lang.Long.valueOf(after)});
-			global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.atm.update(this, fmiche, fmiche.result, fmiche.callStatus, after, fmiche.scn, fmiche.callException);
+			this.atm.update(this, fmiche, fmiche.result, fmiche.callStatus, after, fmiche.scn, fmiche.callException);
 		}
 
 		

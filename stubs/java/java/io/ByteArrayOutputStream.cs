@@ -71,5 +71,13 @@ namespace java.io
 			}
 		}
 
+		public virtual string toString(string charsetName)
+		{
+			lock (this)
+			{
+				return java.lang.String.EncodingFor(charsetName).GetString(buf, 0, count);
+			}
+		}
+
 	}
 }

@@ -12,9 +12,13 @@ namespace java.lang
 
 		private Class(global::System.Type type) { this.type = type; }
 
+		// java.lang.Object and java.lang.String stand for System.Object and System.String (the
+		// types in the translated signatures), so their class literals are those classes.
 		public static Class forType(global::System.Type type)
 		{
 			if (type == null) return null;
+			if (type == typeof(Object)) type = typeof(object);
+			else if (type == typeof(String)) type = typeof(string);
 			return classes.GetOrAdd(type, t => new Class(t));
 		}
 
@@ -97,7 +101,7 @@ namespace java.lang
 			switch (className)
 			{
 				case "java.lang.String": return typeof(string);
-				case "java.lang.Object": return typeof(Object);
+				case "java.lang.Object": return typeof(object);
 				case "java.lang.Throwable": return typeof(Throwable);
 			}
 			string netName = className.Replace('$', '+');
@@ -140,6 +144,7 @@ namespace java.lang
 		{
 			if (type.IsAbstract || type.IsInterface || type.IsArray || type.IsPrimitive)
 				throw new InstantiationException(getName());
+			if (type == typeof(object)) return new Object();
 			ConstructorInfo ctor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null);
 			if (ctor == null) throw new InstantiationException(getName());
 			try
@@ -173,7 +178,7 @@ namespace java.lang
 
 		public Class getSuperclass()
 		{
-			if (type.IsInterface || type.IsPrimitive || type == typeof(Object) || type == typeof(object)) return null;
+			if (type.IsInterface || type.IsPrimitive || type == typeof(object)) return null;
 			return forType(type.BaseType);
 		}
 

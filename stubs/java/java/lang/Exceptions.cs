@@ -260,3 +260,13 @@ namespace java.lang
 		protected InstantiationError(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 }
+
+namespace java.lang
+{
+	public class UnsatisfiedLinkError : LinkageError
+	{
+		public UnsatisfiedLinkError() { }
+		public UnsatisfiedLinkError(string message) : base(message) { }
+		protected UnsatisfiedLinkError(SerializationInfo info, StreamingContext context) : base(info, context) { }
+	}
+}

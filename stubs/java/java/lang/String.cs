@@ -6,8 +6,12 @@ using global::System.Text.RegularExpressions;
 
 namespace java.lang
 {
-	public static class String
+	// Not static, so that the code can name it as a type argument (ClassLiteral<java.lang.String>
+	// is the class of System.String); it has no instances.
+	public sealed class String
 	{
+		private String() { }
+
 		private static string Check(string s)
 		{
 			if (s == null) throw new NullPointerException();

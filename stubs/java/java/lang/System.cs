@@ -60,6 +60,17 @@ namespace java.lang
 			if (key.Length == 0) throw new IllegalArgumentException("key can't be empty");
 		}
 
+		// Loads the platform's native library for the name (libNAME.so, NAME.dll, libNAME.dylib).
+		public static void loadLibrary(string libname)
+		{
+			if (libname == null) throw new NullPointerException();
+			string file = global::System.OperatingSystem.IsWindows() ? libname + ".dll"
+				: global::System.OperatingSystem.IsMacOS() ? "lib" + libname + ".dylib" : "lib" + libname + ".so";
+			global::System.IntPtr handle;
+			if (!global::System.Runtime.InteropServices.NativeLibrary.TryLoad(file, out handle))
+				throw new UnsatisfiedLinkError("no " + libname + " in java.library.path");
+		}
+
 		public static void exit(int status)
 		{
 			@out.flush();

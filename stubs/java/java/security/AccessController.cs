@@ -30,5 +30,11 @@ namespace java.security
 		{
 			return action.run();
 		}
+
+		// The IKVM form of a caller-sensitive call: the caller's identity comes as a last argument.
+		public static object doPrivileged(PrivilegedAction action, ikvm.@internal.CallerID callerID)
+		{
+			return action.run();
+		}
 	}
 }

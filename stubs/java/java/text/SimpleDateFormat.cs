@@ -77,6 +77,23 @@ namespace java.text
 			return list;
 		}
 
+		private bool ambiguousYear;
+
+		/// <summary>The two-digit years are those from 80 years before now to 20 years after.</summary>
+		private static long centuryStartMillis()
+		{
+			var cal = new GregorianCalendar(TimeZone.getDefault());
+			cal.add(Calendar.YEAR, -80);
+			return cal.getTimeInMillis();
+		}
+
+		private static int centuryStartYear()
+		{
+			var cal = new GregorianCalendar(TimeZone.getDefault());
+			cal.setTimeInMillis(centuryStartMillis());
+			return cal.get(Calendar.YEAR);
+		}
+
 		private static bool isNumeric(Token t)
 		{
 			if (t.letter == 0) return false;
@@ -88,6 +105,7 @@ namespace java.text
 		public virtual java.util.Date parse(string text, ParsePosition pos)
 		{
 			int start = pos.getIndex();
+			ambiguousYear = false;
 			var parsed = new List<int[]>();   // {field, value} in the order parsed
 			for (int t = 0; t < tokens.Count; t++)
 			{
@@ -118,6 +136,13 @@ namespace java.text
 			var cal = new GregorianCalendar(TimeZone.getDefault());
 			cal.clear();
 			foreach (int[] fv in parsed) cal.set(fv[0], fv[1]);
+			if (ambiguousYear && cal.getTimeInMillis() < centuryStartMillis())
+			{
+				// A two-digit year equal to the start year's last digits, before the start: the next century.
+				foreach (int[] fv in parsed) if (fv[0] == Calendar.YEAR) fv[1] += 100;
+				cal.clear();
+				foreach (int[] fv in parsed) cal.set(fv[0], fv[1]);
+			}
 			if (!lenient && !valid(cal, parsed))
 			{
 				pos.setErrorIndex(start);
@@ -213,8 +238,9 @@ namespace java.text
 					if (count <= 2 && end - start == 2 && char.IsDigit(text[start]) && char.IsDigit(text[start + 1]))
 					{
 						// Two digits: the year within 80 years before and 20 years after now.
-						int centuryStart = System.DateTime.Now.Year - 80;
+						int centuryStart = centuryStartYear();
 						int ambiguous = centuryStart % 100;
+						ambiguousYear = value == ambiguous;
 						value += centuryStart / 100 * 100 + (value < ambiguous ? 100 : 0);
 					}
 					parsed.Add(new[] { Calendar.YEAR, value });
@@ -227,11 +253,11 @@ namespace java.text
 				case 'D': parsed.Add(new[] { Calendar.DAY_OF_YEAR, value }); break;
 				case 'H': parsed.Add(new[] { Calendar.HOUR_OF_DAY, value }); break;
 				case 'k':
-					if (!lenient && (value < 1 || value > 24)) return -start - 1;
+					if (!lenient && (value < 1 || value > 24)) return -end - 1;
 					parsed.Add(new[] { Calendar.HOUR_OF_DAY, value == 24 ? 0 : value });
 					break;
 				case 'h':
-					if (!lenient && (value < 1 || value > 12)) return -start - 1;
+					if (!lenient && (value < 1 || value > 12)) return -end - 1;
 					parsed.Add(new[] { Calendar.HOUR, value == 12 ? 0 : value });
 					break;
 				case 'K': parsed.Add(new[] { Calendar.HOUR, value }); break;

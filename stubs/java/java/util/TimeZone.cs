@@ -115,6 +115,9 @@ namespace java.util
 			this.id = id;
 		}
 
+		// Like Java's zone data, the zone history starts in 1900: earlier instants get today's standard offset.
+		private const long UTC1900 = -2208988800000L;
+
 		private static DateTimeOffset instant(long millis)
 		{
 			const long min = -62135596800000L, max = 253402300799999L;
@@ -131,6 +134,7 @@ namespace java.util
 		internal int rawOffsetAt(long millis)
 		{
 			if (info == null) return fixedOffset;
+			if (millis < UTC1900) return getRawOffset();
 			return (int)standardOffset(instant(millis)).TotalMilliseconds;
 		}
 
@@ -156,12 +160,13 @@ namespace java.util
 		public virtual int getOffset(long date)
 		{
 			if (info == null) return fixedOffset;
+			if (date < UTC1900) return getRawOffset();
 			return (int)info.GetUtcOffset(instant(date)).TotalMilliseconds;
 		}
 
 		public virtual bool inDaylightTime(Date date)
 		{
-			if (info == null) return false;
+			if (info == null || date.getTime() < UTC1900) return false;
 			return info.IsDaylightSavingTime(instant(date.getTime()));
 		}
 
@@ -183,6 +188,8 @@ namespace java.util
 		internal int offsetForLocal(long localMillis)
 		{
 			if (info == null) return fixedOffset;
+			int raw = getRawOffset();
+			if (localMillis - raw < UTC1900) return raw;
 			const long min = -62135596800000L, max = 253402300799999L;
 			if (localMillis < min || localMillis > max)
 				return (int)info.GetUtcOffset(instant(localMillis)).TotalMilliseconds;
@@ -203,14 +210,55 @@ namespace java.util
 			return (int)info.GetUtcOffset(wall).TotalMilliseconds;
 		}
 
-		/// <summary>The name shown in a date: UTC or GMT for those zones, else "GMT+hh:mm" of the offset.</summary>
+		/// <summary>
+		/// The short name shown in a date: the zone's abbreviation from the system's tz database (EST, CET,
+		/// UTC ...) for standard or daylight time as in force at that instant; "GMT+hh:mm" where the zone
+		/// has no lettered abbreviation, as Java does.
+		/// </summary>
 		internal string shortName(long millis)
 		{
-			if (info == null) return id.StartsWith("GMT", StringComparison.Ordinal) || id == "UTC" ? id : customId(fixedOffset);
+			if (info == null) return id == "UTC" || id.StartsWith("GMT", StringComparison.Ordinal) ? id : customId(fixedOffset);
+			bool daylight = inDaylightTime(new Date(millis));
+			string abbr = abbreviation(info.Id, daylight);
+			if (abbr != null && abbr.Length > 0 && char.IsLetter(abbr[0])) return abbr;
 			int offset = getOffset(millis);
-			if (info.Id == "UTC" || info.Id == "Etc/UTC" || info.Id == "Etc/UCT" || info.Id == "UCT" || info.Id == "Universal" || info.Id == "Zulu" || info.Id == "Etc/Universal" || info.Id == "Etc/Zulu") return "UTC";
-			if (offset == 0 && (info.Id == "GMT" || info.Id.StartsWith("Etc/GMT", StringComparison.Ordinal))) return "GMT";
 			return offset == 0 ? "GMT" : customId(offset);
+		}
+
+		/// <summary>The latest standard or daylight abbreviation of a zone in its TZif file, or null.</summary>
+		private static string abbreviation(string zoneId, bool daylight)
+		{
+			try
+			{
+				string dir = Environment.GetEnvironmentVariable("TZDIR");
+				if (string.IsNullOrEmpty(dir)) dir = "/usr/share/zoneinfo";
+				string path = System.IO.Path.Combine(dir, zoneId);
+				if (zoneId.Contains("..") || !System.IO.File.Exists(path)) return null;
+				byte[] b = System.IO.File.ReadAllBytes(path);
+				if (b.Length < 44 || b[0] != 'T' || b[1] != 'Z' || b[2] != 'i' || b[3] != 'f') return null;
+				int be(int at) => (b[at] << 24) | (b[at + 1] << 16) | (b[at + 2] << 8) | b[at + 3];
+				int timecnt = be(32), typecnt = be(36), charcnt = be(40);
+				int times = 44, indices = times + 4 * timecnt, types = indices + timecnt, chars = types + 6 * typecnt;
+				if (chars + charcnt > b.Length || typecnt == 0) return null;
+				string name(int type)
+				{
+					int at = chars + b[types + 6 * type + 5];
+					int end = at;
+					while (end < chars + charcnt && b[end] != 0) end++;
+					return System.Text.Encoding.ASCII.GetString(b, at, end - at);
+				}
+				bool isDst(int type) => b[types + 6 * type + 4] != 0;
+				for (int i = timecnt - 1; i >= 0; i--)
+				{
+					int type = b[indices + i];
+					if (type < typecnt && isDst(type) == daylight) return name(type);
+				}
+				for (int type = typecnt - 1; type >= 0; type--)
+					if (isDst(type) == daylight) return name(type);
+			}
+			catch (System.IO.IOException) { }
+			catch (UnauthorizedAccessException) { }
+			return null;
 		}
 	}
 }

@@ -1,0 +1,9 @@
+namespace oracle.jdbc.replay.driver
+{
+	/// <summary>
+	/// The failover manager of one replay connection (see FailoverManagerImpl).
+	/// </summary>
+	public interface FailoverManager
+	{
+	}
+}
