@@ -189,14 +189,17 @@ namespace oracle.jdbc.replay.driver
 				{
 					throw;
 				}
-				// A call that failed when it was recorded may fail again the same way.
-				if (fmiche.callException != null && fmiche.callException.getErrorCode() == cause.getErrorCode())
+				// The last call's own error, and a lost connection (which starts another attempt),
+				// go back as they are.
+				if (cause is SQLRecoverableException || atm.getReplayLifecycle() == FailoverManagerImpl.ReplayLifecycle.REPLAYING_LASTCALL)
 				{
 					throw cause;
 				}
-				if (cause is SQLRecoverableException)
+				// A call that failed when it was recorded and fails again the same way replays
+				// as it ran.
+				if (fmiche.callException != null && fmiche.callException.getErrorCode() == cause.getErrorCode())
 				{
-					throw cause;
+					return null;
 				}
 				BASE_REPLAY_LOGGER.log(Level.FINER, "On proxy {0}, replaying {1} failed: {2}", new object[] { this, fmiche.method.getName(), cause });
 				atm.failReplayAndThrowException(fmiche.method, 383, "Replay failed because of error during replay", sqlre);

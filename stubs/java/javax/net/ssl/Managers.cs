@@ -102,10 +102,32 @@ namespace javax.net.ssl
 			throw new java.security.NoSuchAlgorithmException(algorithm + " TrustManagerFactory not available");
 		}
 
-		// With no key store, the trust managers trust the platform's roots.
+		// With no key store, the trust managers trust the default trust store, as Java's do: the
+		// store named by the system property javax.net.ssl.trustStore (with trustStoreType and
+		// trustStorePassword), else the platform's roots.
 		public void init(java.security.KeyStore ks)
 		{
-			managers = new TrustManager[] { new StoreTrustManager(ks == null ? null : new X509Certificate2Collection(ks.Certificates())) };
+			managers = new TrustManager[] { new StoreTrustManager(ks == null ? DefaultTrust() : new X509Certificate2Collection(ks.Certificates())) };
+		}
+
+		// The certificates of the default trust store, or null for the platform's roots.
+		internal static X509Certificate2Collection DefaultTrust()
+		{
+			string path = java.lang.System.getProperty("javax.net.ssl.trustStore");
+			if (string.IsNullOrEmpty(path) || path == "NONE") return null;
+			string type = java.lang.System.getProperty("javax.net.ssl.trustStoreType");
+			string password = java.lang.System.getProperty("javax.net.ssl.trustStorePassword");
+			java.security.KeyStore store = java.security.KeyStore.getInstance(string.IsNullOrEmpty(type) ? java.security.KeyStore.getDefaultType() : type);
+			java.io.FileInputStream input = new java.io.FileInputStream(path);
+			try
+			{
+				store.load(input, password == null ? null : password.ToCharArray());
+			}
+			finally
+			{
+				input.close();
+			}
+			return new X509Certificate2Collection(store.Certificates());
 		}
 
 		public TrustManager[] getTrustManagers()

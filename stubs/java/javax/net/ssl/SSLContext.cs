@@ -25,10 +25,11 @@ namespace javax.net.ssl
 			throw new java.security.NoSuchAlgorithmException(protocol + " SSLContext not available");
 		}
 
+		// Without trust managers the context uses those of the default trust store.
 		public virtual void init(KeyManager[] km, TrustManager[] tm, java.security.SecureRandom random)
 		{
 			keyManagers = km;
-			trustManagers = tm;
+			trustManagers = tm ?? new TrustManager[] { new StoreTrustManager(TrustManagerFactory.DefaultTrust()) };
 			initialized = true;
 		}
 
@@ -51,7 +52,6 @@ namespace javax.net.ssl
 		// The trusted certificates of the trust managers, or null for the platform's trusted roots.
 		internal System.Security.Cryptography.X509Certificates.X509Certificate2Collection TrustedCertificates()
 		{
-			if (trustManagers == null) return null;
 			var certs = new System.Security.Cryptography.X509Certificates.X509Certificate2Collection();
 			foreach (TrustManager tm in trustManagers)
 				if (tm is StoreTrustManager stm)

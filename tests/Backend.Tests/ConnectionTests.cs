@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace Backend.Tests
+{
+	/// <summary>Jobs 4, 5 and 8 against the database server stand-in.</summary>
+	public class ConnectionTests : IClassFixture<ServerFixture>
+	{
+		private readonly ServerFixture db;
+
+		public ConnectionTests(ServerFixture db)
+		{
+			this.db = db;
+		}
+
+		[Fact]
+		public void ConnectsWithEachUrlForm()
+		{
+			int port = db.Server.Port;
+			string descriptor = "(DESCRIPTION=(ADDRESS=(PROTOCOL=tcp)(HOST=127.0.0.1)(PORT=" + port + "))(CONNECT_DATA=(SERVICE_NAME=XE)))";
+			string admin = Directory.CreateTempSubdirectory().FullName;
+			File.WriteAllText(Path.Combine(admin, "tnsnames.ora"), "STANDIN = " + descriptor + "\n");
+			java.lang.System.setProperty("oracle.net.tns_admin", admin);
+			string[] urls =
+			{
+				db.Url,
+				"jdbc:oracle:thin:@//127.0.0.1:" + port + "/XE",
+				"jdbc:oracle:thin:@" + descriptor,
+				"jdbc:oracle:thin:@STANDIN",
+			};
+			foreach (string url in urls)
+			{
+				java.sql.Connection conn = db.Connect(url, "tiger");
+				Assert.False(conn.isClosed());
+				conn.close();
+				Assert.True(conn.isClosed());
+			}
+		}
+
+		[Fact]
+		public void WrongPasswordGivesLogonError()
+		{
+			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => db.Connect(db.Url, "wrong"));
+			Assert.Equal(1017, e.getErrorCode());
+		}
+
+		[Fact]
+		public void RunsSqlAndReadsResults()
+		{
+			java.sql.Connection conn = db.Connect();
+			java.sql.Statement stmt = conn.createStatement();
+			stmt.executeUpdate("CREATE TABLE EMP5 (ID NUMBER(4), NAME VARCHAR2(20), HIRED DATE, SEEN TIMESTAMP, PAY NUMBER(7,2))");
+			Assert.Equal(1, stmt.executeUpdate("INSERT INTO EMP5 VALUES (1, 'ADAMS', DATE '2020-02-29', TIMESTAMP '2020-02-29 13:14:15.5', 1234.5)"));
+			Assert.Equal(1, stmt.executeUpdate("INSERT INTO EMP5 VALUES (2, 'BLAKE', DATE '1999-12-31', TIMESTAMP '1999-12-31 23:59:59', 99)"));
+			Assert.Equal(2, stmt.executeUpdate("UPDATE EMP5 SET PAY = PAY + 1"));
+			Assert.Equal(1, stmt.executeUpdate("DELETE FROM EMP5 WHERE ID = 2"));
+
+			java.sql.ResultSet rs = stmt.executeQuery("SELECT ID, NAME, HIRED, SEEN, PAY FROM EMP5");
+			java.sql.ResultSetMetaData md = rs.getMetaData();
+			Assert.Equal(5, md.getColumnCount());
+			Assert.Equal("NAME", md.getColumnName(2));
+			Assert.Equal(java.sql.Types.VARCHAR, md.getColumnType(2));
+			Assert.True(rs.next());
+			Assert.Equal(1, rs.getInt(1));
+			Assert.Equal("ADAMS", rs.getString("NAME"));
+			Assert.Equal("2020-02-29", rs.getDate(3).toString());
+			Assert.Equal("2020-02-29 13:14:15.5", rs.getTimestamp(4).toString());
+			Assert.Equal("1235.5", rs.getBigDecimal(5).toString());
+			Assert.False(rs.next());
+			rs.close();
+
+			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => stmt.executeQuery("SELECT * FROM NO_SUCH_TABLE"));
+			Assert.Equal(942, e.getErrorCode());
+			Assert.Contains("ORA-00942", e.getMessage());
+			conn.close();
+		}
+
+		[Fact]
+		public void TransactionsCommitRollBackAndKeepSavepoints()
+		{
+			java.sql.Connection conn = db.Connect();
+			java.sql.Statement stmt = conn.createStatement();
+			stmt.executeUpdate("CREATE TABLE T8 (N NUMBER)");
+			Assert.True(conn.getAutoCommit());
+			conn.setAutoCommit(false);
+			stmt.executeUpdate("INSERT INTO T8 VALUES (1)");
+			conn.rollback();
+			stmt.executeUpdate("INSERT INTO T8 VALUES (2)");
+			java.sql.Savepoint sp = conn.setSavepoint("S1");
+			stmt.executeUpdate("INSERT INTO T8 VALUES (3)");
+			conn.rollback(sp);
+			conn.commit();
+			Assert.ThrowsAny<java.sql.SQLException>(() => conn.releaseSavepoint(sp));
+			conn.close();
+
+			java.sql.Connection other = db.Connect();
+			java.sql.ResultSet rs = other.createStatement().executeQuery("SELECT N FROM T8");
+			Assert.True(rs.next());
+			Assert.Equal(2, rs.getInt(1));
+			Assert.False(rs.next());
+			other.close();
+		}
+	}
+}
