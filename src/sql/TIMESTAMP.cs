@@ -259,11 +259,11 @@ namespace oracle.sql
             c.clear();
             c.setTime(t);
             int year = c.get(1);
-            // Era 0 is BC in a Gregorian calendar. Years are made astronomical: 1 BC becomes 0 and
-            // 2 BC becomes -1.
+            // Era 0 is BC in a Gregorian calendar. BC years are stored negative with no year 0
+            // (1 BC is -1), the form getJavaYear reads back.
             if (c.get(0) == 0)
             {
-                year = -(year - 1);
+                year = -year;
             }
             // Only years -4712 through 9999 can be encoded; anything outside throws before any
             // byte is written.

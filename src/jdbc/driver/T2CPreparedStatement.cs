@@ -1,0 +1,64 @@
+namespace oracle.jdbc.driver
+{
+	/// <summary>
+	/// The native-client ("oci") prepared statement: the round trips of OracleStatement made
+	/// through the native client library, as T2CStatement makes them; the bind buffers the
+	/// prepared statement fills (bindBytes, bindChars, bindIndicators) go to the native side
+	/// with each execute.
+	/// </summary>
+	internal class T2CPreparedStatement : OraclePreparedStatement
+	{
+		public new const bool TRACE = false;
+
+		internal T2CPreparedStatement(T2CConnection conn, string sql, int batch, int rowPrefetch, int resultSetType, int resultSetConcurrency) : base(conn, sql, batch, rowPrefetch, resultSetType, resultSetConcurrency)
+		{
+		}
+
+		internal override void doDescribe(bool includeNames)
+		{
+			T2CStatement.describeStatement(this, includeNames);
+		}
+
+		internal override void executeForDescribe()
+		{
+			T2CStatement.executeDescribeStatement(this);
+		}
+
+		internal override void executeForRows(bool executedDuringDescribe)
+		{
+			T2CStatement.executeRowsStatement(this, executedDuringDescribe);
+		}
+
+		internal override void fetch()
+		{
+			T2CStatement.fetchStatement(this);
+		}
+
+		internal override void doClose()
+		{
+			T2CStatement.closeStatement(this);
+		}
+
+		internal override void closeQuery()
+		{
+			T2CStatement.closeStreams(this);
+		}
+
+		internal override Accessor allocateAccessor(int internalType, int externalType, int index, int maxLength, short formOfUse, string typeName, bool isOutBind)
+		{
+			return T2CStatement.allocateStatementAccessor(this, internalType, externalType, index, maxLength, formOfUse, typeName, isOutBind);
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public override void closeOnCompletion()
+		{
+			throw new java.lang.AbstractMethodError("oracle.jdbc.driver.OraclePreparedStatement.closeOnCompletion()V");
+		}
+
+		[IKVM.Attributes.HideFromJava]
+		public override bool isCloseOnCompletion()
+		{
+			throw new java.lang.AbstractMethodError("oracle.jdbc.driver.OraclePreparedStatement.isCloseOnCompletion()Z");
+		}
+	}
+}
