@@ -387,15 +387,28 @@ namespace oracle.sql
 			return text;
 		}
 
-		/// <summary>Number to text of at most i characters (no limit when i is 0 or less).</summary>
+		/// <summary>
+		/// Number to text of at most i characters (no limit when i is 0 or less). A value whose
+		/// plain digits don't fit is written as d.dddE[-]x, its digits rounded to fit.
+		/// </summary>
 		public virtual string lnxnuc(byte[] barr, int i, string lang)
 		{
 			string text = NUMBER.toString(barr);
-			if (i > 0 && text.Length > i)
+			if (i <= 0 || text.Length <= i || NUMBER._isInf(barr))
 			{
-				throw new java.sql.SQLException(oracle.core.lmx.CoreException.getMessage(3));
+				return text;
 			}
-			return text;
+			java.math.BigDecimal bd = dec(barr);
+			int exponent = bd.precision() - bd.scale() - 1;
+			java.math.BigDecimal mantissa = bd.movePointLeft(exponent);
+			int digits = i - (bd.signum() < 0 ? 1 : 0) - 2 - ("E" + exponent).Length;
+			mantissa = mantissa.setScale(System.Math.Max(digits, 0), ROUND_HALF_UP);
+			if (mantissa.abs().compareTo(java.math.BigDecimal.valueOf(10L)) >= 0)
+			{
+				mantissa = mantissa.movePointLeft(1).setScale(System.Math.Max(digits, 0), ROUND_HALF_UP);
+				exponent++;
+			}
+			return mantissa.toPlainString() + "E" + exponent;
 		}
 
 		public virtual byte[] lnxren(double d)

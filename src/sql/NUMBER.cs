@@ -1302,10 +1302,10 @@ namespace oracle.sql
 			{
 				count--;
 			}
-			if (count > 19)
+			if (count > 20)
 			{
 				i = 20;
-				count = 19;
+				count = 20;
 				if ((sbyte)digits[i] >= 50)
 				{
 					i--;
@@ -1322,10 +1322,10 @@ namespace oracle.sql
 						i--;
 						digits[i]++;
 					}
-					for (i = count - 1; i >= 0 && digits[i] == 0; i--)
-					{
-						count--;
-					}
+				}
+				for (i = count - 1; i >= 0 && digits[i] == 0; i--)
+				{
+					count--;
 				}
 			}
 			// Integers need no underflow test. As for BigDecimal, 62 is the largest base-100
@@ -1387,7 +1387,7 @@ namespace oracle.sql
 					}
 					else
 					{
-						exp++;
+						exp += pointIndex;
 						pointPos = exp;
 					}
 				}
@@ -1397,14 +1397,19 @@ namespace oracle.sql
 				}
 				else
 				{
-					exp++;
+					exp += plainLength;
 					pointPos = exp;
 				}
 				if (negative != 0)
 				{
 					buffer.append("-");
 				}
-				if (negativeExp != 0)
+				if (negativeExp != 0 && exp < 0)
+				{
+					// The point still falls inside the digits, as in 123.4E-1.
+					buffer.append(java.lang.String.instancehelper_substring(plain, 0, -exp)).append(".").append(java.lang.String.instancehelper_substring(plain, -exp));
+				}
+				else if (negativeExp != 0)
 				{
 					buffer.append("0.");
 					for (int idx = 0; idx < exp; idx++)
@@ -1426,6 +1431,10 @@ namespace oracle.sql
 					}
 				}
 				str = buffer.toString();
+				// The scale given was that of the exponent form; the parse below needs the
+				// plain text's.
+				int point = java.lang.String.instancehelper_indexOf(str, ".");
+				i = (point < 0) ? 0 : (java.lang.String.instancehelper_length(str) - 1 - point);
 			}
 			str = java.lang.String.instancehelper_trim(str);
 			int length = java.lang.String.instancehelper_length(str);
@@ -1573,7 +1582,8 @@ namespace oracle.sql
 				// intDigits is the number of integer digits; an odd count puts a single digit in
 				// the leading pair. Example: "12.5" with scale 1 yields [0, 12, 50].
 				int intDigits = (i != 0) ? (end - i - 1) : (end - pos);
-				if (leadingZeros > 0)
+				// Only end - i - 1 counts the leading zeros; end - pos has already left them out.
+				if (i != 0 && leadingZeros > 0)
 				{
 					intDigits -= leadingZeros;
 				}
@@ -1607,7 +1617,8 @@ namespace oracle.sql
 					intDigits -= 2;
 					count++;
 				}
-				if (pos < end)
+				// Only a fraction is left to read; a point whose digits were all cut off is not.
+				if (pos < end && i > 0)
 				{
 					if (i % 2 != 0)
 					{
@@ -1657,10 +1668,10 @@ namespace oracle.sql
 						idx--;
 						digits[idx]++;
 					}
-					for (idx = count - 1; idx >= 0 && digits[idx] == 0; idx--)
-					{
-						count--;
-					}
+				}
+				for (idx = count - 1; idx >= 0 && digits[idx] == 0; idx--)
+				{
+					count--;
 				}
 			}
 			byte[] result = new byte[count + 1];

@@ -7,7 +7,7 @@ using System.Text;
 namespace ServerStandIn
 {
 	/// <summary>A result column: its name and its type as the driver's describe reads it.</summary>
-	internal sealed class Column
+	internal sealed partial class Column
 	{
 		public const int Varchar2 = 1;
 		public const int Number = 2;
@@ -38,6 +38,10 @@ namespace ServerStandIn
 			if (baseName.Length == 0)
 			{
 				baseName = sample is long || sample is double ? "NUMBER" : sample is byte[] ? "RAW" : "VARCHAR2";
+			}
+			if (LobDeclaration(c, baseName))
+			{
+				return c;
 			}
 			if (baseName.Contains("CHAR") || baseName == "TEXT" || baseName == "CLOB")
 			{

@@ -40,7 +40,7 @@ using System.Text.RegularExpressions;
 
 namespace ServerStandIn
 {
-	internal sealed class Protocol
+	internal sealed partial class Protocol
 	{
 		private const int TtcVersion = 5;
 		private const int CharsetAl32Utf8 = 873;
@@ -208,6 +208,9 @@ namespace ServerStandIn
 						break;
 					case 98:
 						Describe(seq);
+						break;
+					case 96:
+						LobCall(seq);
 						break;
 					case 14:
 						sql.Commit();
@@ -472,6 +475,10 @@ namespace ServerStandIn
 						c.RowCount = total;
 					}
 				}
+				if (c.Kind == SqlKind.Block && (options & 32) != 0)
+				{
+					OutBinds(c);
+				}
 				if (c.Kind == SqlKind.Query && (options & 1) != 0 && c.Columns != null)
 				{
 					Dcb(c);
@@ -500,6 +507,16 @@ namespace ServerStandIn
 			List<object> values = new List<object>();
 			foreach (int type in types)
 			{
+				if (type == Column.RowidBind)
+				{
+					values.Add(ReadRowid());
+					continue;
+				}
+				if (Column.IsLob(type))
+				{
+					values.Add(ReadLobBind());
+					continue;
+				}
 				byte[] b = ttc.CLR();
 				if (b.Length == 0)
 				{
@@ -558,9 +575,20 @@ namespace ServerStandIn
 					values[i] = c.Columns[i].Encode(row[i]);
 				}
 				ttc.UB1(7);
-				foreach (byte[] v in values)
+				for (int i = 0; i < values.Length; i++)
 				{
-					ttc.CLR(v);
+					if (c.Columns[i].Type == Column.Rowid)
+					{
+						WriteRowid(c.Columns[i], row[i]);
+					}
+					else if (Column.IsLob(c.Columns[i].Type))
+					{
+						WriteLob(c, c.Position, i);
+					}
+					else
+					{
+						ttc.CLR(values[i]);
+					}
 				}
 				c.Position++;
 				sent++;
@@ -594,7 +622,7 @@ namespace ServerStandIn
 		/// <summary>One column (the driver's T4C8TTIuds with its T4CTTIoac).</summary>
 		private void ColumnDescription(Column col, int position)
 		{
-			bool character = col.Type == Column.Varchar2 || col.Type == Column.Char;
+			bool character = col.Type == Column.Varchar2 || col.Type == Column.Char || col.Type == Column.Clob;
 			byte[] name = Encoding.UTF8.GetBytes(col.Name);
 			ttc.UB1(col.Type);
 			ttc.UB1(0);
@@ -605,8 +633,8 @@ namespace ServerStandIn
 			ttc.SB4(0);
 			ttc.DALC(null);
 			ttc.UB2(0);
-			ttc.UB2(character ? CharsetAl32Utf8 : 0);
-			ttc.UB1(character ? 1 : 0);
+			ttc.UB2(character ? (col.National ? NationalCharsetAl16Utf16 : CharsetAl32Utf8) : 0);
+			ttc.UB1(character ? (col.National ? 2 : 1) : 0);
 			ttc.UB4(character ? col.MaxLength : 0);
 			ttc.UB1(col.Nullable ? 1 : 0);
 			ttc.UB1(Math.Min(name.Length, 255));

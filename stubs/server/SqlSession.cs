@@ -10,7 +10,7 @@ using Microsoft.Data.Sqlite;
 namespace ServerStandIn
 {
 	/// <summary>The in-memory database all sessions share, with its own table DUAL.</summary>
-	internal sealed class Database : IDisposable
+	internal sealed partial class Database : IDisposable
 	{
 		public readonly string ConnectionString;
 		public readonly string TimeZone;
@@ -45,11 +45,11 @@ namespace ServerStandIn
 
 	internal enum SqlKind
 	{
-		Query, Dml, Ddl, AlterSession, Commit, Rollback, Savepoint, RollbackTo, Other
+		Query, Dml, Ddl, AlterSession, Commit, Rollback, Savepoint, RollbackTo, Other, Block, CreateRoutine, Directory
 	}
 
 	/// <summary>An open cursor: its statement and, for a query, its columns and rows.</summary>
-	internal sealed class Cursor
+	internal sealed partial class Cursor
 	{
 		public int Id;
 		public string Sql;
@@ -61,11 +61,12 @@ namespace ServerStandIn
 		public int[] BindTypes;
 	}
 
-	internal sealed class SqlSession : IDisposable
+	internal sealed partial class SqlSession : IDisposable
 	{
 		private static readonly string[] PseudoColumns = { "SYSDATE", "SYSTIMESTAMP", "USER", "SESSIONTIMEZONE", "DBTIMEZONE" };
 
 		private readonly SqliteConnection connection;
+		private readonly Database database;
 		private readonly Dictionary<int, Cursor> cursors = new Dictionary<int, Cursor>();
 		private int nextCursor = 1;
 		private bool inTransaction;
@@ -77,6 +78,7 @@ namespace ServerStandIn
 
 		public SqlSession(Database database, string user)
 		{
+			this.database = database;
 			connection = new SqliteConnection(database.ConnectionString);
 			connection.Open();
 			string upper = user.ToUpperInvariant();
@@ -94,6 +96,7 @@ namespace ServerStandIn
 			connection.CreateFunction("TO_DATE", (string text) => Call(() => ToDate(text, null, false)));
 			connection.CreateFunction("TO_TIMESTAMP", (string text, string format) => Call(() => ToDate(text, format, true)));
 			connection.CreateFunction("TO_TIMESTAMP", (string text) => Call(() => ToDate(text, null, true)));
+			RegisterLobFunctions();
 		}
 
 		public string User
@@ -231,6 +234,29 @@ namespace ServerStandIn
 					case SqlKind.AlterSession:
 						AlterSession(c.Sql);
 						break;
+					case SqlKind.CreateRoutine:
+						DefineRoutine(c.Sql);
+						break;
+					case SqlKind.Directory:
+						DefineDirectory(c.Sql);
+						break;
+					case SqlKind.Block:
+						bool started = !inTransaction;
+						Begin();
+						try
+						{
+							RunBlock(c, binds);
+						}
+						catch (Exception) when (commitOnSuccess && started)
+						{
+							Rollback();
+							throw;
+						}
+						if (commitOnSuccess)
+						{
+							Commit();
+						}
+						break;
 					case SqlKind.Commit:
 						Commit();
 						break;
@@ -322,7 +348,7 @@ namespace ServerStandIn
 							break;
 						}
 					}
-					Column column = Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
+					Column column = RowidColumn(schema.Rows[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
 					if (column.Type == Column.Varchar2 || column.Type == Column.Char)
 					{
 						// SQLite does not hold text to the declared length; the description
@@ -340,6 +366,7 @@ namespace ServerStandIn
 				c.Columns = columns;
 				c.Rows = rows;
 				c.Position = 0;
+				LobRows(c, schema, binds);
 			}
 		}
 
@@ -376,6 +403,10 @@ namespace ServerStandIn
 				else if (name.StartsWith("TO_TIMESTAMP("))
 				{
 					declared = "TIMESTAMP";
+				}
+				else if (name.StartsWith("BFILENAME("))
+				{
+					declared = "BFILE";
 				}
 			}
 			Column c = Column.FromDeclaration(name, declared, sample);
@@ -554,7 +585,16 @@ namespace ServerStandIn
 				case "DELETE":
 				case "MERGE":
 					return SqlKind.Dml;
+				case "BEGIN":
+				case "DECLARE":
+					return SqlKind.Block;
 				case "CREATE":
+					string third = tokens.Count > 3 ? tokens[3].ToUpperInvariant() : "";
+					if (second == "DIRECTORY" || (second == "OR" && third == "DIRECTORY"))
+					{
+						return SqlKind.Directory;
+					}
+					return second == "FUNCTION" || second == "PROCEDURE" || (second == "OR" && (third == "FUNCTION" || third == "PROCEDURE")) ? SqlKind.CreateRoutine : SqlKind.Ddl;
 				case "DROP":
 				case "TRUNCATE":
 				case "RENAME":
@@ -587,6 +627,7 @@ namespace ServerStandIn
 		/// </summary>
 		public static string Translate(string sql)
 		{
+			sql = InlineViewDml(sql);
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;
@@ -631,6 +672,12 @@ namespace ServerStandIn
 					if (Array.IndexOf(PseudoColumns, upper) >= 0 && !qualified && (next >= sql.Length || sql[next] != '('))
 					{
 						sb.Append(upper).Append("()");
+					}
+					else if (upper == "DBMS_LOB" && j < sql.Length && sql[j] == '.')
+					{
+						// The package's functions are the session's SQLite functions DBMS_LOB$name.
+						sb.Append("DBMS_LOB$");
+						j++;
 					}
 					else if (upper == "TRUNCATE" && lastWord == null && before.Length == 0)
 					{

@@ -49,7 +49,8 @@ namespace oracle.jdbc.driver
 			{
 				return null;
 			}
-			oracle.sql.CLOB clob = new oracle.sql.CLOB((oracle.jdbc.OracleConnection)statement.connection, locator, formOfUse);
+			// A national-character column gives an NCLOB, which getNClob hands out as java.sql.NClob.
+			oracle.sql.CLOB clob = formOfUse == 2 ? new oracle.sql.NCLOB((oracle.jdbc.OracleConnection)statement.connection, locator) : new oracle.sql.CLOB((oracle.jdbc.OracleConnection)statement.connection, locator, formOfUse);
 			if (lobPrefetchSizeForThisColumn != -1 && prefetchedLobSize != null)
 			{
 				clob.setLength(prefetchedLobSize[currentRow]);

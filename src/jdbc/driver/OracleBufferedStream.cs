@@ -53,7 +53,9 @@ namespace oracle.jdbc.driver
 
 		public override int read()
 		{
-			if (closed || isNull())
+			// A closed stream is the subclass's to answer in needBytes (the LOB streams raise
+			// their error there, the others report the end of the data).
+			if (isNull())
 			{
 				return -1;
 			}
@@ -83,7 +85,9 @@ namespace oracle.jdbc.driver
 			{
 				return 0;
 			}
-			if (closed || isNull())
+			// A closed stream is the subclass's to answer in needBytes (the LOB streams raise
+			// their error there, the others report the end of the data).
+			if (isNull())
 			{
 				return -1;
 			}

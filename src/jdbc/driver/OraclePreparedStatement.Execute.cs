@@ -162,6 +162,12 @@ namespace oracle.jdbc.driver
 			theStaticT4CURowidNullBinder = new T4CURowidNullBinder();
 		}
 
+		/// <summary>JDBC-style batching (addBatch) is on once a row was added with addBatch.</summary>
+		internal override bool isJdbcBatchStyle()
+		{
+			return m_batchStyle == 2;
+		}
+
 		/// <summary>
 		/// Runs the statement once with the binds of the current row. With Oracle-style batching a
 		/// DML statement only queues the row until the batch is full, and answers 0 meanwhile.

@@ -32,6 +32,8 @@ namespace oracle.jdbc.driver
 
 		private bool cachedConvertNcharLiterals;
 
+		private bool cachedIncludeRowid;
+
 		private byte[] cachedSqlBytes;
 
 		/// <summary>Whether the query asks for the ROWID of each row as an extra first column.</summary>
@@ -290,7 +292,7 @@ namespace oracle.jdbc.driver
 
 		internal virtual string getSql(bool processEscapes, bool convertNcharLiterals)
 		{
-			if (cachedSql != null && cachedProcessEscapes == processEscapes && cachedConvertNcharLiterals == convertNcharLiterals)
+			if (cachedSql != null && cachedProcessEscapes == processEscapes && cachedConvertNcharLiterals == convertNcharLiterals && cachedIncludeRowid == includeRowid)
 			{
 				return cachedSql;
 			}
@@ -299,12 +301,32 @@ namespace oracle.jdbc.driver
 			{
 				sql = processEscapeSyntax(sql);
 			}
+			if (includeRowid)
+			{
+				sql = addRowid(sql);
+			}
 			sql = numberPlaceholders(sql, convertNcharLiterals);
 			cachedSql = sql;
 			cachedProcessEscapes = processEscapes;
 			cachedConvertNcharLiterals = convertNcharLiterals;
+			cachedIncludeRowid = includeRowid;
 			cachedSqlBytes = null;
 			return sql;
+		}
+
+		/// <summary>The query with ROWID as its first column: "SELECT ROWID, " in place of its leading SELECT.</summary>
+		private static string addRowid(string sql)
+		{
+			int start = 0;
+			while (start < sql.Length && char.IsWhiteSpace(sql[start]))
+			{
+				start++;
+			}
+			if (string.Compare(sql, start, "SELECT", 0, 6, System.StringComparison.OrdinalIgnoreCase) != 0)
+			{
+				return sql;
+			}
+			return sql.Substring(0, start + 6) + " ROWID," + sql.Substring(start + 6);
 		}
 
 		/// <summary>Replaces each '?' by ':n' (n counting from 1) and, when asked, N'...' literals by U'...' with \XXXX escapes.</summary>
@@ -428,10 +450,10 @@ namespace oracle.jdbc.driver
 
 		// ---- SQL generated for scrollable and updatable result sets ---------------------
 
-		/// <summary>The query again, restricted to the rows whose ROWIDs are bound after its own binds.</summary>
+		/// <summary>The query again with its ROWIDs first, restricted to the rows whose ROWIDs are bound after its own binds.</summary>
 		internal virtual string getRefetchSqlForScrollableResultSet(ScrollableResultSet rs, int size)
 		{
-			System.Text.StringBuilder sb = new System.Text.StringBuilder("SELECT * FROM (").Append(originalSql).Append(") WHERE ROWID IN (");
+			System.Text.StringBuilder sb = new System.Text.StringBuilder("SELECT * FROM (").Append(addRowid(originalSql)).Append(") WHERE ROWID IN (");
 			for (int i = 0; i < size; i++)
 			{
 				sb.Append(i == 0 ? "?" : ", ?");

@@ -123,19 +123,14 @@ namespace oracle.jdbc.driver
 			T2CConnection conn = (T2CConnection)stmt.connection;
 			byte[] sql = sqlBytesToParse(stmt);
 			int[] counts = new int[3];
-			int status;
-			do
+			int status = conn.t2cParseExecuteDescribe(stmt.c_state, sql, sql == null ? 0 : sql.Length, stmt.numberOfBindPositions, stmt.bindBytes, stmt.bindChars, stmt.bindIndicators, stmt.bindIndicatorSubRange, conn.queryMetaData1, conn.queryMetaData2, conn.queryMetaData1Offset, conn.queryMetaData2Offset, conn.queryMetaData1Size, conn.queryMetaData2Size, counts);
+			// the statement was parsed and executed before the buffers ran out; it is only
+			// described again into the larger ones
+			while (status == T2C_EXTEND_BUFFER)
 			{
-				status = conn.t2cParseExecuteDescribe(stmt.c_state, sql, sql == null ? 0 : sql.Length, stmt.numberOfBindPositions, stmt.bindBytes, stmt.bindChars, stmt.bindIndicators, stmt.bindIndicatorSubRange, conn.queryMetaData1, conn.queryMetaData2, conn.queryMetaData1Offset, conn.queryMetaData2Offset, conn.queryMetaData1Size, conn.queryMetaData2Size, counts);
-				if (status == T2C_EXTEND_BUFFER)
-				{
-					conn.reallocateQueryMetaData(conn.queryMetaData1Size * 2, conn.queryMetaData2Size * 2);
-					// the statement was parsed and executed before the buffers ran out; the next
-					// call only describes it again
-					sql = null;
-				}
+				conn.reallocateQueryMetaData(conn.queryMetaData1Size * 2, conn.queryMetaData2Size * 2);
+				status = conn.t2cDescribe(stmt.c_state, null, 0, conn.queryMetaData1, conn.queryMetaData2, conn.queryMetaData1Offset, conn.queryMetaData2Offset, conn.queryMetaData1Size, conn.queryMetaData2Size, counts);
 			}
-			while (status == T2C_EXTEND_BUFFER);
 			try
 			{
 				stmt.sqlWarning = conn.checkError(status, stmt.sqlWarning);
@@ -147,6 +142,8 @@ namespace oracle.jdbc.driver
 			}
 			stmt.needToParse = false;
 			processDescribeData(stmt, counts[COUNT_COLUMNS]);
+			// the native describe gives the column names too
+			stmt.describedWithNames = true;
 			stmt.aFetchWasDoneDuringDescribe = false;
 			stmt.needToPrepareDefineBuffer = true;
 		}
@@ -181,7 +178,9 @@ namespace oracle.jdbc.driver
 				{
 					stmt.rowsProcessed = counts[COUNT_ROWS_PROCESSED];
 				}
-				stmt.validRows = counts[COUNT_VALID_ROWS];
+				// a query counts the rows fetched into the buffers, any other statement the rows
+				// it processed
+				stmt.validRows = stmt.sqlKind.isSELECT() ? counts[COUNT_VALID_ROWS] : stmt.rowsProcessed;
 			}
 			stmt.needToParse = false;
 			stmt.calculateCheckSum();

@@ -18,7 +18,7 @@ namespace oracle.jdbc.proxy
 
 		private static ModuleBuilder module;
 
-		private static readonly Dictionary<Type, ProxyType> proxyTypes = new Dictionary<Type, ProxyType>();
+		private static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, ProxyType> proxyTypes = new System.Collections.Concurrent.ConcurrentDictionary<Type, ProxyType>();
 
 		private sealed class ProxyType
 		{
@@ -217,11 +217,7 @@ namespace oracle.jdbc.proxy
 		/// </summary>
 		public static object dispatch(object proxy, int index, object[] args)
 		{
-			ProxyType info;
-			lock (sync)
-			{
-				info = proxyTypes[proxy.GetType()];
-			}
+			ProxyType info = proxyTypes[proxy.GetType()];
 			Call call = info.calls[index];
 			resolve(info, call);
 			Type returnType = call.declared.ReturnType;

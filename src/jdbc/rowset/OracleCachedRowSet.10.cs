@@ -268,6 +268,16 @@ namespace oracle.jdbc.rowset
 			throw this.invalidColumnType();
 		}
 
+		/// <summary>
+		/// True while the row set holds an open connection, one given to execute(Connection) or
+		/// acceptChanges(Connection) or left from an earlier call; the reader closes only the
+		/// connections it opens itself.
+		/// </summary>
+		internal virtual bool hasOpenConnection()
+		{
+			return this.connection != null && !this.connection.isClosed();
+		}
+
 		// The JDBC 4 updaters by column label find the column and use the index form.
 
 		public virtual void updateAsciiStream(string str, global::java.io.InputStream @is)

@@ -3,8 +3,10 @@ namespace oracle.jdbc.rowset
 	/// <summary>
 	/// The reader of a cached row set: runs the row set's command with the parameters set on the
 	/// row set and fills the row set from the result. After execute, each further page runs the
-	/// command again and skips the rows of the earlier pages. The connection is closed after
-	/// reading unless the row set asks for it to stay open, as the writer does.
+	/// command again and skips the rows of the earlier pages. A connection the reader opens (from
+	/// the data source name or the URL) is closed after reading unless the row set asks for it to
+	/// stay open; a connection the row set already holds, such as one given to execute(Connection),
+	/// is left open.
 	/// </summary>
 	[global::System.Serializable]
 	public class OracleCachedRowSetReader : java.lang.Object, javax.sql.RowSetReader, java.io.Serializable.__Interface
@@ -47,6 +49,7 @@ namespace oracle.jdbc.rowset
 		public virtual void readData(javax.sql.RowSetInternal rsi)
 		{
 			OracleCachedRowSet rowSet = (OracleCachedRowSet)rsi;
+			bool opensConnection = !rowSet.hasOpenConnection();
 			java.sql.Connection connection = this.getConnection(rsi);
 			if (connection == null)
 			{
@@ -57,7 +60,11 @@ namespace oracle.jdbc.rowset
 			{
 				throw oracle.jdbc.driver.DatabaseError.createSqlException(rowSet.getConnectionDuringExceptionHandling(), 343);
 			}
-			java.sql.PreparedStatement statement = connection.prepareStatement(command, rowSet.getType(), 1007);
+			// The rows are read once into the cache, so a scrollable row set reads through an
+			// insensitive cursor (1004), which can move both ways for paging and reverse fetching;
+			// a forward-only row set (1003) reads forward only.
+			int type = rowSet.getType() == 1003 ? 1003 : 1004;
+			java.sql.PreparedStatement statement = connection.prepareStatement(command, type, 1007);
 			try
 			{
 				statement.setMaxFieldSize(rowSet.getMaxFieldSize());
@@ -83,7 +90,7 @@ namespace oracle.jdbc.rowset
 			finally
 			{
 				statement.close();
-				if (!rowSet.isConnectionStayingOpen())
+				if (opensConnection && !rowSet.isConnectionStayingOpen())
 				{
 					connection.close();
 				}

@@ -9,6 +9,5 @@ namespace ikvm.@internal
 
 		public System.Type getCallerType() { return GetType().DeclaringType; }
 
-		public java.lang.Class getCallerClass() { return java.lang.Class.forType(getCallerType()); }
 	}
 }

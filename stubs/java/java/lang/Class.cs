@@ -173,8 +173,6 @@ namespace java.lang
 
 		public bool isInterface() { return type.IsInterface; }
 		public bool isArray() { return type.IsArray; }
-		public bool isPrimitive() { return type.IsPrimitive || type == typeof(void); }
-		public Class getComponentType() { return type.IsArray ? forType(type.GetElementType()) : null; }
 
 		public Class getSuperclass()
 		{
@@ -237,20 +235,6 @@ namespace java.lang
 				if (m != null) return reflect.Method.forMethod(m);
 			}
 			throw new NoSuchMethodException(getName() + "." + name + ArgumentText(parameterTypes));
-		}
-
-		public reflect.Method[] getMethods() { return getMethods(null); }
-
-		public reflect.Method[] getMethods(ikvm.@internal.CallerID callerID)
-		{
-			var list = new global::System.Collections.Generic.List<reflect.Method>();
-			foreach (MethodInfo m in type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.FlattenHierarchy))
-				if (IsJavaMethod(m)) list.Add(reflect.Method.forMethod(m));
-			if (type.IsInterface)
-				foreach (global::System.Type i in type.GetInterfaces())
-					foreach (MethodInfo m in i.GetMethods())
-						list.Add(reflect.Method.forMethod(m));
-			return list.ToArray();
 		}
 
 		public reflect.Constructor getDeclaredConstructor(Class[] parameterTypes) { return getDeclaredConstructor(parameterTypes, null); }

@@ -101,14 +101,6 @@ namespace java.lang
 
 		public virtual bool isInterrupted() { return interruptFlag; }
 
-		public static bool interrupted()
-		{
-			Thread t = currentThread();
-			bool was = t.interruptFlag;
-			t.interruptFlag = false;
-			return was;
-		}
-
 		public static void sleep(long millis)
 		{
 			if (millis < 0) throw new IllegalArgumentException("timeout value is negative");
@@ -128,8 +120,6 @@ namespace java.lang
 				throw new InterruptedException("sleep interrupted");
 			}
 		}
-
-		public static void yield() { global::System.Threading.Thread.Yield(); }
 
 		public void join() { join(0); }
 
@@ -160,8 +150,6 @@ namespace java.lang
 				daemon = on;
 			}
 		}
-
-		public bool isDaemon() { return daemon; }
 
 		public void setName(string name)
 		{

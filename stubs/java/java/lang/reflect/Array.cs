@@ -20,11 +20,5 @@ namespace java.lang.reflect
 			return Boxing.Box(a.GetValue(index), a.GetType().GetElementType());
 		}
 
-		public static object newInstance(Class componentType, int length)
-		{
-			if (componentType == null) throw new NullPointerException();
-			if (length < 0) throw new NegativeArraySizeException(length.ToString());
-			return global::System.Array.CreateInstance(componentType.Type, length);
-		}
 	}
 }

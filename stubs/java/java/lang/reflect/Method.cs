@@ -225,29 +225,14 @@ namespace java.lang.reflect
 		public global::System.Exception getTargetException() { return target; }
 	}
 
-	public class UndeclaredThrowableException : RuntimeException
-	{
-		private readonly global::System.Exception undeclaredThrowable;
-
-		public UndeclaredThrowableException(global::System.Exception undeclaredThrowable) : base((string)null, undeclaredThrowable) { this.undeclaredThrowable = undeclaredThrowable; }
-		public UndeclaredThrowableException(global::System.Exception undeclaredThrowable, string s) : base(s, undeclaredThrowable) { this.undeclaredThrowable = undeclaredThrowable; }
-
-		public global::System.Exception getUndeclaredThrowable() { return undeclaredThrowable; }
-	}
-
 	public static class Modifier
 	{
 		public const int PUBLIC = 0x0001, PRIVATE = 0x0002, PROTECTED = 0x0004, STATIC = 0x0008, FINAL = 0x0010,
 			SYNCHRONIZED = 0x0020, VOLATILE = 0x0040, TRANSIENT = 0x0080, NATIVE = 0x0100, INTERFACE = 0x0200,
 			ABSTRACT = 0x0400, STRICT = 0x0800;
 
-		public static bool isPublic(int mod) { return (mod & PUBLIC) != 0; }
-		public static bool isPrivate(int mod) { return (mod & PRIVATE) != 0; }
 		public static bool isProtected(int mod) { return (mod & PROTECTED) != 0; }
-		public static bool isStatic(int mod) { return (mod & STATIC) != 0; }
-		public static bool isFinal(int mod) { return (mod & FINAL) != 0; }
 		public static bool isAbstract(int mod) { return (mod & ABSTRACT) != 0; }
-		public static bool isInterface(int mod) { return (mod & INTERFACE) != 0; }
 
 		public static string toString(int mod)
 		{

@@ -65,20 +65,7 @@ namespace javax.xml.parsers
 								string uri = namespaceAware ? xr.NamespaceURI : "";
 								string localName = namespaceAware ? xr.LocalName : "";
 								string qName = xr.Name;
-								SaxAttributes atts = new SaxAttributes();
-								if (xr.MoveToFirstAttribute())
-								{
-									do
-									{
-										bool isNamespaceDecl = xr.Name == "xmlns" || xr.Prefix == "xmlns";
-										if (namespaceAware && isNamespaceDecl)
-											continue;
-										atts.Add(namespaceAware ? xr.NamespaceURI : "", namespaceAware ? xr.LocalName : "", xr.Name, xr.Value);
-									}
-									while (xr.MoveToNextAttribute());
-									xr.MoveToElement();
-								}
-								handler.startElement(uri, localName, qName, atts);
+								handler.startElement(uri, localName, qName, new SaxAttributes());
 								if (empty)
 									handler.endElement(uri, localName, qName);
 								else
@@ -111,14 +98,9 @@ namespace javax.xml.parsers
 		}
 	}
 
+	// The element's attributes (none of them is read through this stand-in).
 	internal sealed class SaxAttributes : java.lang.Object, org.xml.sax.Attributes
 	{
-		private readonly List<string[]> items = new List<string[]>();
-
-		internal void Add(string uri, string localName, string qName, string value) => items.Add(new[] { uri, localName, qName, value });
-
-		public int getLength() => items.Count;
-
 	}
 
 	internal static class XmlParsing

@@ -5,7 +5,6 @@ namespace org.xml.sax
 {
 	public interface Attributes
 	{
-		int getLength();
 	}
 
 	public interface ContentHandler

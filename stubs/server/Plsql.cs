@@ -1,0 +1,396 @@
+// Database server stand-in: stored functions and procedures and the anonymous blocks that call
+// them. CREATE [OR REPLACE] FUNCTION/PROCEDURE keeps the definition (parameters with their IN /
+// OUT / IN OUT modes, local variables, body statements); a block (BEGIN ... END; with an optional
+// DECLARE part) runs its statements one by one: assignments (target := expression), calls of the
+// stored procedures, RETURN in a function, NULL, and SQL (SELECT ... INTO, DML) run in SQLite with
+// the variables as parameters. Expressions are evaluated by SQLite (SELECT expression), a call of
+// a stored function by running its body. Bind variables a block assigns (directly or through OUT
+// parameters) are its out values, sent back in bind order.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Text.RegularExpressions;
+using Microsoft.Data.Sqlite;
+
+namespace ServerStandIn
+{
+	/// <summary>A stored function or procedure.</summary>
+	internal sealed class Routine
+	{
+		public string Name;
+		public bool IsFunction;
+		public readonly List<RoutineParameter> Parameters = new List<RoutineParameter>();
+		public string Declarations;
+		public string Body;
+	}
+
+	internal sealed class RoutineParameter
+	{
+		public string Name;
+		public bool In;
+		public bool Out;
+	}
+
+	internal sealed partial class Database
+	{
+		/// <summary>The stored functions and procedures, by upper-case name.</summary>
+		public readonly Dictionary<string, Routine> Routines = new Dictionary<string, Routine>(StringComparer.OrdinalIgnoreCase);
+	}
+
+	internal sealed partial class Cursor
+	{
+		/// <summary>After a block ran: the values of the bind positions it assigned (null elsewhere).</summary>
+		public object[] OutValues;
+		public bool[] Assigned;
+	}
+
+	internal sealed partial class SqlSession
+	{
+		private static readonly RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant;
+
+		private static readonly Regex CreateRoutine = new Regex(
+			@"^\s*CREATE\s+(?:OR\s+REPLACE\s+)?(FUNCTION|PROCEDURE)\s+(?:\w+\.)?(\w+)\s*(?:\((.*?)\))?\s*(?:RETURN\s+[\w.%]+\s+)?(?:IS|AS)\b(.*?)\bBEGIN\b(.*)\bEND\b\s*\w*\s*;?\s*$", Options);
+
+		private static readonly Regex Block = new Regex(@"^\s*(?:DECLARE\b(.*?))?\bBEGIN\b(.*)\bEND\b\s*\w*\s*;?\s*$", Options);
+
+		/// <summary>The variables of one block or routine run: name (or :bind) to value.</summary>
+		private sealed class Scope
+		{
+			public readonly Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			public readonly HashSet<string> Assigned = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+			public bool Returned;
+			public object Result;
+
+			public void Set(string name, object value)
+			{
+				if (!Values.ContainsKey(name))
+				{
+					throw new OraException(6550, "PLS-00201: identifier '" + name.ToUpperInvariant() + "' must be declared");
+				}
+				Values[name] = value;
+				Assigned.Add(name);
+			}
+		}
+
+		/// <summary>CREATE [OR REPLACE] FUNCTION/PROCEDURE: keeps the definition.</summary>
+		private void DefineRoutine(string sql)
+		{
+			Match m = CreateRoutine.Match(sql);
+			if (!m.Success)
+			{
+				throw new OraException(900, "invalid SQL statement");
+			}
+			Routine r = new Routine();
+			r.IsFunction = m.Groups[1].Value.Equals("FUNCTION", StringComparison.OrdinalIgnoreCase);
+			r.Name = m.Groups[2].Value.ToUpperInvariant();
+			r.Declarations = m.Groups[4].Value;
+			r.Body = m.Groups[5].Value;
+			foreach (string p in SplitTopLevel(m.Groups[3].Value, ','))
+			{
+				string[] words = p.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+				if (words.Length == 0)
+				{
+					continue;
+				}
+				RoutineParameter parameter = new RoutineParameter { Name = words[0] };
+				bool mode = false;
+				for (int i = 1; i < words.Length; i++)
+				{
+					if (words[i].Equals("IN", StringComparison.OrdinalIgnoreCase))
+					{
+						parameter.In = mode = true;
+					}
+					else if (words[i].Equals("OUT", StringComparison.OrdinalIgnoreCase))
+					{
+						parameter.Out = mode = true;
+					}
+				}
+				parameter.In |= !mode;
+				r.Parameters.Add(parameter);
+			}
+			bool exists = database.Routines.ContainsKey(r.Name);
+			if (exists && !Regex.IsMatch(sql, @"^\s*CREATE\s+OR\s+REPLACE\b", Options))
+			{
+				throw new OraException(955, "name is already used by an existing object");
+			}
+			database.Routines[r.Name] = r;
+		}
+
+		/// <summary>Runs an anonymous block with its bind values; the assigned binds become the cursor's out values.</summary>
+		private void RunBlock(Cursor c, List<object> binds)
+		{
+			Match m = Block.Match(c.Sql);
+			if (!m.Success)
+			{
+				throw new OraException(6550, "PLS-00103: Encountered an unexpected symbol");
+			}
+			Scope scope = new Scope();
+			List<string> names = BindNames(c.Sql);
+			for (int i = 0; i < names.Count; i++)
+			{
+				scope.Values[names[i]] = binds != null && i < binds.Count ? binds[i] : null;
+			}
+			Declare(m.Groups[1].Value, scope);
+			Run(m.Groups[2].Value, scope);
+			c.OutValues = new object[names.Count];
+			c.Assigned = new bool[names.Count];
+			for (int i = 0; i < names.Count; i++)
+			{
+				c.Assigned[i] = scope.Assigned.Contains(names[i]);
+				c.OutValues[i] = scope.Values[names[i]];
+			}
+		}
+
+		/// <summary>Local variables: "name type [:= expression];" each.</summary>
+		private void Declare(string declarations, Scope scope)
+		{
+			foreach (string d in SplitTopLevel(declarations, ';'))
+			{
+				string text = d.Trim();
+				if (text.Length == 0)
+				{
+					continue;
+				}
+				int assign = text.IndexOf(":=", StringComparison.Ordinal);
+				string name = text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)[0];
+				scope.Values[name] = assign >= 0 ? Evaluate(text.Substring(assign + 2), scope) : null;
+			}
+		}
+
+		private void Run(string body, Scope scope)
+		{
+			foreach (string s in SplitTopLevel(body, ';'))
+			{
+				Statement(s.Trim(), scope);
+				if (scope.Returned)
+				{
+					return;
+				}
+			}
+		}
+
+		private void Statement(string text, Scope scope)
+		{
+			if (text.Length == 0 || text.Equals("NULL", StringComparison.OrdinalIgnoreCase))
+			{
+				return;
+			}
+			Match m = Regex.Match(text, @"^RETURN\b(.*)$", Options);
+			if (m.Success)
+			{
+				scope.Result = m.Groups[1].Value.Trim().Length > 0 ? Evaluate(m.Groups[1].Value, scope) : null;
+				scope.Returned = true;
+				return;
+			}
+			m = Regex.Match(text, @"^(:?\w+)\s*:=(.*)$", Options);
+			if (m.Success)
+			{
+				scope.Set(m.Groups[1].Value, Evaluate(m.Groups[2].Value, scope));
+				return;
+			}
+			m = Regex.Match(text, @"^(\w+)\s*(?:\((.*)\))?$", Options);
+			if (m.Success && database.Routines.TryGetValue(m.Groups[1].Value, out Routine r) && !r.IsFunction)
+			{
+				Call(r, SplitTopLevel(m.Groups[2].Value, ','), scope);
+				return;
+			}
+			m = Regex.Match(text, @"^SELECT\s+(.*?)\s+INTO\s+(.*?)\s+(FROM\s+.*)$", Options);
+			if (m.Success)
+			{
+				List<string> targets = SplitTopLevel(m.Groups[2].Value, ',');
+				object[] row = QueryRow("SELECT " + m.Groups[1].Value + " " + m.Groups[3].Value, scope, targets.Count);
+				for (int i = 0; i < targets.Count; i++)
+				{
+					scope.Set(targets[i].Trim(), row[i]);
+				}
+				return;
+			}
+			SqlKind kind = Classify(text);
+			if (kind != SqlKind.Dml && kind != SqlKind.Query)
+			{
+				throw new OraException(6550, "PLS-00103: Encountered an unexpected symbol");
+			}
+			using (SqliteCommand cmd = WithVariables(text, scope))
+			{
+				cmd.ExecuteNonQuery();
+			}
+		}
+
+		/// <summary>Runs a stored routine: IN values from the arguments, OUT values back into them.</summary>
+		private object Call(Routine r, List<string> arguments, Scope caller)
+		{
+			if (arguments.Count == 1 && arguments[0].Trim().Length == 0)
+			{
+				arguments.Clear();
+			}
+			if (arguments.Count != r.Parameters.Count)
+			{
+				throw new OraException(6550, "PLS-00306: wrong number or types of arguments in call to '" + r.Name + "'");
+			}
+			Scope inner = new Scope();
+			for (int i = 0; i < arguments.Count; i++)
+			{
+				RoutineParameter p = r.Parameters[i];
+				inner.Values[p.Name] = p.In ? Evaluate(arguments[i], caller) : null;
+			}
+			Declare(r.Declarations, inner);
+			Run(r.Body, inner);
+			if (r.IsFunction && !inner.Returned)
+			{
+				throw new OraException(6503, "PL/SQL: Function returned without value");
+			}
+			for (int i = 0; i < arguments.Count; i++)
+			{
+				if (r.Parameters[i].Out)
+				{
+					caller.Set(arguments[i].Trim(), inner.Values[r.Parameters[i].Name]);
+				}
+			}
+			return inner.Result;
+		}
+
+		/// <summary>An expression's value: a stored function's call runs its body, anything else SQLite evaluates.</summary>
+		private object Evaluate(string expression, Scope scope)
+		{
+			string text = expression.Trim();
+			Match m = Regex.Match(text, @"^(\w+)\s*\((.*)\)$", Options);
+			if (m.Success && database.Routines.TryGetValue(m.Groups[1].Value, out Routine r) && r.IsFunction)
+			{
+				return Call(r, SplitTopLevel(m.Groups[2].Value, ','), scope);
+			}
+			return QueryRow("SELECT " + text, scope, 1)[0];
+		}
+
+		/// <summary>The first row of a query with the variables as parameters; no row is ORA-01403.</summary>
+		private object[] QueryRow(string sql, Scope scope, int width)
+		{
+			using (SqliteCommand cmd = WithVariables(sql, scope))
+			using (SqliteDataReader reader = cmd.ExecuteReader())
+			{
+				if (!reader.Read())
+				{
+					throw new OraException(1403, "no data found");
+				}
+				object[] row = new object[width];
+				for (int i = 0; i < width && i < reader.FieldCount; i++)
+				{
+					row[i] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+				}
+				return row;
+			}
+		}
+
+		/// <summary>The statement in SQLite's terms with each variable and bind of the scope as a parameter.</summary>
+		private SqliteCommand WithVariables(string sql, Scope scope)
+		{
+			SqliteCommand cmd = connection.CreateCommand();
+			StringBuilder sb = new StringBuilder();
+			int i = 0;
+			while (i < sql.Length)
+			{
+				char ch = sql[i];
+				if (ch == '\'' || ch == '"')
+				{
+					int j = sql.IndexOf(ch, i + 1);
+					j = j < 0 ? sql.Length - 1 : j;
+					sb.Append(sql, i, j - i + 1);
+					i = j + 1;
+				}
+				else if (char.IsLetter(ch) || ch == '_' || (ch == ':' && i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_')))
+				{
+					int j = i + 1;
+					while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || "_$#".IndexOf(sql[j]) >= 0))
+					{
+						j++;
+					}
+					string word = sql.Substring(i, j - i);
+					bool qualified = sb.ToString().TrimEnd().EndsWith(".");
+					if (!qualified && scope.Values.TryGetValue(word, out object value))
+					{
+						string name = "$v" + cmd.Parameters.Count;
+						cmd.Parameters.AddWithValue(name, value ?? DBNull.Value);
+						sb.Append(name);
+					}
+					else
+					{
+						sb.Append(word);
+					}
+					i = j;
+				}
+				else
+				{
+					sb.Append(ch);
+					i++;
+				}
+			}
+			cmd.CommandText = Translate(sb.ToString());
+			return cmd;
+		}
+
+		/// <summary>The parts of a text between the separators that stand outside quotes and parentheses.</summary>
+		private static List<string> SplitTopLevel(string text, char separator)
+		{
+			List<string> parts = new List<string>();
+			int depth = 0;
+			int start = 0;
+			for (int i = 0; i < text.Length; i++)
+			{
+				char ch = text[i];
+				if (ch == '\'' || ch == '"')
+				{
+					int j = text.IndexOf(ch, i + 1);
+					i = j < 0 ? text.Length - 1 : j;
+				}
+				else if (ch == '(')
+				{
+					depth++;
+				}
+				else if (ch == ')')
+				{
+					depth--;
+				}
+				else if (ch == separator && depth == 0)
+				{
+					parts.Add(text.Substring(start, i - start));
+					start = i + 1;
+				}
+			}
+			if (separator == ',' || text.Substring(start).Trim().Length > 0)
+			{
+				parts.Add(text.Substring(start));
+			}
+			return parts;
+		}
+	}
+}
+
+namespace ServerStandIn
+{
+	internal sealed partial class Protocol
+	{
+		/// <summary>
+		/// The out values of a block: RXD (7), then for each bind the block assigned its value
+		/// in the bind's wire type as CLR (0 for NULL) and an SB2 indicator (0, -1 for NULL).
+		/// </summary>
+		private void OutBinds(Cursor c)
+		{
+			if (c.Assigned == null || Array.IndexOf(c.Assigned, true) < 0)
+			{
+				return;
+			}
+			ttc.UB1(7);
+			for (int i = 0; i < c.Assigned.Length; i++)
+			{
+				if (!c.Assigned[i])
+				{
+					continue;
+				}
+				int type = c.BindTypes != null && i < c.BindTypes.Length ? c.BindTypes[i] : Column.Varchar2;
+				Column column = new Column { Type = type == 3 || type == 6 ? Column.Number : type };
+				byte[] value = column.Encode(c.OutValues[i]);
+				ttc.CLR(value);
+				ttc.SB2(value == null ? -1 : 0);
+			}
+		}
+	}
+}
