@@ -165,6 +165,33 @@ namespace ServerStandIn
 			return 0;
 		}
 
+		/// <summary>
+		/// A block's call of a DBMS_LOB procedure: FILEGETNAME(file, dir_alias OUT, name OUT), the
+		/// file bound as the text "DIR/name" (a bound BFILE locator). False for other statements.
+		/// </summary>
+		private bool LobProcedure(string text, Scope scope)
+		{
+			Match m = Regex.Match(text, @"^DBMS_LOB\s*\.\s*FILEGETNAME\s*\((.*)\)$", Options);
+			if (!m.Success)
+			{
+				return false;
+			}
+			List<string> arguments = SplitTopLevel(m.Groups[1].Value, ',');
+			if (arguments.Count != 3)
+			{
+				throw new OraException(6550, "PLS-00306: wrong number or types of arguments in call to 'FILEGETNAME'");
+			}
+			string file = OracleValues.ToText(Evaluate(arguments[0], scope));
+			int slash = file == null ? -1 : file.IndexOf('/');
+			if (slash < 0)
+			{
+				throw new OraException(22275, "invalid LOB locator specified");
+			}
+			scope.Set(arguments[1].Trim(), file.Substring(0, slash));
+			scope.Set(arguments[2].Trim(), file.Substring(slash + 1));
+			return true;
+		}
+
 		/// <summary>CREATE [OR REPLACE] DIRECTORY name AS 'path'.</summary>
 		private void DefineDirectory(string sql)
 		{

@@ -1,7 +1,7 @@
 // Database server stand-in: ROWIDs for the driver's scrollable and updatable result sets. A
 // table row's ROWID is made of SQLite's rowid and the table: object number = the table's rowid in
 // sqlite_master, file 0, block = rowid >> 16, slot = rowid & 0xFFFF. On the wire (the driver's
-// T4CRowidAccessor and T4CTTIrxd, type 104): UB1 length (14, or 0 for none), UB4 object, UB2 file,
+// T4CRowidAccessor and T4CTTIrxd; type 11 in descriptions): UB1 length (14, or 0 for none), UB4 object, UB2 file,
 // UB1 0, UB4 block, UB2 slot. A bound ROWID becomes the integer rowid again, so that
 // "WHERE ROWID = :n" compares with SQLite's rowid.
 //
@@ -19,8 +19,8 @@ namespace ServerStandIn
 {
 	internal sealed partial class Column
 	{
+		/// <summary>ROWID, in column descriptions and bind descriptions alike.</summary>
 		public const int Rowid = 11;
-		public const int RowidBind = 104;
 
 		/// <summary>For a ROWID column: the object number of its table.</summary>
 		public long ObjectNumber;

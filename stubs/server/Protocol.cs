@@ -17,7 +17,7 @@
 //     0, server name up to 0, charset UB2 (873 = AL32UTF8, little-endian before the data type
 //     negotiation), flags UB1, 0 charset elements UB2, NLS block (2-byte big-endian length; the
 //     national charset 2000 at offset 6 + bytes[5] + bytes[6] + 3), compile-time capabilities
-//     (UB1 count, bytes; byte 7 = TTC version 5, byte 15 = 0: no end-of-call status), runtime
+//     (UB1 count, bytes; byte 7 = TTC version 5, byte 15 = 1: end-of-call status), runtime
 //     capabilities (UB1 count, bytes).
 //   2 data type negotiation: client: charsets UB2 UB2, flags UB1, both capability lists, type
 //     table (UB1 count, UB1 type/UB1 rep pairs). Server: 2, UB1 count, pairs (B1 native, the
@@ -25,13 +25,15 @@
 //   3 function call: UB1 function code, UB1 sequence number, the function's body. 17 is a
 //     piggy-backed call (cursor closes) that gets no reply. A reply is any of 16 DCB (column
 //     descriptions), 7 RXD (one row: each column as CLR, 0 for NULL), 8 RPA (the function's
-//     return values), ended by 4 OER (end-to-end sequence UB2, row count UB4, error code UB2, ...,
+//     return values), ended by 4 OER (end-of-call status UB4, see AppContinuity.cs, end-to-end sequence UB2, row count UB4, error code UB2, ...,
 //     cursor id UB2, ..., call number UB1, ..., and for a non-zero code the text as CLR).
 //   Functions: 118 OSESSKEY and 115 OAUTH (logon, see Logon.cs; RPA: UB2 count and key/value
 //   pairs), 59 OVERSION (RPA: UB2 length, text, UB4 version number), 94 OALL8 (parse, bind,
 //   execute, fetch; RPA: UB2 3, SCN UB4 UB4, cursor UB4, UB2 0, UB2 0 keywords, UB4 0), 5 OFETCH
 //   (cursor SB4, rows SB4), 98 ODNY (describe only; RPA: UB2 count, columns), 14 OCOMMIT, 15 OROLLBACK, 9 OLOGOFF; piggy-backed 105 OCCA and 120
 //   OCANA (pointer, UB4 count, UB4 cursor ids). A fetch that reaches the end ends with error 1403.
+//   A PL/SQL block (BEGIN/DECLARE, Plsql.cs) answers its out values before the RPA: RXD (7), then
+//   for each bind it assigned the value in the bind's type as CLR and an SB2 indicator.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,8 +47,8 @@ namespace ServerStandIn
 		private const int TtcVersion = 5;
 		private const int CharsetAl32Utf8 = 873;
 		private const int NationalCharsetAl16Utf16 = 2000;
-		private const int VersionNumber = (11 << 24) | (2 << 20) | (0 << 12) | (2 << 8);
-		private const string VersionText = "11.2.0.2.0";
+		private const int VersionNumber = (11 << 24) | (2 << 20) | (0 << 12) | (3 << 8);
+		private const string VersionText = "11.2.0.3.0";
 
 		private readonly StandInServer server;
 		private readonly NetSession net;
@@ -135,6 +137,7 @@ namespace ServerStandIn
 			ttc.Raw(nls);
 			byte[] compileTime = new byte[24];
 			compileTime[7] = TtcVersion;
+			compileTime[15] = 0;
 			ttc.UB1(compileTime.Length);
 			ttc.Raw(compileTime);
 			ttc.UB1(7);
@@ -338,6 +341,10 @@ namespace ServerStandIn
 				{ "AUTH_SC_DBUNIQUE_NAME", instance },
 				{ "AUTH_SVR_RESPONSE", logon.ServerResponseHex() }
 			};
+			if (server.FailoverDelay > 0)
+			{
+				reply["AUTH_FAILOVER_DELAY"] = server.FailoverDelay.ToString();
+			}
 			ttc.UB1(8);
 			ttc.UB2(reply.Count);
 			foreach (KeyValuePair<string, string> kv in reply)
@@ -507,7 +514,7 @@ namespace ServerStandIn
 			List<object> values = new List<object>();
 			foreach (int type in types)
 			{
-				if (type == Column.RowidBind)
+				if (type == Column.Rowid)
 				{
 					values.Add(ReadRowid());
 					continue;
@@ -684,6 +691,7 @@ namespace ServerStandIn
 		private void Oer(int seq, OraException error, long rowCount, int cursorId)
 		{
 			ttc.UB1(4);
+			ttc.UB4(EndOfCallStatus());
 			ttc.UB2(0);
 			ttc.UB4(rowCount);
 			ttc.UB2(error != null ? error.Code : 0);

@@ -91,6 +91,7 @@ namespace ServerStandIn
 			connection.CreateFunction("USER", () => UserEnv["SESSION_USER"]);
 			connection.CreateFunction("SESSIONTIMEZONE", () => Settings["TIME_ZONE"]);
 			connection.CreateFunction("DBTIMEZONE", () => database.TimeZone);
+			connection.CreateFunction("DECODE", (object[] args) => Decode(args));
 			connection.CreateFunction("SYS_CONTEXT", (string ns, string name) => SysContext(ns, name));
 			connection.CreateFunction("TO_DATE", (string text, string format) => Call(() => ToDate(text, format, false)));
 			connection.CreateFunction("TO_DATE", (string text) => Call(() => ToDate(text, null, false)));
@@ -229,6 +230,10 @@ namespace ServerStandIn
 						break;
 					case SqlKind.Ddl:
 						Commit();
+						if (DefineType(c.Sql))
+						{
+							break;
+						}
 						NonQuery(Translate(c.Sql), binds);
 						break;
 					case SqlKind.AlterSession:
@@ -241,6 +246,10 @@ namespace ServerStandIn
 						DefineDirectory(c.Sql);
 						break;
 					case SqlKind.Block:
+						if (AppContinuityCall(c.Sql))
+						{
+							break;
+						}
 						bool started = !inTransaction;
 						Begin();
 						try
@@ -317,6 +326,7 @@ namespace ServerStandIn
 
 		private void Query(Cursor c, List<object> binds)
 		{
+			RefreshDictionary(c.Sql);
 			using (SqliteCommand cmd = Command(Translate(c.Sql), binds))
 			using (SqliteDataReader reader = cmd.ExecuteReader())
 			{
@@ -627,7 +637,7 @@ namespace ServerStandIn
 		/// </summary>
 		public static string Translate(string sql)
 		{
-			sql = InlineViewDml(sql);
+			sql = DictionarySql(InlineViewDml(sql));
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;

@@ -9,7 +9,7 @@ using System.Threading;
 
 namespace ServerStandIn
 {
-	public sealed class StandInServer : IDisposable
+	public sealed partial class StandInServer : IDisposable
 	{
 		private readonly TcpListener listener;
 		private readonly Dictionary<string, string> users = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -35,6 +35,10 @@ namespace ServerStandIn
 		public void Start()
 		{
 			Database = new Database();
+			foreach (string user in users.Keys)
+			{
+				Database.Users.Add(user.ToUpperInvariant());
+			}
 			listener.Start();
 			Port = ((IPEndPoint)listener.LocalEndpoint).Port;
 			Thread accept = new Thread(AcceptLoop) { IsBackground = true, Name = "stand-in listener" };
@@ -78,6 +82,7 @@ namespace ServerStandIn
 		{
 			using (client)
 			{
+				Track(client, true);
 				try
 				{
 					client.NoDelay = true;
@@ -94,6 +99,7 @@ namespace ServerStandIn
 						Console.Error.WriteLine("stand-in session ended: " + e);
 					}
 				}
+				Track(client, false);
 			}
 		}
 

@@ -400,6 +400,11 @@ namespace oracle.jdbc.driver
         [ThrowsAttribute(new string[] { "java.sql.SQLException" }), MethodImpl(MethodImplOptions.NoInlining)]
         internal override void doAbort()
         {
+            // A lost connection has dropped its transport already (handleIOException): nothing to abort.
+            if (this.net == null)
+            {
+                return;
+            }
             try
             {
                 this.net.abort();
