@@ -45,8 +45,6 @@ namespace ServerStandIn
 
 		private static readonly Regex NumberBeforeAs = new Regex(@"(?<![\w$#.])(\d+)(AS)\b", RegexOptions.IgnoreCase);
 
-		private readonly HashSet<string> dictionaryMade = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-
 		/// <summary>DECODE(expr, search, result, ..., default): NULL matches NULL.</summary>
 		private static object Decode(object[] args)
 		{
@@ -112,10 +110,7 @@ namespace ServerStandIn
 			List<object[]> objects = Objects();
 			foreach (string view in named)
 			{
-				if (dictionaryMade.Add(view))
-				{
-					NonQuery("CREATE TEMP TABLE " + view + " (" + DictionaryViews[view] + ")", null);
-				}
+				NonQuery("CREATE TEMP TABLE IF NOT EXISTS " + view + " (" + DictionaryViews[view] + ")", null);
 				NonQuery("DELETE FROM temp." + view, null);
 				foreach (object[] row in Rows(view, objects))
 				{

@@ -30,14 +30,32 @@ namespace ServerStandIn
 	{
 		private static readonly Regex InlineView = new Regex(@"^\s*(UPDATE|DELETE\s+FROM|INSERT\s+INTO)\s*\(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
 
-		/// <summary>The ROWID column of a query: SQLite's rowid of a table, or null when the column is another.</summary>
-		private Column RowidColumn(System.Data.DataRow schema)
+		private static readonly Regex SelectedRowid = new Regex(@"(?<=\bSELECT\s+)((?:\w+\.)?ROWID)(?=\s*,|\s+FROM\b)", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+
+		/// <summary>
+		/// The ROWID column of a query: SQLite's rowid of a table (which SQLite names after the
+		/// table's INTEGER PRIMARY KEY column when it has one), or null when the column is another.
+		/// </summary>
+		private Column RowidColumn(string name, System.Data.DataRow schema)
 		{
 			string table = schema["BaseTableName"] as string;
-			if (!string.Equals(schema["BaseColumnName"] as string, "rowid", StringComparison.OrdinalIgnoreCase) || string.IsNullOrEmpty(table)
-				|| DeclaredType(table, "rowid") != null)
+			string origin = schema["BaseColumnName"] as string;
+			if (!string.Equals(name, "ROWID", StringComparison.OrdinalIgnoreCase) || string.IsNullOrEmpty(table) || DeclaredType(table, "rowid") != null)
 			{
 				return null;
+			}
+			if (!string.Equals(origin, "rowid", StringComparison.OrdinalIgnoreCase))
+			{
+				using (SqliteCommand cmd = connection.CreateCommand())
+				{
+					cmd.CommandText = "SELECT count(*) = 1 AND max(name = $column COLLATE NOCASE AND upper(type) = 'INTEGER') FROM pragma_table_info($table) WHERE pk > 0";
+					cmd.Parameters.AddWithValue("$table", table);
+					cmd.Parameters.AddWithValue("$column", origin ?? "");
+					if (!(cmd.ExecuteScalar() is long alias) || alias == 0)
+					{
+						return null;
+					}
+				}
 			}
 			Column c = new Column();
 			c.Name = "ROWID";
@@ -58,6 +76,15 @@ namespace ServerStandIn
 				object v = cmd.ExecuteScalar();
 				return v is long n ? n : 0;
 			}
+		}
+
+		/// <summary>
+		/// The statement with a selected ROWID named ROWID (SQLite would name it after an INTEGER
+		/// PRIMARY KEY column), and the DML on an inline view run on the view's table.
+		/// </summary>
+		private static string RowidSql(string sql)
+		{
+			return InlineViewDml(SelectedRowid.Replace(sql, "$1 AS \"ROWID\""));
 		}
 
 		/// <summary>UPDATE (query) / DELETE FROM (query) / INSERT INTO (query): the same on the query's table.</summary>

@@ -137,7 +137,7 @@ namespace ServerStandIn
 			ttc.Raw(nls);
 			byte[] compileTime = new byte[24];
 			compileTime[7] = TtcVersion;
-			compileTime[15] = 0;
+			compileTime[15] = 1;
 			ttc.UB1(compileTime.Length);
 			ttc.Raw(compileTime);
 			ttc.UB1(7);

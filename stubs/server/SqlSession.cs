@@ -358,7 +358,7 @@ namespace ServerStandIn
 							break;
 						}
 					}
-					Column column = RowidColumn(schema.Rows[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
+					Column column = RowidColumn(reader.GetName(i), schema.Rows[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
 					if (column.Type == Column.Varchar2 || column.Type == Column.Char)
 					{
 						// SQLite does not hold text to the declared length; the description
@@ -637,7 +637,7 @@ namespace ServerStandIn
 		/// </summary>
 		public static string Translate(string sql)
 		{
-			sql = DictionarySql(InlineViewDml(sql));
+			sql = DictionarySql(RowidSql(sql));
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;
