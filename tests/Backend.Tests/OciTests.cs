@@ -1,0 +1,44 @@
+using Xunit;
+
+namespace Backend.Tests
+{
+	/// <summary>Job 21: native client connections, through the native client library stand-in (stubs/oci).</summary>
+	public class OciTests : IClassFixture<ServerFixture>
+	{
+		private readonly ServerFixture db;
+
+		public OciTests(ServerFixture db)
+		{
+			this.db = db;
+		}
+
+		private string Url
+		{
+			get { return "jdbc:oracle:oci:@127.0.0.1:" + db.Server.Port + ":XE"; }
+		}
+
+		[Fact]
+		public void NativeClientLogsOnQueriesAndCloses()
+		{
+			db.Connect().createStatement().executeUpdate("CREATE TABLE OCI21 (ID NUMBER, NAME VARCHAR2(10))");
+			java.sql.Connection conn = db.Connect(Url, "tiger");
+			Assert.IsType<oracle.jdbc.driver.T2CConnection>(conn);
+			java.sql.Statement stmt = conn.createStatement();
+			Assert.Equal(1, stmt.executeUpdate("INSERT INTO OCI21 VALUES (7, 'SEVEN')"));
+			java.sql.ResultSet rs = stmt.executeQuery("SELECT ID, NAME FROM OCI21");
+			Assert.True(rs.next());
+			Assert.Equal(7, rs.getInt(1));
+			Assert.Equal("SEVEN", rs.getString(2));
+			Assert.False(rs.next());
+			conn.close();
+			Assert.True(conn.isClosed());
+		}
+
+		[Fact]
+		public void NativeClientWrongPasswordGivesLogonError()
+		{
+			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => db.Connect(Url, "wrong"));
+			Assert.Equal(1017, e.getErrorCode());
+		}
+	}
+}
