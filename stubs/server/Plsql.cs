@@ -205,6 +205,10 @@ namespace ServerStandIn
 				}
 				return;
 			}
+			if (AqAdmin(text, scope))
+			{
+				return;
+			}
 			SqlKind kind = Classify(text);
 			if (kind != SqlKind.Dml && kind != SqlKind.Query)
 			{

@@ -106,6 +106,7 @@ namespace ServerStandIn
 			{
 				if (sql != null)
 				{
+					server.Database.DropBranches(sql);
 					sql.Rollback();
 					sql.Dispose();
 					sql = null;
@@ -183,6 +184,11 @@ namespace ServerStandIn
 					CloseCursors();
 					return;
 				}
+				if (fun == 135)
+				{
+					EndToEndMetrics();
+					return;
+				}
 				throw new IOException("unknown piggy-backed function " + fun);
 			}
 			try
@@ -200,6 +206,9 @@ namespace ServerStandIn
 					case 115:
 						Authenticate(seq);
 						break;
+					case 147:
+						Ping(seq);
+						break;
 					case 59:
 						Version(seq);
 						break;
@@ -214,6 +223,21 @@ namespace ServerStandIn
 						break;
 					case 96:
 						LobCall(seq);
+						break;
+					case 103:
+						TransactionStartEnd(seq);
+						break;
+					case 104:
+						TransactionEnd(seq);
+						break;
+					case 121:
+						Enqueue(seq);
+						break;
+					case 122:
+						Dequeue(seq);
+						break;
+					case 125:
+						RegisterNotifications(seq);
 						break;
 					case 14:
 						sql.Commit();
@@ -416,14 +440,14 @@ namespace ServerStandIn
 			}
 			ttc.Ptr();
 			int defineCount = ttc.SB4();
-			ttc.UB4();
+			long regId = ttc.UB4();
 			ttc.Ptr();
 			ttc.Ptr();
 			ttc.Ptr();
 			ttc.UB4();
 			ttc.Ptr();
 			ttc.UB4();
-			ttc.UB4();
+			regId |= ttc.UB4() << 32;
 			string text = Encoding.UTF8.GetString(ttc.Bytes(sqlLength));
 			long[] al8i4 = new long[al8i4Length];
 			for (int i = 0; i < al8i4Length; i++)
@@ -481,6 +505,7 @@ namespace ServerStandIn
 						}
 						c.RowCount = total;
 					}
+					NotifyChanges(c, regId);
 				}
 				if (c.Kind == SqlKind.Block && (options & 32) != 0)
 				{

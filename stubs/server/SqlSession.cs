@@ -246,7 +246,7 @@ namespace ServerStandIn
 						DefineDirectory(c.Sql);
 						break;
 					case SqlKind.Block:
-						if (AppContinuityCall(c.Sql))
+						if (AppContinuityCall(c.Sql) || DistTxnSyncCall(c.Sql))
 						{
 							break;
 						}
@@ -327,7 +327,7 @@ namespace ServerStandIn
 		private void Query(Cursor c, List<object> binds)
 		{
 			RefreshDictionary(c.Sql);
-			using (SqliteCommand cmd = Command(Translate(c.Sql), binds))
+			using (SqliteCommand cmd = Command(PendingTransactions(Translate(c.Sql)), binds))
 			using (SqliteDataReader reader = cmd.ExecuteReader())
 			{
 				System.Data.DataTable schema = reader.GetSchemaTable();

@@ -107,6 +107,7 @@ namespace ServerStandIn
 		{
 			stopped = true;
 			listener.Stop();
+			StopTcps();
 			Database?.Dispose();
 		}
 

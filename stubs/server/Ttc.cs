@@ -93,6 +93,11 @@ namespace ServerStandIn
 			return (int)ReadNumber(2, 4);
 		}
 
+		public long SB8()
+		{
+			return ReadNumber(3, 8);
+		}
+
 		public int Ptr()
 		{
 			return (rep[4] & 1) != 0 ? UB1() : (int)ReadNumber(4, 4);
@@ -214,6 +219,11 @@ namespace ServerStandIn
 		public void SB4(int v)
 		{
 			WriteNumber(v & 0xFFFFFFFFL, 2, 4);
+		}
+
+		public void SB8(long v)
+		{
+			WriteNumber(v, 3, 8);
 		}
 
 		public void CLR(byte[] d)

@@ -1,0 +1,282 @@
+// Database server stand-in: notification registrations (125 OKPN, format: the driver's
+// T4CTTIokpn) and the notifications sent for them. A registration names the client's listener
+// as (ADDRESS=(PROTOCOL=tcp)(HOST=h)(PORT=p)); for each notification the stand-in connects
+// there and speaks the session layer as the driver's NTFConnection reads it: a CONNECT packet
+// (answered by a 24-byte ACCEPT), then one DATA packet: version UB2 3, length UB4 (21 + 9 a
+// registration), a 21-byte block with the character set UB2 at offset 9, each registration as
+// UB1, UB4 4 and the 4 id bytes the client gave, UB2 0, the event (UB4 length and bytes), then
+// UB2 0, UB4 0, UB1 0, UB4 0 and the additional event type UB2 (0 = none). All big-endian.
+// A queue event (namespace 1) holds the queue name, the consumer and the message id (UB4 length
+// and bytes each); a change event (namespace 2) the registration id as "CHNF<id>", the version,
+// the event type 6 (object change), the database name, transaction id, SCN and the changed
+// tables (operation UB4, name UB2 length and bytes, object number UB4, UB2 0 rows).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace ServerStandIn
+{
+	internal sealed class Registration
+	{
+		public long Id;
+		public int Namespace;
+		public string Queue;
+		public byte[] ClientId;
+		public string Host;
+		public int Port;
+		public int OperationFlags;
+		public readonly HashSet<string> Tables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+	}
+
+	/// <summary>The registrations and a record of the notifications sent ("namespace:name:operation").</summary>
+	internal sealed class NotificationHub
+	{
+		private long nextId = 100;
+		public readonly List<Registration> Registrations = new List<Registration>();
+		public readonly List<string> Sent = new List<string>();
+
+		public Registration[] Matching(Predicate<Registration> p)
+		{
+			lock (this)
+			{
+				return Registrations.FindAll(p).ToArray();
+			}
+		}
+
+		public long Add(Registration r)
+		{
+			lock (this)
+			{
+				r.Id = ++nextId;
+				Registrations.Add(r);
+				return r.Id;
+			}
+		}
+
+		/// <summary>A message was put on the queue: tells the queue's registrations.</summary>
+		public void QueueChanged(string queue, byte[] messageId)
+		{
+			foreach (Registration r in Matching(x => x.Namespace == 1 && AqState.Key(x.Queue) == queue))
+			{
+				MemoryStream ev = new MemoryStream();
+				Text(ev, queue, 4);
+				Text(ev, "", 4);
+				Int(ev, messageId.Length, 4);
+				ev.Write(messageId, 0, messageId.Length);
+				Send(r, ev.ToArray(), "AQ:" + queue + ":ENQUEUE");
+			}
+		}
+
+		/// <summary>Rows of a table changed (operation 2 insert, 4 update, 8 delete): tells the change registrations on it.</summary>
+		public void TableChanged(string table, int operation)
+		{
+			foreach (Registration r in Matching(x => x.Namespace == 2 && x.Tables.Contains(table)))
+			{
+				// Low four operation flags set: only the operations left in them are wanted.
+				if ((r.OperationFlags & 15) != 0 && (r.OperationFlags & operation) == 0)
+				{
+					continue;
+				}
+				MemoryStream ev = new MemoryStream();
+				ev.WriteByte(0);
+				Text(ev, "CHNF" + r.Id, 4);
+				ev.WriteByte(0);
+				Text(ev, "1", 4);
+				ev.WriteByte(0);
+				Int(ev, 0, 4);
+				Int(ev, 1, 2);
+				Int(ev, (int)r.Id, 4);
+				Int(ev, 6, 4);
+				Text(ev, "ORCL", 2);
+				ev.Write(new byte[8], 0, 8);
+				Int(ev, 0, 4);
+				Int(ev, 0, 2);
+				Int(ev, 1, 2);
+				Int(ev, operation, 4);
+				Text(ev, table, 2);
+				Int(ev, 0, 4);
+				Int(ev, 0, 2);
+				Send(r, ev.ToArray(), "DCN:" + table + ":" + operation);
+			}
+		}
+
+		private static void Int(Stream s, long v, int width)
+		{
+			for (int i = width - 1; i >= 0; i--)
+			{
+				s.WriteByte((byte)(v >> (8 * i)));
+			}
+		}
+
+		private static void Text(Stream s, string text, int lengthWidth)
+		{
+			byte[] b = Encoding.UTF8.GetBytes(text);
+			Int(s, b.Length, lengthWidth);
+			s.Write(b, 0, b.Length);
+		}
+
+		private static void Packet(Stream s, int type, byte[] data)
+		{
+			int length = 10 + data.Length;
+			byte[] header = { (byte)(length >> 8), (byte)length, 0, 0, (byte)type, 0, 0, 0, 0, 0 };
+			s.Write(header, 0, header.Length);
+			s.Write(data, 0, data.Length);
+		}
+
+		private void Send(Registration r, byte[] ev, string what)
+		{
+			MemoryStream m = new MemoryStream();
+			Int(m, 3, 2);
+			Int(m, 21 + 9, 4);
+			m.WriteByte(0);
+			Int(m, 0, 4);
+			Int(m, 873, 2);
+			m.Write(new byte[14], 0, 14);
+			m.WriteByte(0);
+			Int(m, r.ClientId.Length, 4);
+			m.Write(r.ClientId, 0, r.ClientId.Length);
+			Int(m, 0, 2);
+			Int(m, ev.Length, 4);
+			m.Write(ev, 0, ev.Length);
+			Int(m, 0, 2);
+			Int(m, 0, 4);
+			m.WriteByte(0);
+			Int(m, 0, 4);
+			Int(m, 0, 2);
+			try
+			{
+				using (TcpClient client = new TcpClient())
+				{
+					client.Connect(r.Host, r.Port);
+					NetworkStream s = client.GetStream();
+					s.ReadTimeout = 5000;
+					Packet(s, 1, Encoding.ASCII.GetBytes("(CONNECT_DATA=(NOTIFICATION=1))"));
+					byte[] accept = new byte[24];
+					for (int got = 0; got < accept.Length;)
+					{
+						int n = s.Read(accept, got, accept.Length - got);
+						if (n <= 0)
+						{
+							throw new IOException("no accept from the notification listener");
+						}
+						got += n;
+					}
+					Packet(s, 6, m.ToArray());
+					s.Flush();
+					client.Client.Shutdown(SocketShutdown.Send);
+					while (s.Read(accept, 0, accept.Length) > 0)
+					{
+					}
+				}
+				lock (this)
+				{
+					Sent.Add(what);
+				}
+			}
+			catch (Exception e) when (e is IOException || e is SocketException)
+			{
+				// The client's listener is gone; the notification is lost as it would be.
+			}
+		}
+	}
+
+	public sealed partial class StandInServer
+	{
+		internal readonly NotificationHub Notifications = new NotificationHub();
+
+		/// <summary>The notifications sent so far, as "AQ:queue:ENQUEUE" or "DCN:table:operation".</summary>
+		public string[] SentNotifications()
+		{
+			lock (Notifications)
+			{
+				return Notifications.Sent.ToArray();
+			}
+		}
+	}
+
+	internal sealed partial class Protocol
+	{
+		private static readonly Regex DmlTable = new Regex(@"^\s*(INSERT\s+INTO|UPDATE|DELETE\s+(?:FROM\s+)?)\s*(?:\w+\.)?(\w+)", RegexOptions.IgnoreCase);
+		private static readonly Regex QueryTable = new Regex(@"\b(?:FROM|JOIN)\s+(?:\w+\.)?(\w+)", RegexOptions.IgnoreCase);
+
+		/// <summary>OKPN (125): registers (1) or unregisters (2); RPA: UB4 count and the ids (SB8).</summary>
+		private void RegisterNotifications(int seq)
+		{
+			int operation = ttc.SB4();
+			ttc.UB4();
+			AqText();
+			string location = AqText() ?? "";
+			long count = ttc.UB4();
+			Match host = Regex.Match(location, @"\(HOST=([^)]*)\)", RegexOptions.IgnoreCase);
+			Match port = Regex.Match(location, @"\(PORT=(\d+)\)", RegexOptions.IgnoreCase);
+			List<long> ids = new List<long>();
+			for (long i = 0; i < count; i++)
+			{
+				Registration r = new Registration { Namespace = (int)ttc.UB4(), Queue = AqText(), ClientId = ttc.DALC() };
+				ttc.UB4();
+				ttc.UB4();
+				ttc.UB4();
+				r.OperationFlags = (int)ttc.UB4();
+				ttc.UB4();
+				long regId = ttc.SB8();
+				ttc.UB1();
+				ttc.UB4();
+				ttc.UB1();
+				AqText();
+				ttc.UB4();
+				r.Host = host.Success ? host.Groups[1].Value : "127.0.0.1";
+				r.Port = port.Success ? int.Parse(port.Groups[1].Value) : 0;
+				NotificationHub hub = server.Notifications;
+				if (operation == 1)
+				{
+					ids.Add(hub.Add(r));
+					continue;
+				}
+				lock (hub)
+				{
+					hub.Registrations.RemoveAll(x => regId != 0 ? x.Id == regId
+						: x.Namespace == 1 && x.Host == r.Host && x.Port == r.Port && AqState.Key(x.Queue) == AqState.Key(r.Queue)
+							&& x.ClientId.AsSpan().SequenceEqual(r.ClientId));
+				}
+			}
+			ttc.UB1(8);
+			ttc.UB4(ids.Count);
+			foreach (long id in ids)
+			{
+				ttc.SB8(id);
+			}
+			Oer(seq, null, 0, 0);
+		}
+
+		/// <summary>
+		/// After a statement ran: a query run for a change registration adds its tables to it;
+		/// a DML statement that changed rows tells the registrations on its table.
+		/// </summary>
+		private void NotifyChanges(Cursor c, long regId)
+		{
+			if (c.Kind == SqlKind.Query && regId != 0)
+			{
+				foreach (Registration r in server.Notifications.Matching(x => x.Id == regId))
+				{
+					foreach (Match t in QueryTable.Matches(c.Sql))
+					{
+						lock (server.Notifications)
+						{
+							r.Tables.Add(t.Groups[1].Value.ToUpperInvariant());
+						}
+					}
+				}
+				return;
+			}
+			Match m = DmlTable.Match(c.Sql);
+			if (c.Kind == SqlKind.Dml && c.RowCount > 0 && m.Success)
+			{
+				string verb = m.Groups[1].Value.Substring(0, 1).ToUpperInvariant();
+				server.Notifications.TableChanged(m.Groups[2].Value.ToUpperInvariant(), verb == "I" ? 2 : verb == "U" ? 4 : 8);
+			}
+		}
+	}
+}
