@@ -61,7 +61,7 @@ namespace ServerStandIn
 		public Protocol(StandInServer server, Stream stream)
 		{
 			this.server = server;
-			net = new NetSession(stream);
+			net = new NetSession(stream) { Security = server.NetworkSecurity };
 			ttc = new Ttc(net);
 		}
 
