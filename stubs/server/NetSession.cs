@@ -11,7 +11,7 @@ namespace ServerStandIn
 	/// the client's DATA packets one after another (until a DATA packet flagged end-of-session or
 	/// the end of the socket), and the server's replies cut into DATA packets of at most SDU bytes.
 	/// </summary>
-	internal sealed class NetSession
+	internal sealed partial class NetSession
 	{
 		private const int TypeConnect = 1;
 		private const int TypeAccept = 2;
@@ -39,7 +39,7 @@ namespace ServerStandIn
 
 		/// <summary>
 		/// Reads CONNECT and answers ACCEPT with the version the client offered, the smaller SDU
-		/// and TDU, no out-of-band break, no zero-copy I/O and no ANO negotiation.
+		/// and TDU, no out-of-band break, no zero-copy I/O and no ANO negotiation unless both ends want it (Ano.cs).
 		/// </summary>
 		public void Accept()
 		{
@@ -81,10 +81,15 @@ namespace ServerStandIn
 			SetUb2(a, 16, 1);
 			SetUb2(a, 18, 0);
 			SetUb2(a, 20, a.Length);
-			a[22] = AnoDisabledForConnection;
+			bool ano = AnoWanted(p.Length > 32 ? p[32] : AnoDisabledForConnection);
+			a[22] = (byte)(ano ? 0 : AnoDisabledForConnection);
 			a[23] = 1;
 			stream.Write(a, 0, a.Length);
 			stream.Flush();
+			if (ano)
+			{
+				NegotiateAno();
+			}
 		}
 
 		/// <summary>The next byte of session data, or -1 at the end of the session.</summary>
@@ -124,6 +129,7 @@ namespace ServerStandIn
 					data = p;
 					dataPos = 10;
 					dataEnd = p.Length;
+					Unprotect();
 					return true;
 				case TypeMarker:
 					// Break and reset markers carry no session data.
@@ -151,11 +157,8 @@ namespace ServerStandIn
 			int off = 0;
 			while (off < all.Length)
 			{
-				int n = Math.Min(sdu - 10, all.Length - off);
-				byte[] p = new byte[10 + n];
-				SetUb2(p, 0, p.Length);
-				p[4] = TypeData;
-				Array.Copy(all, off, p, 10, n);
+				int n = Math.Min(sdu - 10 - (anoActive ? AnoOverhead : 0), all.Length - off);
+				byte[] p = DataPacket(all, off, n);
 				stream.Write(p, 0, p.Length);
 				off += n;
 			}
