@@ -189,6 +189,11 @@ namespace ServerStandIn
 					EndToEndMetrics();
 					return;
 				}
+				if (fun == 154)
+				{
+					KeyValues();
+					return;
+				}
 				throw new IOException("unknown piggy-backed function " + fun);
 			}
 			try

@@ -121,9 +121,13 @@ namespace ServerStandIn
 
 		private string SysContext(string ns, string name)
 		{
-			if (ns == null || name == null || !string.Equals(ns, "USERENV", StringComparison.OrdinalIgnoreCase))
+			if (ns == null || name == null)
 			{
 				return null;
+			}
+			if (!string.Equals(ns, "USERENV", StringComparison.OrdinalIgnoreCase))
+			{
+				return AppContexts.TryGetValue(ns, out Dictionary<string, string> context) && context.TryGetValue(name, out string value) ? value : null;
 			}
 			return UserEnv.TryGetValue(name, out string v) ? v : null;
 		}

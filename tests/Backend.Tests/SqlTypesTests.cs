@@ -239,6 +239,21 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void MultiByteSetThroughItsConverterTable()
+		{
+			// JA16SJIS (832): two-byte kanji, one-byte ASCII and half-width katakana
+			CharacterSet sjis = CharacterSet.make(832);
+			byte[] wire = new CHAR("日本a\uFF76", sjis).getBytes();
+			Assert.Equal(B(0x93, 0xFA, 0x96, 0x7B, 0x61, 0xB6), wire);
+			Assert.Equal("日本a\uFF76", new CHAR(wire, sjis).getString());
+			// a character the set can't hold, and a lead byte with no trail byte
+			Assert.Equal(B('a', '?', 'b'), new CHAR("a\u00E9b", sjis).getBytes());
+			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => sjis.convert("a\u00E9b")).getErrorCode());
+			Assert.Equal("a\uFFFD", new CHAR(B(0x61, 0x93), sjis).getStringWithReplacement());
+			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => new CHAR(B(0x61, 0x93), sjis).getString()).getErrorCode());
+		}
+
+		[Fact]
 		public void BinaryFloatAndDoubleBytesSortAsTheirValues()
 		{
 			// non-negative: sign bit set; negative: every bit inverted; both zeros alike
