@@ -53,11 +53,9 @@ namespace ServerStandIn
 		private SymmetricAlgorithm cipher;
 		private byte[] cipherIv;
 		private Func<IncrementalHash> checksumHash;
+		private int checksumSize;
 		private Rc4Stream checksumIn;
 		private Rc4Stream checksumOut;
-
-		/// <summary>The name of the encryption algorithm in use, "" for none.</summary>
-		public string EncryptionName { get; private set; } = "";
 
 		private bool AnoWanted(int clientFlags)
 		{
@@ -125,12 +123,12 @@ namespace ServerStandIn
 				int keyLength = name == "3DES112" ? 16 : name == "3DES168" || name == "AES192" ? 24 : name == "AES256" ? 32 : 16;
 				cipher.Key = Derive('K', ka, nonce, keyLength);
 				cipherIv = Derive('I', ka, nonce, cipher.BlockSize / 8);
-				EncryptionName = name;
 			}
 			if (checksum > 0)
 			{
 				HashAlgorithmName hash = checksum == 1 ? HashAlgorithmName.MD5 : HashAlgorithmName.SHA1;
 				checksumHash = () => IncrementalHash.CreateHash(hash);
+				checksumSize = checksum == 1 ? 16 : 20;
 				checksumIn = new Rc4Stream(StreamKey(1, ka, nonce));
 				checksumOut = new Rc4Stream(StreamKey(2, ka, nonce));
 			}
@@ -298,8 +296,7 @@ namespace ServerStandIn
 			}
 			if (checksumHash != null)
 			{
-				int size = checksumHash().HashLengthInBytes;
-				byte[] plain = new byte[body.Length - size];
+				byte[] plain = new byte[body.Length - checksumSize];
 				Array.Copy(body, plain, plain.Length);
 				byte[] mac = Mac(plain, checksumIn);
 				if (!CryptographicOperations.FixedTimeEquals(mac, body.AsSpan(plain.Length)))

@@ -194,11 +194,16 @@ namespace ServerStandIn
 					KeyValues();
 					return;
 				}
+				if (fun == 172)
+				{
+					XsNamespaceOp(seq, false);
+					return;
+				}
 				throw new IOException("unknown piggy-backed function " + fun);
 			}
 			try
 			{
-				if (sql == null && fun != 118 && fun != 115)
+				if (sql == null && fun != 118 && fun != 115 && fun != 107)
 				{
 					net.DiscardBuffered();
 					throw new OraException(1012, "not logged on");
@@ -213,6 +218,12 @@ namespace ServerStandIn
 						break;
 					case 147:
 						Ping(seq);
+						break;
+					case 107:
+						SwitchSession(seq);
+						break;
+					case 172:
+						XsNamespaceOp(seq, true);
 						break;
 					case 59:
 						Version(seq);
@@ -334,6 +345,11 @@ namespace ServerStandIn
 		private void Authenticate(int seq)
 		{
 			string user = ReadAuthentication(out Dictionary<string, byte[]> pairs);
+			if (sql != null && !pairs.ContainsKey("AUTH_PASSWORD"))
+			{
+				ProxyAuthenticate(seq, user);
+				return;
+			}
 			if (user.Length == 0 || logon == null || !string.Equals(user, logon.User, StringComparison.OrdinalIgnoreCase)
 				|| !pairs.TryGetValue("AUTH_SESSKEY", out byte[] clientKey) || !pairs.TryGetValue("AUTH_PASSWORD", out byte[] password)
 				|| !logon.Check(clientKey, password))

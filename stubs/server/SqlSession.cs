@@ -456,6 +456,10 @@ namespace ServerStandIn
 		private SqliteCommand Command(string sql, List<object> binds)
 		{
 			SqliteCommand cmd = connection.CreateCommand();
+			if (binds != null)
+			{
+				sql = PositionalBinds(sql, binds.Count);
+			}
 			cmd.CommandText = sql;
 			if (binds != null)
 			{

@@ -77,6 +77,7 @@ namespace oracle.jdbc.driver
 				initMetadata();
 				otype = internalOtype != null ? internalOtype : describeOtype;
 			}
+			otype.setConnection(statement.connection);
 			return ((oracle.jdbc.oracore.OracleNamedType)otype).unlinearize(image, 0L, null, 1, null);
 		}
 

@@ -201,6 +201,8 @@ namespace oracle.jdbc.driver
 		{
 			requireOpen();
 			doProxySession(type, properties);
+			// The proxy session gets its own descriptor cache level; closing it pops the level.
+			descriptorCacheStack[++dci] = new java.util.Hashtable(10);
 			isProxy = true;
 		}
 

@@ -59,7 +59,7 @@ namespace oracle.jdbc.pool
 			caches.put(cacheName, cache);
 		}
 
-		/// <summary>Removes the named cache and stops it from handing out connections.</summary>
+		/// <summary>Removes the named cache, stops it from handing out connections and closes its connections.</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void removeCache(string cacheName, long waitTimeout)
 		{
@@ -67,6 +67,7 @@ namespace oracle.jdbc.pool
 			if (cache != null)
 			{
 				cache.disableConnectionCache();
+				cache.closeConnectionCache(OracleImplicitConnectionCache.CLOSE_AND_REMOVE_ALL_CONNECTIONS);
 			}
 		}
 

@@ -8,12 +8,14 @@ namespace javax.xml.parsers
 	public class SAXParser : java.lang.Object
 	{
 		private readonly bool namespaceAware;
+		private readonly bool validating;
 		private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
 		private SaxXmlReader reader;
 
-		internal SAXParser(bool namespaceAware)
+		internal SAXParser(bool namespaceAware, bool validating)
 		{
 			this.namespaceAware = namespaceAware;
+			this.validating = validating;
 		}
 
 		// Kept as given (the schema properties among them); the built-in reader checks
@@ -28,20 +30,24 @@ namespace javax.xml.parsers
 		public virtual org.xml.sax.XMLReader getXMLReader()
 		{
 			if (reader == null)
-				reader = new SaxXmlReader(namespaceAware);
+				reader = new SaxXmlReader(namespaceAware, validating);
 			return reader;
 		}
 	}
 
-	// Reads the document with System.Xml and reports elements and text as SAX events.
+	// Reads the document with System.Xml and reports elements and text as SAX events. A validating
+	// parser reports whitespace-only text in element-only content (before a child element, or
+	// before the end of an element that had child elements) as ignorable whitespace.
 	internal sealed class SaxXmlReader : java.lang.Object, org.xml.sax.XMLReader
 	{
 		private readonly bool namespaceAware;
+		private readonly bool validating;
 		private org.xml.sax.ContentHandler contentHandler;
 
-		internal SaxXmlReader(bool namespaceAware)
+		internal SaxXmlReader(bool namespaceAware, bool validating)
 		{
 			this.namespaceAware = namespaceAware;
+			this.validating = validating;
 		}
 
 		public void setContentHandler(org.xml.sax.ContentHandler handler) => contentHandler = handler;
@@ -55,32 +61,52 @@ namespace javax.xml.parsers
 				{
 					handler.startDocument();
 					int depth = 0;
+					string pending = null;
+					bool hadChild = false;
 					while (xr.Read())
 					{
+						if (pending != null)
+						{
+							char[] ws = pending.ToCharArray();
+							pending = null;
+							if (xr.NodeType == XmlNodeType.Element || (xr.NodeType == XmlNodeType.EndElement && hadChild))
+								handler.ignorableWhitespace(ws, 0, ws.Length);
+							else
+								handler.characters(ws, 0, ws.Length);
+						}
 						switch (xr.NodeType)
 						{
 							case XmlNodeType.Element:
 							{
+								hadChild = false;
 								bool empty = xr.IsEmptyElement;
 								string uri = namespaceAware ? xr.NamespaceURI : "";
 								string localName = namespaceAware ? xr.LocalName : "";
 								string qName = xr.Name;
 								handler.startElement(uri, localName, qName, new SaxAttributes());
 								if (empty)
+								{
 									handler.endElement(uri, localName, qName);
+									hadChild = true;
+								}
 								else
 									depth++;
 								break;
 							}
 							case XmlNodeType.EndElement:
 								depth--;
+								hadChild = true;
 								handler.endElement(namespaceAware ? xr.NamespaceURI : "", namespaceAware ? xr.LocalName : "", xr.Name);
 								break;
 							case XmlNodeType.Text:
 							case XmlNodeType.CDATA:
 							case XmlNodeType.Whitespace:
 							case XmlNodeType.SignificantWhitespace:
-								if (depth > 0)
+								if (depth > 0 && validating && xr.NodeType == XmlNodeType.Whitespace)
+								{
+									pending = xr.Value;
+								}
+								else if (depth > 0)
 								{
 									char[] ch = xr.Value.ToCharArray();
 									handler.characters(ch, 0, ch.Length);

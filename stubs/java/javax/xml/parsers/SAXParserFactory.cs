@@ -33,7 +33,7 @@ namespace javax.xml.parsers
 			features[name] = value;
 		}
 
-		public virtual SAXParser newSAXParser() => new SAXParser(namespaceAware);
+		public virtual SAXParser newSAXParser() => new SAXParser(namespaceAware, validating);
 	}
 
 	// Java's factory lookup: a class named by the system property, else the built-in factory.

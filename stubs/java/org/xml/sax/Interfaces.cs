@@ -14,6 +14,7 @@ namespace org.xml.sax
 		void startElement(string uri, string localName, string qName, Attributes atts);
 		void endElement(string uri, string localName, string qName);
 		void characters(char[] ch, int start, int length);
+		void ignorableWhitespace(char[] ch, int start, int length);
 	}
 
 	public interface XMLReader

@@ -15,6 +15,8 @@ namespace org.xml.sax.helpers
 
 		public virtual void characters(char[] ch, int start, int length) { }
 
+		public virtual void ignorableWhitespace(char[] ch, int start, int length) { }
+
 		public virtual void warning(SAXParseException e) { }
 
 		public virtual void error(SAXParseException e) { }

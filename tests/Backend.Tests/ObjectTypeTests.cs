@@ -1,0 +1,51 @@
+using System;
+using Xunit;
+
+namespace Backend.Tests
+{
+	/// <summary>Job 13: object types and collections against the database server stand-in.</summary>
+	public class ObjectTypeTests : IClassFixture<ServerFixture>
+	{
+		private readonly ServerFixture db;
+
+		public ObjectTypeTests(ServerFixture db)
+		{
+			this.db = db;
+		}
+
+		[Fact]
+		public void StructAndArrayFromTypesCreatedOnTheServer()
+		{
+			java.sql.Connection conn = db.Connect();
+			try
+			{
+				java.sql.Statement st = conn.createStatement();
+				st.executeUpdate("CREATE OR REPLACE TYPE POINT_T AS OBJECT (X NUMBER(5), LABEL VARCHAR2(20))");
+				st.executeUpdate("CREATE OR REPLACE TYPE NUMS_T AS VARRAY(10) OF NUMBER");
+				st.close();
+				oracle.sql.StructDescriptor sd = oracle.sql.StructDescriptor.createDescriptor("SCOTT.POINT_T", conn);
+				Assert.Equal(2, sd.getLength());
+				oracle.sql.STRUCT s = new oracle.sql.STRUCT(sd, conn, new object[] { java.lang.Integer.valueOf(7), "seven" });
+				oracle.sql.STRUCT back = new oracle.sql.STRUCT(sd, s.toBytes(), conn);
+				object[] attrs = back.getAttributes();
+				Assert.Equal(7, ((java.math.BigDecimal)attrs[0]).intValue());
+				Assert.Equal("seven", attrs[1]);
+				oracle.jpub.runtime.MutableStruct ms = new oracle.jpub.runtime.MutableStruct(back, new int[] { 2, 12 }, (oracle.sql.ORADataFactory[])new oracle.sql.ORADataFactory[2]);
+				ms.setAttribute(1, "eight");
+				oracle.sql.STRUCT changed = (oracle.sql.STRUCT)ms.toDatum(conn, "SCOTT.POINT_T");
+				Assert.Equal("eight", changed.getAttributes()[1]);
+				oracle.sql.ArrayDescriptor ad = oracle.sql.ArrayDescriptor.createDescriptor("NUMS_T", conn);
+				oracle.sql.ARRAY a = new oracle.sql.ARRAY(ad, conn, new object[] { java.lang.Integer.valueOf(1), java.lang.Integer.valueOf(2), null });
+				oracle.sql.ARRAY aback = new oracle.sql.ARRAY(ad, a.toBytes(), conn);
+				object[] elems = (object[])aback.getArray();
+				Assert.Equal(3, elems.Length);
+				Assert.Equal(2, ((java.math.BigDecimal)elems[1]).intValue());
+				Assert.Null(elems[2]);
+			}
+			finally
+			{
+				conn.close();
+			}
+		}
+	}
+}
