@@ -570,6 +570,11 @@ namespace ServerStandIn
 					values.Add(ReadLobBind());
 					continue;
 				}
+				if (type == Column.Named)
+				{
+					values.Add(ReadNamedBind());
+					continue;
+				}
 				byte[] b = ttc.CLR();
 				if (b.Length == 0)
 				{
@@ -638,6 +643,10 @@ namespace ServerStandIn
 					{
 						WriteLob(c, c.Position, i);
 					}
+					else if (c.Columns[i].Type == Column.Named)
+					{
+						WriteNamed(row[i]);
+					}
 					else
 					{
 						ttc.CLR(values[i]);
@@ -684,7 +693,7 @@ namespace ServerStandIn
 			ttc.SB4(col.MaxLength);
 			ttc.SB4(0);
 			ttc.SB4(0);
-			ttc.DALC(null);
+			ttc.DALC(col.Toid);
 			ttc.UB2(0);
 			ttc.UB2(character ? (col.National ? NationalCharsetAl16Utf16 : CharsetAl32Utf8) : 0);
 			ttc.UB1(character ? (col.National ? 2 : 1) : 0);
@@ -692,8 +701,8 @@ namespace ServerStandIn
 			ttc.UB1(col.Nullable ? 1 : 0);
 			ttc.UB1(Math.Min(name.Length, 255));
 			ttc.DALC(name);
-			ttc.DALC(null);
-			ttc.DALC(null);
+			ttc.DALC(Text(col.TypeOwner));
+			ttc.DALC(Text(col.TypeName));
 			ttc.UB2(position);
 		}
 

@@ -1,3 +1,4 @@
+// Database server stand-in: binding a statement's placeholders to the values the driver sends.
 using System.Collections.Generic;
 using System.Text;
 

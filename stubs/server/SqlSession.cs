@@ -362,7 +362,7 @@ namespace ServerStandIn
 							break;
 						}
 					}
-					Column column = RowidColumn(reader.GetName(i), schema.Rows[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
+					Column column = RowidColumn(reader.GetName(i), schema.Rows[i]) ?? NamedColumn(reader.GetName(i), declared[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
 					if (column.Type == Column.Varchar2 || column.Type == Column.Char)
 					{
 						// SQLite does not hold text to the declared length; the description
