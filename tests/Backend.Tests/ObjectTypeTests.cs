@@ -41,6 +41,24 @@ namespace Backend.Tests
 				Assert.Equal(3, elems.Length);
 				Assert.Equal(2, ((java.math.BigDecimal)elems[1]).intValue());
 				Assert.Null(elems[2]);
+				java.sql.Statement ddl = conn.createStatement();
+				ddl.executeUpdate("CREATE TABLE SHAPES (ID NUMBER, P POINT_T, NS NUMS_T)");
+				ddl.close();
+				java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO SHAPES VALUES (?, ?, ?)");
+				ps.setInt(1, 1);
+				ps.setObject(2, s);
+				((oracle.jdbc.OraclePreparedStatement)ps).setARRAY(3, a);
+				Assert.Equal(1, ps.executeUpdate());
+				ps.close();
+				java.sql.Statement q = conn.createStatement();
+				java.sql.ResultSet rs = q.executeQuery("SELECT P, NS FROM SHAPES");
+				Assert.True(rs.next());
+				oracle.sql.STRUCT read = (oracle.sql.STRUCT)rs.getObject(1);
+				Assert.Equal("seven", read.getAttributes()[1]);
+				object[] readElems = (object[])rs.getArray(2).getArray();
+				Assert.Equal(1, ((java.math.BigDecimal)readElems[0]).intValue());
+				Assert.Null(readElems[2]);
+				q.close();
 			}
 			finally
 			{

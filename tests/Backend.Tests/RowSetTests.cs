@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace Backend.Tests
+{
+	/// <summary>Job 17: cached, JDBC, filtered, joinable and web rowsets against the database server stand-in.</summary>
+	public class RowSetTests : IClassFixture<ServerFixture>
+	{
+		private readonly ServerFixture db;
+
+		public RowSetTests(ServerFixture db)
+		{
+			this.db = db;
+		}
+
+		private java.sql.Connection Table(string name)
+		{
+			java.sql.Connection conn = db.Connect();
+			java.sql.Statement st = conn.createStatement();
+			st.executeUpdate("CREATE TABLE " + name + " (ID NUMBER(4) PRIMARY KEY, NAME VARCHAR2(20), SAL NUMBER(7,2))");
+			st.executeUpdate("INSERT INTO " + name + " VALUES (1, 'ALICE', 100.5)");
+			st.executeUpdate("INSERT INTO " + name + " VALUES (2, 'BOB', 200)");
+			st.executeUpdate("INSERT INTO " + name + " VALUES (3, 'CAROL', NULL)");
+			conn.commit();
+			return conn;
+		}
+
+		private static List<string> Rows(java.sql.ResultSet rs)
+		{
+			List<string> rows = new List<string>();
+			while (rs.next())
+				rows.Add(rs.getInt(1) + " " + rs.getString(2));
+			return rows;
+		}
+
+		private sealed class Events : oracle.jdbc.rowset.OracleRowSetListenerAdapter
+		{
+			public readonly List<string> Seen = new List<string>();
+			public override void cursorMoved(javax.sql.RowSetEvent e) { Seen.Add("moved"); }
+			public override void rowChanged(javax.sql.RowSetEvent e) { Seen.Add("row"); }
+			public override void rowSetChanged(javax.sql.RowSetEvent e) { Seen.Add("set"); }
+		}
+
+		[Fact]
+		public void CachedRowSetPopulatesAndMoves()
+		{
+			java.sql.Connection conn = Table("RS_POP");
+			oracle.jdbc.rowset.OracleCachedRowSet crs = new oracle.jdbc.rowset.OracleCachedRowSet();
+			Events events = new Events();
+			crs.addRowSetListener(events);
+			crs.populate(conn.createStatement().executeQuery("SELECT ID, NAME, SAL FROM RS_POP ORDER BY ID"));
+			Assert.Equal(3, crs.size());
+			Assert.True(crs.absolute(3));
+			Assert.Equal("CAROL", crs.getString("NAME"));
+			Assert.Null(crs.getBigDecimal(3));
+			Assert.True(crs.wasNull());
+			Assert.True(crs.previous());
+			Assert.Equal(200, crs.getInt(3));
+			Assert.Contains("set", events.Seen);
+			Assert.Contains("moved", events.Seen);
+			conn.close();
+		}
+
+		[Fact]
+		public void CachedRowSetWritesChangesBack()
+		{
+			java.sql.Connection conn = Table("RS_ACC");
+			oracle.jdbc.rowset.OracleCachedRowSet crs = new oracle.jdbc.rowset.OracleCachedRowSet();
+			crs.setUrl(db.Url);
+			crs.setUsername("scott");
+			crs.setPassword("tiger");
+			crs.setCommand("SELECT ID, NAME, SAL FROM RS_ACC WHERE ID > :lo ORDER BY ID");
+			crs.setInt("lo", 1);
+			crs.setTableName("RS_ACC");
+			crs.setReadOnly(false);
+			crs.execute();
+			Assert.Equal(2, crs.size());
+			Events events = new Events();
+			crs.addRowSetListener(events);
+			crs.first();
+			crs.updateString(2, "BOBBY");
+			crs.updateRow();
+			Assert.Contains("row", events.Seen);
+			crs.next();
+			crs.deleteRow();
+			crs.moveToInsertRow();
+			crs.updateInt(1, 4);
+			crs.updateString(2, "DAVE");
+			crs.updateBigDecimal(3, new java.math.BigDecimal("42"));
+			crs.insertRow();
+			crs.moveToCurrentRow();
+			crs.acceptChanges();
+			Assert.Equal(new[] { "1 ALICE", "2 BOBBY", "4 DAVE" }, Rows(conn.createStatement().executeQuery("SELECT ID, NAME FROM RS_ACC ORDER BY ID")));
+			conn.close();
+		}
+
+		[Fact]
+		public void JdbcRowSetRunsOverConnection()
+		{
+			java.sql.Connection conn = Table("RS_JDBC");
+			oracle.jdbc.rowset.OracleJDBCRowSet j = new oracle.jdbc.rowset.OracleJDBCRowSet(conn);
+			j.setCommand("SELECT ID, NAME FROM RS_JDBC WHERE ID >= ? ORDER BY ID");
+			j.setInt(1, 2);
+			j.execute();
+			Assert.Equal(new[] { "2 BOB", "3 CAROL" }, Rows(j));
+			conn.close();
+		}
+
+		private sealed class IdAbove : java.lang.Object, oracle.jdbc.rowset.OraclePredicate
+		{
+			private readonly int min;
+			public IdAbove(int min) { this.min = min; }
+			public bool evaluate(javax.sql.RowSet rs) { return rs.getInt(1) > min; }
+			public bool evaluate(object value, int column) { return column != 1 || ((java.lang.Number)value).intValue() > min; }
+			public bool evaluate(object value, string columnName) { return !"ID".Equals(columnName) || ((java.lang.Number)value).intValue() > min; }
+		}
+
+		[Fact]
+		public void FilteredRowSetHidesRowsOutsideFilter()
+		{
+			java.sql.Connection conn = Table("RS_FIL");
+			oracle.jdbc.rowset.OracleFilteredRowSet f = new oracle.jdbc.rowset.OracleFilteredRowSet();
+			f.populate(conn.createStatement().executeQuery("SELECT ID, NAME FROM RS_FIL ORDER BY ID"));
+			f.setFilter(new IdAbove(1));
+			f.beforeFirst();
+			Assert.Equal(new[] { "2 BOB", "3 CAROL" }, Rows(f));
+			conn.close();
+		}
+
+		[Fact]
+		public void JoinableMatchColumns()
+		{
+			java.sql.Connection conn = Table("RS_JOIN");
+			oracle.jdbc.rowset.OracleCachedRowSet crs = new oracle.jdbc.rowset.OracleCachedRowSet();
+			crs.populate(conn.createStatement().executeQuery("SELECT ID, NAME FROM RS_JOIN"));
+			javax.sql.rowset.Joinable j = crs;
+			Assert.Equal(17334, Assert.ThrowsAny<java.sql.SQLException>(() => j.getMatchColumnIndexes()).getErrorCode());
+			j.setMatchColumn("NAME");
+			Assert.Equal(new[] { 2 }, j.getMatchColumnIndexes());
+			j.setMatchColumn(1);
+			Assert.Equal(17340, Assert.ThrowsAny<java.sql.SQLException>(() => j.unsetMatchColumn(2)).getErrorCode());
+			j.unsetMatchColumn(1);
+			conn.close();
+		}
+
+		private static oracle.jdbc.rowset.OracleWebRowSet ReadBack(string xml, string parserProperty)
+		{
+			java.lang.System.setProperty(parserProperty, parserProperty);
+			try
+			{
+				oracle.jdbc.rowset.OracleWebRowSet w = new oracle.jdbc.rowset.OracleWebRowSet();
+				w.readXml(new java.io.StringReader(xml));
+				return w;
+			}
+			finally
+			{
+				java.lang.System.getProperties().remove(parserProperty);
+			}
+		}
+
+		[Fact]
+		public void WebRowSetXmlReadsBackEqual()
+		{
+			java.sql.Connection conn = Table("RS_WEB");
+			oracle.jdbc.rowset.OracleWebRowSet w = new oracle.jdbc.rowset.OracleWebRowSet();
+			java.io.StringWriter sw = new java.io.StringWriter();
+			w.writeXml(conn.createStatement().executeQuery("SELECT ID, NAME, SAL FROM RS_WEB ORDER BY ID"), sw);
+			oracle.jdbc.rowset.OracleWebRowSet back = ReadBack(sw.toString(), "javax.xml.parsers.SAXParserFactory");
+			Assert.Equal(3, back.size());
+			back.absolute(1);
+			back.updateString(2, "ALICIA");
+			back.updateRow();
+			back.absolute(2);
+			back.deleteRow();
+			java.io.StringWriter sw2 = new java.io.StringWriter();
+			back.writeXml(sw2);
+			foreach (string parser in new[] { "javax.xml.parsers.SAXParserFactory", "javax.xml.parsers.DocumentBuilderFactory" })
+			{
+				oracle.jdbc.rowset.OracleWebRowSet again = ReadBack(sw2.toString(), parser);
+				again.setShowDeleted(true);
+				again.beforeFirst();
+				List<string> rows = new List<string>();
+				while (again.next())
+					rows.Add(again.getInt(1) + " " + again.getString(2) + " " + again.getString(3) + (again.rowUpdated() ? " upd" : "") + (again.rowDeleted() ? " del" : ""));
+				Assert.Equal(new[] { "1 ALICIA 100.5 upd", "2 BOB 200 del", "3 CAROL " }, rows);
+			}
+			conn.close();
+		}
+
+		[Fact]
+		public void WebRowSetReadOfWrongXmlGivesError()
+		{
+			Assert.ThrowsAny<java.sql.SQLException>(() => ReadBack("<webRowSet><properties>", "javax.xml.parsers.SAXParserFactory"));
+			Assert.ThrowsAny<java.sql.SQLException>(() => ReadBack("<webRowSet><properties>", "javax.xml.parsers.DocumentBuilderFactory"));
+		}
+	}
+}
