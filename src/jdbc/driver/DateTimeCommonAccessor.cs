@@ -104,10 +104,11 @@ namespace oracle.jdbc.driver
 			java.util.Calendar c = (java.util.Calendar)cal.clone();
 			c.clear();
 			int year = oracleYear(offset);
-			if (year <= 0)
+			// The wire year has no year 0: 1 BC is -1.
+			if (year < 0)
 			{
 				c.set(0, 0);
-				year = 1 - year;
+				year = -year;
 			}
 			c.set(1, year);
 			c.set(2, oracleMonth(offset));
