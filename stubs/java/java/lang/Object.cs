@@ -53,6 +53,7 @@ namespace java.lang
 			if (self is Object o) return o.toString();
 			if (self is global::System.Exception e) return Throwable.instancehelper_toString(e);
 			if (self is bool b) return b ? "true" : "false";
+			if (self is global::System.Array) return instancehelper_getClass(self).getName() + "@" + Integer.toHexString(instancehelper_hashCode(self));
 			return self.ToString();
 		}
 
