@@ -251,6 +251,8 @@ namespace Backend.Tests
 			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => sjis.convert("a\u00E9b")).getErrorCode());
 			Assert.Equal("a\uFFFD", new CHAR(B(0x61, 0x93), sjis).getStringWithReplacement());
 			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => new CHAR(B(0x61, 0x93), sjis).getString()).getErrorCode());
+			// ZHS32GB18030 (854): U+00A5 and U+1F600 are written with four bytes
+			Assert.Equal("a\u00A5\U0001F600", new CHAR(new CHAR("a\u00A5\U0001F600", CharacterSet.make(854)).getBytes(), CharacterSet.make(854)).getString());
 		}
 
 		[Fact]
