@@ -49,20 +49,52 @@ namespace Backend.Tests
 				ps.setObject(2, s);
 				((oracle.jdbc.OraclePreparedStatement)ps).setARRAY(3, a);
 				Assert.Equal(1, ps.executeUpdate());
+				ps.setInt(1, 2);
+				((oracle.jdbc.OraclePreparedStatement)ps).setORAData(2, new Point(9, "nine"));
+				Assert.Equal(1, ps.executeUpdate());
 				ps.close();
 				java.sql.Statement q = conn.createStatement();
-				java.sql.ResultSet rs = q.executeQuery("SELECT P, NS FROM SHAPES");
+				java.sql.ResultSet rs = q.executeQuery("SELECT P, NS FROM SHAPES ORDER BY ID");
 				Assert.True(rs.next());
 				oracle.sql.STRUCT read = (oracle.sql.STRUCT)rs.getObject(1);
 				Assert.Equal("seven", read.getAttributes()[1]);
 				object[] readElems = (object[])rs.getArray(2).getArray();
 				Assert.Equal(1, ((java.math.BigDecimal)readElems[0]).intValue());
 				Assert.Null(readElems[2]);
+				Assert.True(rs.next());
+				Point p = (Point)((oracle.jdbc.OracleResultSet)rs).getORAData(1, new Point(0, null));
+				Assert.Equal(9, p.X);
+				Assert.Equal("nine", p.Label);
 				q.close();
 			}
 			finally
 			{
 				conn.close();
+			}
+		}
+
+		/// <summary>A class of the application for POINT_T, made by its factory from the STRUCT.</summary>
+		private sealed class Point : oracle.sql.ORAData, oracle.sql.ORADataFactory
+		{
+			internal readonly int X;
+			internal readonly string Label;
+
+			internal Point(int x, string label)
+			{
+				X = x;
+				Label = label;
+			}
+
+			public oracle.sql.Datum toDatum(java.sql.Connection c)
+			{
+				oracle.sql.StructDescriptor sd = oracle.sql.StructDescriptor.createDescriptor("POINT_T", c);
+				return new oracle.sql.STRUCT(sd, c, new object[] { java.lang.Integer.valueOf(X), Label });
+			}
+
+			public oracle.sql.ORAData create(oracle.sql.Datum d, int sqlType)
+			{
+				object[] attrs = ((oracle.sql.STRUCT)d).getAttributes();
+				return new Point(((java.math.BigDecimal)attrs[0]).intValue(), (string)attrs[1]);
 			}
 		}
 	}

@@ -362,10 +362,6 @@ namespace oracle.jdbc.driver {
                 // s_1 is the last row of this batch. Its binders and values are recorded as the
                 // last bound state.
                 Binder[] u = binders[s_1];
-                if (parameterOtype != null) {
-                    IKVM.Runtime.ByteCodeHelper.arraycopy(parameterDatum[s_1], 0, lastBoundTypeBytes, 0, numberOfBindPositions);
-                    IKVM.Runtime.ByteCodeHelper.arraycopy(parameterOtype[s_1], 0, lastBoundTypeOtypes, 0, numberOfBindPositions);
-                }
                 if (hasIbtBind) {
                     processPlsqlIndexTabBinds(a);
                 }
@@ -414,6 +410,11 @@ namespace oracle.jdbc.driver {
                     o_1 += numberOfBindRowsAllocated;
                     n_1 += numberOfBindRowsAllocated;
                     i += BIND_METADATA_PER_POSITION_SIZE;
+                }
+                // After the binders ran: a copying binder of the first row reads the last execution's values.
+                if (parameterOtype != null) {
+                    IKVM.Runtime.ByteCodeHelper.arraycopy(parameterDatum[s_1], 0, lastBoundTypeBytes, 0, numberOfBindPositions);
+                    IKVM.Runtime.ByteCodeHelper.arraycopy(parameterOtype[s_1], 0, lastBoundTypeOtypes, 0, numberOfBindPositions);
                 }
                 lastBoundBytes = bindBytes;
                 lastBoundByteOffset = bindByteOffset;
