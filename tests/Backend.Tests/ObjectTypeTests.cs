@@ -41,6 +41,11 @@ namespace Backend.Tests
 				Assert.Equal(3, elems.Length);
 				Assert.Equal(2, ((java.math.BigDecimal)elems[1]).intValue());
 				Assert.Null(elems[2]);
+				oracle.jpub.runtime.MutableArray ma = new oracle.jpub.runtime.MutableArray(2, aback, (oracle.sql.ORADataFactory)null);
+				ma.setObjectElement(java.lang.Integer.valueOf(5), 0);
+				object[] maElems = (object[])((oracle.sql.ARRAY)ma.toDatum(conn, "NUMS_T")).getArray();
+				Assert.Equal(5, ((java.math.BigDecimal)maElems[0]).intValue());
+				Assert.Equal(2, ((java.math.BigDecimal)maElems[1]).intValue());
 				java.sql.Statement ddl = conn.createStatement();
 				ddl.executeUpdate("CREATE TABLE SHAPES (ID NUMBER, P POINT_T, NS NUMS_T)");
 				ddl.close();
@@ -65,6 +70,8 @@ namespace Backend.Tests
 				Point p = (Point)((oracle.jdbc.OracleResultSet)rs).getORAData(1, new Point(0, null));
 				Assert.Equal(9, p.X);
 				Assert.Equal("nine", p.Label);
+				Point cp = (Point)((oracle.jdbc.OracleResultSet)rs).getCustomDatum(1, new Point(0, null));
+				Assert.Equal(9, cp.X);
 				q.close();
 			}
 			finally
@@ -74,7 +81,7 @@ namespace Backend.Tests
 		}
 
 		/// <summary>A class of the application for POINT_T, made by its factory from the STRUCT.</summary>
-		private sealed class Point : oracle.sql.ORAData, oracle.sql.ORADataFactory
+		private sealed class Point : oracle.sql.ORAData, oracle.sql.ORADataFactory, oracle.sql.CustomDatum, oracle.sql.CustomDatumFactory
 		{
 			internal readonly int X;
 			internal readonly string Label;
@@ -89,6 +96,16 @@ namespace Backend.Tests
 			{
 				oracle.sql.StructDescriptor sd = oracle.sql.StructDescriptor.createDescriptor("POINT_T", c);
 				return new oracle.sql.STRUCT(sd, c, new object[] { java.lang.Integer.valueOf(X), Label });
+			}
+
+			public oracle.sql.Datum toDatum(oracle.jdbc.driver.OracleConnection c)
+			{
+				return toDatum((java.sql.Connection)c);
+			}
+
+			oracle.sql.CustomDatum oracle.sql.CustomDatumFactory.create(oracle.sql.Datum d, int sqlType)
+			{
+				return (Point)create(d, sqlType);
 			}
 
 			public oracle.sql.ORAData create(oracle.sql.Datum d, int sqlType)

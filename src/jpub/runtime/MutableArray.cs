@@ -675,13 +675,9 @@ namespace oracle.jpub.runtime
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setObjectElement(object elem, long index)
 		{
-			// A null element leaves no trace in elements. The datums must therefore exist as an
-			// allocated array before the slot is reset, so that the null is converted rather than
-			// read back from the packed array.
-			if (elem == null)
-			{
-				getLazyOracleArray();
-			}
+			// The datums must exist as an allocated array before the slot is reset, so that the
+			// new element (a null too) is converted rather than read back from the packed array.
+			getLazyOracleArray();
 			// The database value is cleared before the new object is stored, so the two forms
 			// never disagree about this index.
 			resetOracleElement(index);
