@@ -1,6 +1,10 @@
 // Database server stand-in: advanced queuing. Queue tables and queues are plain state of the
 // shared Database, made by DBMS_AQADM calls in a PL/SQL block; 121 OAQEQ puts a message on a
-// queue and 122 OAQDQ takes one off (formats: the driver's T4Caqe / T4Caqdq).
+// queue and 122 OAQDQ takes one off (formats: the driver's T4Caqe / T4Caqdq). With visibility
+// ON_COMMIT (code 2, the default) both are part of the session's transaction: an enqueued message
+// is seen by other sessions (and notified) once the session commits, and is gone if it rolls
+// back; a dequeued message is hidden from others and removed at commit, back on the queue at
+// rollback. IMMEDIATE (code 1) acts at once.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -20,6 +24,9 @@ namespace ServerStandIn
 		public string Correlation;
 		public string ExceptionQueue;
 		public long EnqueueMillis;
+		/// <summary>The session whose uncommitted enqueue or dequeue holds the message, or null.</summary>
+		public SqlSession Enqueuer;
+		public SqlSession Dequeuer;
 	}
 
 	internal sealed class AqQueue
@@ -36,6 +43,8 @@ namespace ServerStandIn
 	{
 		public readonly Dictionary<string, string> Tables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		public readonly Dictionary<string, AqQueue> Queues = new Dictionary<string, AqQueue>(StringComparer.OrdinalIgnoreCase);
+		/// <summary>Where committed enqueues are told (set by the enqueue call).</summary>
+		public NotificationHub Hub;
 
 		/// <summary>"SCOTT.RAW_Q" and "raw_q" name the same queue.</summary>
 		public static string Key(string name)
@@ -62,6 +71,58 @@ namespace ServerStandIn
 
 	internal sealed partial class SqlSession
 	{
+		private readonly List<KeyValuePair<AqQueue, AqMessage>> aqPending = new List<KeyValuePair<AqQueue, AqMessage>>();
+
+		/// <summary>An enqueue or dequeue of this session that waits for its commit or rollback (caller holds the AqState lock).</summary>
+		public void AqPending(AqQueue q, AqMessage m)
+		{
+			aqPending.Add(new KeyValuePair<AqQueue, AqMessage>(q, m));
+		}
+
+		/// <summary>Ends the session's queue work with its transaction: commit (true) or rollback (false).</summary>
+		private void AqEnd(bool commit)
+		{
+			if (aqPending.Count == 0)
+			{
+				return;
+			}
+			AqState aq = database.Aq;
+			List<KeyValuePair<AqQueue, AqMessage>> enqueued = new List<KeyValuePair<AqQueue, AqMessage>>();
+			lock (aq)
+			{
+				foreach (KeyValuePair<AqQueue, AqMessage> p in aqPending)
+				{
+					AqMessage m = p.Value;
+					if (m.Enqueuer == this)
+					{
+						m.Enqueuer = null;
+						if (commit)
+						{
+							enqueued.Add(p);
+						}
+						else
+						{
+							p.Key.Messages.Remove(m);
+						}
+					}
+					else if (m.Dequeuer == this)
+					{
+						m.Dequeuer = null;
+						if (commit)
+						{
+							p.Key.Messages.Remove(m);
+						}
+					}
+				}
+				aqPending.Clear();
+				Monitor.PulseAll(aq);
+			}
+			foreach (KeyValuePair<AqQueue, AqMessage> p in enqueued)
+			{
+				aq.Hub?.QueueChanged(p.Key.Name, p.Value.Id);
+			}
+		}
+
 		private static readonly Regex AqAdminCall = new Regex(@"^(?:SYS\.)?DBMS_AQADM\.(\w+)\s*(?:\((.*)\))?$", Options);
 
 		/// <summary>A DBMS_AQADM call of a block; false when the statement is something else.</summary>
@@ -173,7 +234,7 @@ namespace ServerStandIn
 		private void Enqueue(int seq)
 		{
 			string queueName = AqText();
-			ttc.UB4();
+			bool immediate = ttc.UB4() == 1;
 			ttc.UB4();
 			ttc.DALC();
 			int deliveryMode = (int)ttc.UB4();
@@ -201,15 +262,24 @@ namespace ServerStandIn
 			AqQueue q;
 			lock (aq)
 			{
+				aq.Hub = server.Notifications;
 				q = aq.Get(queueName);
 				if (!q.Enqueue)
 				{
 					throw new OraException(25207, "enqueue failed, queue " + q.Name + " is disabled from enqueueing");
 				}
+				if (!immediate)
+				{
+					msg.Enqueuer = sql;
+					sql.AqPending(q, msg);
+				}
 				q.Messages.Add(msg);
 				Monitor.PulseAll(aq);
 			}
-			server.Notifications.QueueChanged(q.Name, msg.Id);
+			if (immediate)
+			{
+				server.Notifications.QueueChanged(q.Name, msg.Id);
+			}
 			ttc.UB1(8);
 			ttc.DALC(msg.Id);
 			Oer(seq, null, 0, 0);
@@ -218,6 +288,7 @@ namespace ServerStandIn
 		/// <summary>
 		/// OAQDQ (122): takes the first ready message (FIFO) matching the message id and correlation
 		/// asked for, waiting up to the wait seconds (-1: for ever); BROWSE (1) leaves it on the queue.
+		/// Messages of other sessions' uncommitted enqueues or dequeues are not seen.
 		/// </summary>
 		private void Dequeue(int seq)
 		{
@@ -225,7 +296,7 @@ namespace ServerStandIn
 			AqText();
 			int mode = (int)ttc.UB4();
 			ttc.UB4();
-			ttc.UB4();
+			bool immediate = ttc.UB4() == 1;
 			ttc.UB4();
 			int wait = ttc.SB4();
 			byte[] wantedId = ttc.DALC();
@@ -250,7 +321,8 @@ namespace ServerStandIn
 					long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 					foreach (AqMessage m in q.Messages)
 					{
-						if (m.EnqueueMillis + Math.Max(0, m.Delay) * 1000L <= now
+						if ((m.Enqueuer == null || m.Enqueuer == sql) && m.Dequeuer == null
+							&& m.EnqueueMillis + Math.Max(0, m.Delay) * 1000L <= now
 							&& (wantedId.Length == 0 || m.Id.AsSpan().SequenceEqual(wantedId))
 							&& (correlation == null || correlation == m.Correlation))
 						{
@@ -260,9 +332,14 @@ namespace ServerStandIn
 					}
 					if (found != null)
 					{
-						if (mode != 1)
+						if (mode != 1 && (immediate || found.Enqueuer == sql))
 						{
 							q.Messages.Remove(found);
+						}
+						else if (mode != 1)
+						{
+							found.Dequeuer = sql;
+							sql.AqPending(q, found);
 						}
 						break;
 					}

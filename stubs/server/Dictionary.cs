@@ -27,7 +27,7 @@ namespace ServerStandIn
 		{
 			{ "ALL_OBJECTS", "OWNER, OBJECT_NAME, SUBOBJECT_NAME, OBJECT_ID, DATA_OBJECT_ID, OBJECT_TYPE, STATUS, TEMPORARY" },
 			{ "ALL_TABLES", "OWNER, TABLE_NAME, TABLESPACE_NAME, NUM_ROWS, BLOCKS, TEMPORARY" },
-			{ "ALL_TAB_COLUMNS", "OWNER, TABLE_NAME, COLUMN_NAME, DATA_TYPE, DATA_LENGTH, DATA_PRECISION, DATA_SCALE, NULLABLE, COLUMN_ID, DATA_DEFAULT, CHAR_LENGTH" },
+			{ "ALL_TAB_COLUMNS", "OWNER, TABLE_NAME, COLUMN_NAME, DATA_TYPE, DATA_LENGTH, DATA_PRECISION, DATA_SCALE, NULLABLE, COLUMN_ID, DATA_DEFAULT, CHAR_LENGTH, DATA_TYPE_MOD, DATA_TYPE_OWNER" },
 			{ "ALL_CONSTRAINTS", "OWNER, CONSTRAINT_NAME, CONSTRAINT_TYPE, TABLE_NAME, INDEX_NAME, STATUS" },
 			{ "ALL_CONS_COLUMNS", "OWNER, CONSTRAINT_NAME, TABLE_NAME, COLUMN_NAME, POSITION" },
 			{ "ALL_INDEXES", "OWNER, INDEX_NAME, INDEX_TYPE, TABLE_OWNER, TABLE_NAME, UNIQUENESS, DISTINCT_KEYS, LEAF_BLOCKS, NUM_ROWS" },
@@ -258,7 +258,7 @@ namespace ServerStandIn
 							foreach (object[] c in Select("SELECT cid, name, type, \"notnull\", dflt_value, pk FROM pragma_table_info($p) ORDER BY cid", table))
 							{
 								string column = ((string)c[1]).ToUpperInvariant();
-								yield return view == "ALL_COL_COMMENTS" ? new object[] { owner, name, column, null } : TabColumn(owner, name, column, c);
+								yield return view == "ALL_COL_COMMENTS" ? new object[] { owner, name, column, null } : NamedTabColumn(owner, name, column, c) ?? TabColumn(owner, name, column, c);
 							}
 						}
 						break;

@@ -10,6 +10,8 @@
 // and bytes each); a change event (namespace 2) the registration id as "CHNF<id>", the version,
 // the event type 6 (object change), the database name, transaction id, SCN and the changed
 // tables (operation UB4, name UB2 length and bytes, object number UB4, UB2 0 rows).
+// A query run under a change registration adds its tables to it; the call's RPA names them to
+// the driver (see RegisteredTables).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -35,6 +37,7 @@ namespace ServerStandIn
 	internal sealed class NotificationHub
 	{
 		private long nextId = 100;
+		private long nextQueryId;
 		public readonly List<Registration> Registrations = new List<Registration>();
 		public readonly List<string> Sent = new List<string>();
 
@@ -43,6 +46,15 @@ namespace ServerStandIn
 			lock (this)
 			{
 				return Registrations.FindAll(p).ToArray();
+			}
+		}
+
+		/// <summary>A new id for a query registered with query change notification.</summary>
+		public long QueryId()
+		{
+			lock (this)
+			{
+				return ++nextQueryId;
 			}
 		}
 
@@ -103,7 +115,7 @@ namespace ServerStandIn
 			}
 		}
 
-		private static void Int(Stream s, long v, int width)
+		public static void Int(Stream s, long v, int width)
 		{
 			for (int i = width - 1; i >= 0; i--)
 			{
@@ -251,9 +263,25 @@ namespace ServerStandIn
 			Oer(seq, null, 0, 0);
 		}
 
+		/// <summary>The tables a query registered for change notification names, for the call's RPA.</summary>
+		private byte[] registeredTables;
+
 		/// <summary>
-		/// After a statement ran: a query run for a change registration adds its tables to it;
-		/// a DML statement that changed rows tells the registrations on its table.
+		/// The RPA's change-notification part: UB4 length and the registered query's table names,
+		/// NUL-separated; with query change notification (operation flag 32) followed by the query
+		/// id, low word then high word (big-endian). Length 0 when the call registered no query.
+		/// </summary>
+		private void RegisteredTables()
+		{
+			byte[] b = registeredTables ?? new byte[0];
+			registeredTables = null;
+			ttc.UB4(b.Length);
+			ttc.Raw(b);
+		}
+
+		/// <summary>
+		/// After a statement ran: a query run for a change registration adds its tables to it and
+		/// names them to the driver; a DML statement that changed rows tells the registrations on its table.
 		/// </summary>
 		private void NotifyChanges(Cursor c, long regId)
 		{
@@ -261,13 +289,29 @@ namespace ServerStandIn
 			{
 				foreach (Registration r in server.Notifications.Matching(x => x.Id == regId))
 				{
+					List<string> names = new List<string>();
 					foreach (Match t in QueryTable.Matches(c.Sql))
 					{
+						string name = t.Groups[1].Value.ToUpperInvariant();
+						if (!names.Contains(name))
+						{
+							names.Add(name);
+						}
 						lock (server.Notifications)
 						{
-							r.Tables.Add(t.Groups[1].Value.ToUpperInvariant());
+							r.Tables.Add(name);
 						}
 					}
+					MemoryStream part = new MemoryStream();
+					byte[] text = Encoding.UTF8.GetBytes(string.Join("\0", names));
+					part.Write(text, 0, text.Length);
+					if ((r.OperationFlags & 32) != 0)
+					{
+						long queryId = server.Notifications.QueryId();
+						NotificationHub.Int(part, queryId & 0xFFFFFFFFL, 4);
+						NotificationHub.Int(part, queryId >> 32, 4);
+					}
+					registeredTables = part.ToArray();
 				}
 				return;
 			}

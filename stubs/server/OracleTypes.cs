@@ -117,6 +117,7 @@ namespace ServerStandIn
 					return OracleValues.EncodeDate(OracleValues.ToDateTime(v), false);
 				case Timestamp:
 					return OracleValues.EncodeDate(OracleValues.ToDateTime(v), true);
+				case Ref:
 				case Raw:
 					return v as byte[] ?? Encoding.UTF8.GetBytes(OracleValues.ToText(v));
 				default:

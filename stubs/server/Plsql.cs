@@ -171,7 +171,7 @@ namespace ServerStandIn
 
 		private void Statement(string text, Scope scope)
 		{
-			if (text.Length == 0 || text.Equals("NULL", StringComparison.OrdinalIgnoreCase) || LobProcedure(text, scope))
+			if (text.Length == 0 || text.Equals("NULL", StringComparison.OrdinalIgnoreCase) || LobProcedure(text, scope) || RefProcedure(text, scope))
 			{
 				return;
 			}

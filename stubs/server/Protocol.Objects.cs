@@ -67,7 +67,7 @@ namespace ServerStandIn
 			using (SqliteCommand cmd = connection.CreateCommand())
 			{
 				cmd.CommandText = "SELECT TYPE_OID FROM ALL_TYPES WHERE OWNER = $1 AND TYPE_NAME = $2";
-				cmd.Parameters.AddWithValue("$1", User);
+				cmd.Parameters.AddWithValue("$1", TypeOwner(declared));
 				cmd.Parameters.AddWithValue("$2", declared.Trim().ToUpperInvariant());
 				object oid;
 				try
@@ -87,7 +87,7 @@ namespace ServerStandIn
 				c.Name = name.ToUpperInvariant();
 				c.Type = Column.Named;
 				c.MaxLength = 2000;
-				c.TypeOwner = User;
+				c.TypeOwner = TypeOwner(declared);
 				c.TypeName = declared.Trim().ToUpperInvariant();
 				c.Toid = (byte[])oid;
 				return c;

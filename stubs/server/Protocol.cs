@@ -29,7 +29,8 @@
 //     cursor id UB2, ..., call number UB1, ..., and for a non-zero code the text as CLR).
 //   Functions: 118 OSESSKEY and 115 OAUTH (logon, see Logon.cs; RPA: UB2 count and key/value
 //   pairs), 59 OVERSION (RPA: UB2 length, text, UB4 version number), 94 OALL8 (parse, bind,
-//   execute, fetch; RPA: UB2 3, SCN UB4 UB4, cursor UB4, UB2 0, UB2 0 keywords, UB4 0), 5 OFETCH
+//   execute, fetch; RPA: UB2 3, SCN UB4 UB4, cursor UB4, UB2 0, UB2 0 keywords,
+//   the tables of a query registered for change notification: UB4 length and bytes, see Notifications.cs), 5 OFETCH
 //   (cursor SB4, rows SB4), 98 ODNY (describe only; RPA: UB2 count, columns), 14 OCOMMIT, 15 OROLLBACK, 9 OLOGOFF; piggy-backed 105 OCCA and 120
 //   OCANA (pointer, UB4 count, UB4 cursor ids). A fetch that reaches the end ends with error 1403.
 //   A PL/SQL block (BEGIN/DECLARE, Plsql.cs) answers its out values before the RPA: RXD (7), then
@@ -591,6 +592,7 @@ namespace ServerStandIn
 					case Column.Timestamp:
 						values.Add(OracleValues.ToStorage(OracleValues.DecodeDate(b)));
 						break;
+					case Column.Ref:
 					case Column.Raw:
 						values.Add(b);
 						break;
@@ -739,7 +741,7 @@ namespace ServerStandIn
 			ttc.UB4(cursorId);
 			ttc.UB2(0);
 			ttc.UB2(0);
-			ttc.UB4(0);
+			RegisteredTables();
 		}
 
 		/// <summary>The end of a call (the driver's T4CTTIoer): success, or the error and its text.</summary>

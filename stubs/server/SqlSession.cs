@@ -35,6 +35,7 @@ namespace ServerStandIn
 				cmd.CommandText = "CREATE TABLE DUAL (DUMMY VARCHAR2(1)); INSERT INTO DUAL VALUES ('X')";
 				cmd.ExecuteNonQuery();
 			}
+			CreateBuiltinTypes();
 		}
 
 		public void Dispose()
@@ -98,6 +99,7 @@ namespace ServerStandIn
 			connection.CreateFunction("TO_TIMESTAMP", (string text, string format) => Call(() => ToDate(text, format, true)));
 			connection.CreateFunction("TO_TIMESTAMP", (string text) => Call(() => ToDate(text, null, true)));
 			RegisterLobFunctions();
+			RegisterObjectTableFunctions();
 		}
 
 		public string User
@@ -234,7 +236,7 @@ namespace ServerStandIn
 						break;
 					case SqlKind.Ddl:
 						Commit();
-						if (DefineType(c.Sql))
+						if (DefineType(c.Sql) || DefineObjectTable(c.Sql))
 						{
 							break;
 						}
@@ -362,7 +364,7 @@ namespace ServerStandIn
 							break;
 						}
 					}
-					Column column = RowidColumn(reader.GetName(i), schema.Rows[i]) ?? NamedColumn(reader.GetName(i), declared[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
+					Column column = RowidColumn(reader.GetName(i), schema.Rows[i]) ?? RefColumn(i, reader.GetName(i), declared[i], c.Sql, binds) ?? NamedColumn(reader.GetName(i), declared[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
 					if (column.Type == Column.Varchar2 || column.Type == Column.Char)
 					{
 						// SQLite does not hold text to the declared length; the description
@@ -491,6 +493,7 @@ namespace ServerStandIn
 				inTransaction = false;
 				NonQuery("COMMIT", null);
 			}
+			AqEnd(true);
 		}
 
 		public void Rollback()
@@ -500,6 +503,7 @@ namespace ServerStandIn
 				inTransaction = false;
 				NonQuery("ROLLBACK", null);
 			}
+			AqEnd(false);
 		}
 
 		/// <summary>ALTER SESSION SET name = value ...: the settings the session keeps.</summary>
@@ -645,7 +649,7 @@ namespace ServerStandIn
 		/// </summary>
 		public static string Translate(string sql)
 		{
-			sql = DictionarySql(RowidSql(sql));
+			sql = RefSql(DictionarySql(RowidSql(sql)));
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;

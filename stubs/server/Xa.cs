@@ -4,11 +4,17 @@
 //     timeout, flags; RPA: UB4 branch state.
 //   104 OTXEN (commit 1, rollback 2, prepare 3, forget 4): the same fields with a UB4 state before
 //     the flags; RPA: UB4 branch state. A commit with no XID commits the session's own transaction.
-// Branch states: 1 active, 2 ended, 3 prepared, 4 none (completed). A branch is the SQLite
-// transaction of the session that started it: its work is committed or rolled back with the
-// branch, so a session holds one unfinished branch at a time and none while it has local work
-// open. An ended branch that is not prepared is rolled back once it has been idle longer than its
-// timeout (seconds, 0 for none). Prepared branches are the rows of SYS.DBA_PENDING_TRANSACTIONS;
+// Branch states: 1 active, 2 ended, 3 prepared, 4 none (completed). An active branch is the SQLite
+// transaction of the session that started it (a session has one active branch at a time and none
+// while it has local work open). At its end the branch takes its work out of that transaction: the
+// rows it inserted, changed and deleted (by rowid, against the data as the rollback leaves it), and
+// the session's transaction is rolled back, so the session is free for the next branch. A resumed
+// or joined branch puts its work back into the session's transaction; a commit writes it in a
+// transaction of its own; a rollback drops it. An ended branch that is not prepared is rolled back
+// once it has been idle longer than its timeout (seconds, 0 for none). SQLite lets one transaction
+// at a time write, so a commit fails with ORA-00054 while another session has uncommitted writes.
+// A session that ends takes its active branch with it; its ended and prepared branches stay.
+// Prepared branches are the rows of SYS.DBA_PENDING_TRANSACTIONS;
 // BEGIN sys.dbms_xa.dist_txn_sync; END; has nothing to synchronize, as the table is always current.
 using System;
 using System.Collections.Generic;
@@ -17,7 +23,7 @@ using Microsoft.Data.Sqlite;
 
 namespace ServerStandIn
 {
-	/// <summary>A global transaction branch and the session whose transaction holds its work.</summary>
+	/// <summary>A global transaction branch, the session that started it and, once ended, its work.</summary>
 	internal sealed class Branch
 	{
 		public int FormatId;
@@ -28,6 +34,17 @@ namespace ServerStandIn
 		public bool RollbackOnly;
 		public int Timeout;
 		public DateTime Idle;
+		/// <summary>The work of an ended branch (empty: it changed nothing).</summary>
+		public List<RowChange> Work = new List<RowChange>();
+	}
+
+	/// <summary>A row a branch inserted (Rowid null), changed or deleted (Values null).</summary>
+	internal sealed class RowChange
+	{
+		public string Table;
+		public long? Rowid;
+		public string[] Columns;
+		public object[] Values;
 	}
 
 	internal sealed partial class Database
@@ -68,7 +85,6 @@ namespace ServerStandIn
 				Branch b = kv.Value;
 				if (b.State == BranchEnded && b.Timeout > 0 && (now - b.Idle).TotalSeconds > b.Timeout)
 				{
-					b.Session.Rollback();
 					branches.Remove(kv.Key);
 				}
 			}
@@ -96,6 +112,9 @@ namespace ServerStandIn
 					{
 						throw WrongState();
 					}
+					Free(session);
+					session.ResumeWork(b.Work);
+					b.Work = new List<RowChange>();
 					b.State = BranchActive;
 					b.Timeout = timeout;
 					return b.State;
@@ -105,19 +124,25 @@ namespace ServerStandIn
 				{
 					throw new OraException(24757, "duplicate transaction identifier");
 				}
-				foreach (Branch other in branches.Values)
-				{
-					if (other.Session == session)
-					{
-						throw new OraException(24776, "cannot start a new transaction");
-					}
-				}
-				if (session.InTransaction)
+				Free(session);
+				branches[key] = new Branch { FormatId = formatId, Gtrid = gtrid, Bqual = bqual, Session = session, State = BranchActive, Timeout = timeout };
+				return BranchActive;
+			}
+		}
+
+		/// <summary>A session can take up a branch when it has no active one and no local work open.</summary>
+		private void Free(SqlSession session)
+		{
+			foreach (Branch other in branches.Values)
+			{
+				if (other.Session == session && other.State == BranchActive)
 				{
 					throw new OraException(24776, "cannot start a new transaction");
 				}
-				branches[key] = new Branch { FormatId = formatId, Gtrid = gtrid, Bqual = bqual, Session = session, State = BranchActive, Timeout = timeout };
-				return BranchActive;
+			}
+			if (session.InTransaction)
+			{
+				throw new OraException(24776, "cannot start a new transaction");
 			}
 		}
 
@@ -135,6 +160,7 @@ namespace ServerStandIn
 					b.Session.Rollback();
 					b.RollbackOnly = true;
 				}
+				b.Work = b.Session.DetachWork();
 				b.State = BranchEnded;
 				b.Idle = DateTime.UtcNow;
 				return b.State;
@@ -158,10 +184,9 @@ namespace ServerStandIn
 						branches.Remove(key);
 						if (b.RollbackOnly)
 						{
-							b.Session.Rollback();
 							throw new OraException(24761, "transaction rolled back");
 						}
-						b.Session.Commit();
+						CommitWork(b.Work);
 						return BranchNone;
 					case 2:
 						if (b.State == BranchActive)
@@ -169,7 +194,6 @@ namespace ServerStandIn
 							throw WrongState();
 						}
 						branches.Remove(key);
-						b.Session.Rollback();
 						return BranchNone;
 					case 3:
 						if (b.State != BranchEnded)
@@ -181,7 +205,7 @@ namespace ServerStandIn
 							branches.Remove(key);
 							throw new OraException(24761, "transaction rolled back");
 						}
-						if (!b.Session.InTransaction)
+						if (b.Work.Count == 0)
 						{
 							// Nothing to commit: the branch is completed read-only.
 							branches.Remove(key);
@@ -216,14 +240,14 @@ namespace ServerStandIn
 			}
 		}
 
-		/// <summary>Drops the branches of a session that ends; its transaction is rolled back with it.</summary>
+		/// <summary>Drops the active branch of a session that ends; its transaction is rolled back with it.</summary>
 		public void DropBranches(SqlSession session)
 		{
 			lock (branches)
 			{
 				foreach (KeyValuePair<string, Branch> kv in new List<KeyValuePair<string, Branch>>(branches))
 				{
-					if (kv.Value.Session == session)
+					if (kv.Value.Session == session && kv.Value.State == BranchActive)
 					{
 						branches.Remove(kv.Key);
 					}
@@ -232,8 +256,193 @@ namespace ServerStandIn
 		}
 	}
 
+	internal sealed partial class Database
+	{
+		/// <summary>Writes a branch's work in a transaction of its own and commits it.</summary>
+		private void CommitWork(List<RowChange> work)
+		{
+			if (work.Count == 0)
+			{
+				return;
+			}
+			try
+			{
+				using (SqliteConnection c = new SqliteConnection(ConnectionString))
+				{
+					c.Open();
+					using (SqliteTransaction t = c.BeginTransaction())
+					{
+						SqlSession.Apply(c, work);
+						t.Commit();
+					}
+				}
+			}
+			catch (SqliteException e) when (e.SqliteErrorCode == 6 || e.SqliteErrorCode == 5)
+			{
+				throw new OraException(54, "resource busy and acquire with NOWAIT specified or timeout expired");
+			}
+		}
+	}
+
 	internal sealed partial class SqlSession
 	{
+		/// <summary>The rows of each table of the database by rowid, with the column names; a table another session has locked is left out.</summary>
+		private Dictionary<string, KeyValuePair<string[], Dictionary<long, object[]>>> Images()
+		{
+			List<string> tables = new List<string>();
+			using (SqliteCommand cmd = connection.CreateCommand())
+			{
+				cmd.CommandText = "SELECT name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%'";
+				using (SqliteDataReader r = cmd.ExecuteReader())
+				{
+					while (r.Read())
+					{
+						tables.Add(r.GetString(0));
+					}
+				}
+			}
+			Dictionary<string, KeyValuePair<string[], Dictionary<long, object[]>>> images = new Dictionary<string, KeyValuePair<string[], Dictionary<long, object[]>>>();
+			foreach (string table in tables)
+			{
+				try
+				{
+					using (SqliteCommand cmd = connection.CreateCommand())
+					{
+						cmd.CommandText = "SELECT rowid, * FROM " + Quote(table);
+						using (SqliteDataReader r = cmd.ExecuteReader())
+						{
+							string[] columns = new string[r.FieldCount - 1];
+							for (int i = 0; i < columns.Length; i++)
+							{
+								columns[i] = r.GetName(i + 1);
+							}
+							Dictionary<long, object[]> rows = new Dictionary<long, object[]>();
+							while (r.Read())
+							{
+								object[] values = new object[columns.Length];
+								for (int i = 0; i < values.Length; i++)
+								{
+									values[i] = r.GetValue(i + 1);
+								}
+								rows[r.GetInt64(0)] = values;
+							}
+							images[table] = new KeyValuePair<string[], Dictionary<long, object[]>>(columns, rows);
+						}
+					}
+				}
+				catch (SqliteException e) when (e.SqliteErrorCode == 6)
+				{
+					// Locked by another session's uncommitted writes: this transaction wrote none there.
+				}
+			}
+			return images;
+		}
+
+		private static string Quote(string name)
+		{
+			return "\"" + name.Replace("\"", "\"\"") + "\"";
+		}
+
+		private static bool Same(object[] a, object[] b)
+		{
+			for (int i = 0; i < a.Length; i++)
+			{
+				if (a[i] is byte[] x && b[i] is byte[] y ? !x.AsSpan().SequenceEqual(y) : !Equals(a[i], b[i]))
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>Takes the work of the session's transaction out of it: rolls it back and returns the rows it changed.</summary>
+		public List<RowChange> DetachWork()
+		{
+			List<RowChange> work = new List<RowChange>();
+			if (!inTransaction)
+			{
+				return work;
+			}
+			Dictionary<string, KeyValuePair<string[], Dictionary<long, object[]>>> after = Images();
+			inTransaction = false;
+			NonQuery("ROLLBACK", null);
+			Dictionary<string, KeyValuePair<string[], Dictionary<long, object[]>>> before = Images();
+			foreach (KeyValuePair<string, KeyValuePair<string[], Dictionary<long, object[]>>> t in after)
+			{
+				string[] columns = t.Value.Key;
+				Dictionary<long, object[]> old = before.TryGetValue(t.Key, out var b) ? b.Value : new Dictionary<long, object[]>();
+				foreach (KeyValuePair<long, object[]> row in old)
+				{
+					if (!t.Value.Value.ContainsKey(row.Key))
+					{
+						work.Add(new RowChange { Table = t.Key, Rowid = row.Key, Columns = columns });
+					}
+				}
+				foreach (KeyValuePair<long, object[]> row in t.Value.Value)
+				{
+					if (!old.TryGetValue(row.Key, out object[] was))
+					{
+						work.Add(new RowChange { Table = t.Key, Columns = columns, Values = row.Value });
+					}
+					else if (!Same(was, row.Value))
+					{
+						work.Add(new RowChange { Table = t.Key, Rowid = row.Key, Columns = columns, Values = row.Value });
+					}
+				}
+			}
+			return work;
+		}
+
+		/// <summary>Puts a resumed branch's work back into the session's transaction.</summary>
+		public void ResumeWork(List<RowChange> work)
+		{
+			Begin();
+			try
+			{
+				Apply(connection, work);
+			}
+			catch (SqliteException e)
+			{
+				throw Map(e, "");
+			}
+		}
+
+		/// <summary>Deletes, updates (by rowid) and inserts the rows of the work on a connection.</summary>
+		public static void Apply(SqliteConnection c, List<RowChange> work)
+		{
+			foreach (RowChange w in work)
+			{
+				using (SqliteCommand cmd = c.CreateCommand())
+				{
+					List<string> names = new List<string>();
+					for (int i = 0; w.Values != null && i < w.Columns.Length; i++)
+					{
+						names.Add("$v" + i);
+						cmd.Parameters.AddWithValue("$v" + i, w.Values[i]);
+					}
+					cmd.Parameters.AddWithValue("$rowid", w.Rowid ?? 0);
+					if (w.Values == null)
+					{
+						cmd.CommandText = "DELETE FROM " + Quote(w.Table) + " WHERE rowid = $rowid";
+					}
+					else if (w.Rowid != null)
+					{
+						List<string> sets = new List<string>();
+						for (int i = 0; i < w.Columns.Length; i++)
+						{
+							sets.Add(Quote(w.Columns[i]) + " = " + names[i]);
+						}
+						cmd.CommandText = "UPDATE " + Quote(w.Table) + " SET " + string.Join(", ", sets) + " WHERE rowid = $rowid";
+					}
+					else
+					{
+						cmd.CommandText = "INSERT INTO " + Quote(w.Table) + " (" + string.Join(", ", Array.ConvertAll(w.Columns, Quote)) + ") VALUES (" + string.Join(", ", names) + ")";
+					}
+					cmd.ExecuteNonQuery();
+				}
+			}
+		}
+
 		private static readonly Regex DistTxnSync = new Regex(
 			@"^\s*BEGIN\s+SYS\s*\.\s*DBMS_XA\s*\.\s*DIST_TXN_SYNC\s*;\s*END\s*;?\s*$",
 			RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);

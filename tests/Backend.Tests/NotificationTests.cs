@@ -54,6 +54,7 @@ namespace Backend.Tests
 			oracle.jdbc.aq.AQMessage first = Message(new byte[] { 1, 2, 3 }, 5, "first");
 			conn.enqueue("RAW_Q", eo, first);
 			conn.enqueue("RAW_Q", eo, Message(new byte[] { 9 }, 1, "second"));
+			conn.commit();
 			Assert.True(listener.Events.TryTake(out java.lang.Object ev, 10000));
 			Assert.Equal("RAW_Q", ((oracle.jdbc.aq.AQNotificationEvent)ev).getQueueName());
 			Assert.Equal(first.getMessageId(), ((oracle.jdbc.aq.AQNotificationEvent)ev).getMessageId());
@@ -95,6 +96,35 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void EnqueueAndDequeueBelongToTheSessionsTransaction()
+		{
+			oracle.jdbc.OracleConnection a = (oracle.jdbc.OracleConnection)db.Connect();
+			oracle.jdbc.OracleConnection b = (oracle.jdbc.OracleConnection)db.Connect();
+			a.createStatement().execute("BEGIN DBMS_AQADM.CREATE_QUEUE_TABLE('TX_QT', 'RAW'); DBMS_AQADM.CREATE_QUEUE('TX_Q', 'TX_QT'); DBMS_AQADM.START_QUEUE('TX_Q'); END;");
+			a.setAutoCommit(false);
+			b.setAutoCommit(false);
+			oracle.jdbc.aq.AQEnqueueOptions eo = new oracle.jdbc.aq.AQEnqueueOptions();
+			oracle.jdbc.aq.AQDequeueOptions dq = new oracle.jdbc.aq.AQDequeueOptions();
+			dq.setWait(oracle.jdbc.aq.AQDequeueOptions.DEQUEUE_NO_WAIT);
+			a.enqueue("TX_Q", eo, Message(new byte[] { 1 }, 0, null));
+			Assert.Equal(25228, Assert.ThrowsAny<java.sql.SQLException>(() => b.dequeue("TX_Q", dq, "RAW")).getErrorCode());
+			a.rollback();
+			Assert.Equal(25228, Assert.ThrowsAny<java.sql.SQLException>(() => a.dequeue("TX_Q", dq, "RAW")).getErrorCode());
+			a.enqueue("TX_Q", eo, Message(new byte[] { 2 }, 0, null));
+			a.commit();
+			Assert.Equal(new byte[] { 2 }, b.dequeue("TX_Q", dq, "RAW").getPayload());
+			b.rollback();
+			Assert.Equal(new byte[] { 2 }, a.dequeue("TX_Q", dq, "RAW").getPayload());
+			a.commit();
+			eo.setVisibility(oracle.jdbc.aq.AQEnqueueOptions.VisibilityOption.IMMEDIATE);
+			a.enqueue("TX_Q", eo, Message(new byte[] { 3 }, 0, null));
+			a.rollback();
+			Assert.Equal(new byte[] { 3 }, b.dequeue("TX_Q", dq, "RAW").getPayload());
+			a.close();
+			b.close();
+		}
+
+		[Fact]
 		public void ChangeNotificationNamesTableAndOperationUntilUnregistered()
 		{
 			oracle.jdbc.OracleConnection conn = (oracle.jdbc.OracleConnection)db.Connect();
@@ -107,6 +137,7 @@ namespace Backend.Tests
 			java.sql.Statement st = conn.createStatement();
 			((oracle.jdbc.OracleStatement)st).setDatabaseChangeRegistration(reg);
 			st.executeQuery("SELECT id FROM dcn_t").close();
+			Assert.Equal(new[] { "DCN_T" }, reg.getTables());
 
 			conn.createStatement().executeUpdate("INSERT INTO dcn_t VALUES (1)");
 			Assert.True(listener.Events.TryTake(out java.lang.Object ev, 10000));

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace Backend.Tests
@@ -27,10 +28,10 @@ namespace Backend.Tests
 			return new oracle.jdbc.xa.OracleXid(0x1234, new byte[] { 1, 2, (byte)n }, new byte[] { 9, (byte)n });
 		}
 
-		private int Count(string where)
+		private int Count(string where, string table = "T16")
 		{
 			java.sql.Connection conn = db.Connect();
-			java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT COUNT(*) FROM T16 WHERE " + where);
+			java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT COUNT(*) FROM " + table + " WHERE " + where);
 			rs.next();
 			int n = rs.getInt(1);
 			conn.close();
@@ -82,6 +83,34 @@ namespace Backend.Tests
 			xar.start(x4, oracle.jdbc.xa.OracleXAResource.TMNOFLAGS);
 			xar.end(x4, oracle.jdbc.xa.OracleXAResource.TMSUCCESS);
 			Assert.Equal(3, xar.prepare(x4));
+			xac.close();
+		}
+
+		[Fact]
+		public void TwoBranchesOneAfterTheOtherOnOneConnection()
+		{
+			java.sql.Connection setup = db.Connect();
+			setup.createStatement().executeUpdate("CREATE TABLE T16B (ID NUMBER(10))");
+			setup.close();
+			javax.sql.XAConnection xac = XaConnection();
+			javax.transaction.xa.XAResource xar = xac.getXAResource();
+			java.sql.Connection conn = xac.getConnection();
+			oracle.jdbc.xa.OracleXid x5 = Xid(5);
+			oracle.jdbc.xa.OracleXid x6 = Xid(6);
+			xar.start(x5, oracle.jdbc.xa.OracleXAResource.TMNOFLAGS);
+			conn.createStatement().executeUpdate("INSERT INTO T16B VALUES (5)");
+			xar.end(x5, oracle.jdbc.xa.OracleXAResource.TMSUCCESS);
+			xar.start(x6, oracle.jdbc.xa.OracleXAResource.TMNOFLAGS);
+			conn.createStatement().executeUpdate("INSERT INTO T16B VALUES (6)");
+			xar.end(x6, oracle.jdbc.xa.OracleXAResource.TMSUCCESS);
+			Assert.Equal(oracle.jdbc.xa.OracleXAResource.XA_OK, xar.prepare(x5));
+			Assert.Equal(oracle.jdbc.xa.OracleXAResource.XA_OK, xar.prepare(x6));
+			javax.transaction.xa.Xid[] pending = xar.recover(oracle.jdbc.xa.OracleXAResource.TMSTARTRSCAN);
+			Assert.Equal(new byte[] { 5, 6 }, Array.ConvertAll(pending, x => x.getGlobalTransactionId()[2]).OrderBy(b => b));
+			xar.commit(x5, false);
+			xar.rollback(x6);
+			Assert.Equal(1, Count("ID = 5", "T16B"));
+			Assert.Equal(0, Count("ID = 6", "T16B"));
 			xac.close();
 		}
 

@@ -102,6 +102,7 @@ namespace oracle.jdbc.driver
 			else
 			{
 				bytes = new byte[0];
+				meta[0] = 0;
 			}
 			
 			acn[lastRowProcessed] = bytes;

@@ -67,6 +67,24 @@ namespace oracle.sql.converter
 			m_oraChar = ora;
 		}
 
+		// the UCS-2 char of the code that begins at barr[i], -1 when none; i is left at its last byte
+		internal virtual int nextChar(byte[] barr, ref int i, int end)
+		{
+			int code = barr[i] & 0xFF;
+			if (m_leadByte[code])
+			{
+				// a lead byte with no trail byte after it is no character
+				return i + 1 < end ? m_ucsChar[code << 8 | (barr[++i] & 0xFF)] : -1;
+			}
+			return m_ucsChar[code];
+		}
+
+		// the replacement code of a character the set can't hold
+		protected internal virtual int replacementCode()
+		{
+			return m_1ByteOraCharReplacement;
+		}
+
 		private int toUnicode(byte[] barr, int off, int len, char[] chars, int coff, bool replace)
 		{
 			if (m_ucsChar == null)
@@ -77,17 +95,7 @@ namespace oracle.sql.converter
 			int end = off + len;
 			for (int i = off; i < end && c < chars.Length; i++)
 			{
-				int code = barr[i] & 0xFF;
-				int u;
-				if (m_leadByte[code])
-				{
-					// a lead byte with no trail byte after it is no character
-					u = i + 1 < end ? m_ucsChar[code << 8 | (barr[++i] & 0xFF)] : -1;
-				}
-				else
-				{
-					u = m_ucsChar[code];
-				}
+				int u = nextChar(barr, ref i, end);
 				if (u == -1)
 				{
 					if (!replace)
@@ -126,7 +134,7 @@ namespace oracle.sql.converter
 			{
 				buildUnicodeToOracleMapping();
 			}
-			byte[] barr = new byte[str.Length * 2];
+			byte[] barr = new byte[str.Length * 4];
 			int n = 0;
 			for (int i = 0; i < str.Length; i++)
 			{
@@ -142,11 +150,14 @@ namespace oracle.sql.converter
 					{
 						i++;
 					}
-					code = m_1ByteOraCharReplacement;
+					code = replacementCode();
 				}
-				if (code > 0xFF)
+				for (int shift = 24; shift > 0; shift -= 8)
 				{
-					barr[n++] = (byte)(code >> 8);
+					if ((code & -1 << shift) != 0)
+					{
+						barr[n++] = (byte)(code >> shift);
+					}
 				}
 				barr[n++] = (byte)code;
 			}

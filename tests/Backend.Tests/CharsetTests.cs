@@ -1,0 +1,43 @@
+using System.Linq;
+using oracle.sql;
+using Xunit;
+
+namespace Backend.Tests
+{
+	/// <summary>Job 12: CHAR in the character sets whose codes begin with a leading code or have a fixed width.</summary>
+	public class CharsetTests
+	{
+		private static byte[] B(params int[] v) => v.Select(x => (byte)x).ToArray();
+
+		[Fact]
+		public void CodesBehindALeadingCodeTakeTheirWholeLength()
+		{
+			// JA16EUC (830): 0x8F and two bytes (JIS X 0212) beside one- and two-byte codes
+			CharacterSet jaEuc = CharacterSet.make(830);
+			byte[] wire = B(0x61, 0x8F, 0xB0, 0xA1, 0xC6, 0xFC, 0x8E, 0xB6);
+			Assert.Equal(wire, new CHAR("a\u4E02\u65E5\uFF76", jaEuc).getBytes());
+			Assert.Equal("a\u4E02\u65E5\uFF76", new CHAR(wire, jaEuc).getString());
+			// ZHT32EUC (860): 0x8EA2 and two bytes (CNS 11643 plane 2); 0x8E alone is no character
+			CharacterSet zhtEuc = CharacterSet.make(860);
+			Assert.Equal(B(0x8E, 0xA2, 0xA1, 0xA1, 0xC4, 0xA1), new CHAR("\u4E42\u4E00", zhtEuc).getBytes());
+			Assert.Equal("\uFFFD\u4E00", new CHAR(B(0x8E, 0xC4, 0xA1), zhtEuc).getStringWithReplacement());
+			// a code cut short after its leading code is one unreadable character
+			Assert.Equal("a\uFFFD", new CHAR(B(0x61, 0x8E, 0xA2, 0xA1), zhtEuc).getStringWithReplacement());
+			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => new CHAR(B(0x61, 0x8F, 0xB0), jaEuc).getString()).getErrorCode());
+		}
+
+		[Fact]
+		public void FixedWidthSetsReplaceWithACodeOfTheirWidth()
+		{
+			// KO16KSC5601FIXED (1840) has two-byte codes only, ZHT32EUCFIXED (1860) four-byte ones only:
+			// 'a' is none of them and takes the set's full-width question mark
+			CharacterSet kscFixed = CharacterSet.make(1840);
+			Assert.Equal(B(0xC7, 0xD1, 0xA3, 0xBF), new CHAR("\uD55Ca", kscFixed).getBytes());
+			CharacterSet cnsFixed = CharacterSet.make(1860);
+			Assert.Equal(B(0x8E, 0xA1, 0xC4, 0xA1, 0x8E, 0xA2, 0xA1, 0xA1, 0x8E, 0xA1, 0xA1, 0xA9), new CHAR("\u4E00\u4E42a", cnsFixed).getBytes());
+			Assert.Equal("\u4E00\u4E42\uFF1F", new CHAR(new CHAR("\u4E00\u4E42a", cnsFixed).getBytes(), cnsFixed).getString());
+			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => cnsFixed.convert("a")).getErrorCode());
+			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => new CHAR(B(0x61), kscFixed).getString()).getErrorCode());
+		}
+	}
+}
