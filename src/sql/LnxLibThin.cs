@@ -312,7 +312,7 @@ namespace oracle.sql
 		/// <summary>
 		/// Number to formatted text by a format model of 9 and 0 digits, "." or "D" for the
 		/// point, "," or "G" for group separators, and "FM" (no padding): digits after the point
-		/// follow the model, a 0 before the point forces a leading zero, and the text is padded
+		/// follow the model, a 0 before the point writes leading zeros from its place on, and the text is padded
 		/// to the model's width with a sign position in front.
 		/// </summary>
 		public virtual string lnxnfn(byte[] barr, string format, string lang)
@@ -359,6 +359,19 @@ namespace oracle.sql
 			if (digits.Length > intDigits)
 			{
 				return new string('#', fmt.Length + 1);
+			}
+			int zeroAt = intPart.IndexOf('0');
+			if (zeroAt >= 0)
+			{
+				int zeroWidth = 0;
+				foreach (char c in intPart.Substring(zeroAt))
+				{
+					if (c == '9' || c == '0')
+					{
+						zeroWidth++;
+					}
+				}
+				digits = digits.PadLeft(zeroWidth, '0');
 			}
 			// Group separators are placed where the model has them, counted from the point.
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();

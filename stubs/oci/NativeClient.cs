@@ -126,6 +126,49 @@ namespace OciStandIn
 			}
 		}
 
+		/// <summary>Commits the session's transaction (the commit flags are those of a plain commit).</summary>
+		public static object Java_oracle_jdbc_driver_T2CConnection_t2cCommit(object self, object[] args)
+		{
+			Session session = SessionOf(args[0]);
+			try
+			{
+				session.connection.commit();
+				return SUCCESS;
+			}
+			catch (java.sql.SQLException e)
+			{
+				return Failed(session, e);
+			}
+		}
+
+		public static object Java_oracle_jdbc_driver_T2CConnection_t2cRollback(object self, object[] args)
+		{
+			Session session = SessionOf(args[0]);
+			try
+			{
+				session.connection.rollback();
+				return SUCCESS;
+			}
+			catch (java.sql.SQLException e)
+			{
+				return Failed(session, e);
+			}
+		}
+
+		/// <summary>A round trip to the database: 0 when it answers.</summary>
+		public static object Java_oracle_jdbc_driver_T2CConnection_t2cPingDatabase(object self, object[] args)
+		{
+			Session session = SessionOf(args[0]);
+			try
+			{
+				return ((oracle.jdbc.OracleConnection)session.connection).pingDatabase() == 0 ? SUCCESS : ERROR;
+			}
+			catch (java.sql.SQLException e)
+			{
+				return Failed(session, e);
+			}
+		}
+
 		/// <summary>
 		/// The error of the native state's last failed call: its number into the T2CError, its
 		/// message (NUL-terminated, UTF-8) into the byte array. -1 when the state is unknown.
@@ -490,7 +533,7 @@ namespace OciStandIn
 		/// Fetches up to the prefetch count of rows into the define buffers: args[at] is the column
 		/// count, then the define layout, the byte, char and indicator buffers and the prefetch.
 		/// Text goes into the char space (its length in bytes first), a NUMBER into the byte space
-		/// after its length byte, any other value into the byte space with its length in the
+		/// after its length byte, a RAW after its 2-byte length (VARRAW), any other value into the byte space with its length in the
 		/// length slot; the indicator is -1 for NULL.
 		/// </summary>
 		private static int Fetch(Cursor cursor, object[] args, int at, int[] counts)
@@ -557,6 +600,13 @@ namespace OciStandIn
 				int n = Math.Min(value.Length, byteLength - 1);
 				bytes[start] = (byte)n;
 				Array.Copy(value, 0, bytes, start + 1, n);
+				indicators[lengthIndex] = (short)n;
+			}
+			else if (type == 23)
+			{
+				int n = Math.Min(value.Length, byteLength - 2);
+				BitConverter.TryWriteBytes(new Span<byte>(bytes, start, 2), (short)n);
+				Array.Copy(value, 0, bytes, start + 2, n);
 				indicators[lengthIndex] = (short)n;
 			}
 			else

@@ -121,7 +121,9 @@ namespace ServerStandIn
 				string name = EncryptionNames[encryption];
 				cipher = name.StartsWith("AES") ? Aes.Create() : TripleDES.Create();
 				int keyLength = name == "3DES112" ? 16 : name == "3DES168" || name == "AES192" ? 24 : name == "AES256" ? 32 : 16;
-				cipher.Key = Derive('K', ka, nonce, keyLength);
+				byte[] key = Derive('K', ka, nonce, keyLength);
+				// two-key 3DES (K1 K2) runs as three-key 3DES with K1 K2 K1
+				cipher.Key = keyLength == 16 && name == "3DES112" ? [.. key, .. key[..8]] : key;
 				cipherIv = Derive('I', ka, nonce, cipher.BlockSize / 8);
 			}
 			if (checksum > 0)

@@ -1,12 +1,13 @@
 // Database server stand-in: the data dictionary views the driver's metadata queries read
 // (ALL_OBJECTS, ALL_TABLES, ALL_TAB_COLUMNS, ALL_CONSTRAINTS, ALL_CONS_COLUMNS, ALL_INDEXES,
 // ALL_IND_COLUMNS, ALL_USERS, ALL_ARGUMENTS, ALL_SYNONYMS, ALL_TAB_COMMENTS, ALL_COL_COMMENTS,
-// USER_TABLES, USER_SYNONYMS). Each is a temporary table of the session, filled again from
+// USER_TABLES, USER_SYNONYMS, and ALL_TAB_PRIVS, ALL_COL_PRIVS, ALL_TRIGGER_COLS, which stay empty:
+// the stand-in has no grants and no triggers). Each is a temporary table of the session, filled again from
 // SQLite's own catalogue (sqlite_master, pragma table_info / index_list / index_info) and the
 // stored routines before a query that names it. The tables of the shared database belong to the
 // session's own schema (every session resolves them unqualified); DUAL belongs to SYS. Also
-// DECODE, ANALYZE TABLE t COMPUTE STATISTICS, and a number written against a following AS
-// ("91as data_type").
+// DECODE, ANALYZE TABLE t COMPUTE STATISTICS, a number written against a following AS
+// ("91as data_type") and the column f.deferrable.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,22 +29,28 @@ namespace ServerStandIn
 			{ "ALL_OBJECTS", "OWNER, OBJECT_NAME, SUBOBJECT_NAME, OBJECT_ID, DATA_OBJECT_ID, OBJECT_TYPE, STATUS, TEMPORARY" },
 			{ "ALL_TABLES", "OWNER, TABLE_NAME, TABLESPACE_NAME, NUM_ROWS, BLOCKS, TEMPORARY" },
 			{ "ALL_TAB_COLUMNS", "OWNER, TABLE_NAME, COLUMN_NAME, DATA_TYPE, DATA_LENGTH, DATA_PRECISION, DATA_SCALE, NULLABLE, COLUMN_ID, DATA_DEFAULT, CHAR_LENGTH, DATA_TYPE_MOD, DATA_TYPE_OWNER" },
-			{ "ALL_CONSTRAINTS", "OWNER, CONSTRAINT_NAME, CONSTRAINT_TYPE, TABLE_NAME, INDEX_NAME, STATUS" },
+			{ "ALL_CONSTRAINTS", "OWNER, CONSTRAINT_NAME, CONSTRAINT_TYPE, TABLE_NAME, INDEX_NAME, STATUS, R_OWNER, R_CONSTRAINT_NAME, DELETE_RULE, \"DEFERRABLE\"" },
 			{ "ALL_CONS_COLUMNS", "OWNER, CONSTRAINT_NAME, TABLE_NAME, COLUMN_NAME, POSITION" },
 			{ "ALL_INDEXES", "OWNER, INDEX_NAME, INDEX_TYPE, TABLE_OWNER, TABLE_NAME, UNIQUENESS, DISTINCT_KEYS, LEAF_BLOCKS, NUM_ROWS" },
 			{ "ALL_IND_COLUMNS", "INDEX_OWNER, INDEX_NAME, TABLE_OWNER, TABLE_NAME, COLUMN_NAME, COLUMN_POSITION, DESCEND" },
 			{ "ALL_USERS", "USERNAME, USER_ID, CREATED" },
-			{ "ALL_ARGUMENTS", "OWNER, OBJECT_NAME, PACKAGE_NAME, OBJECT_ID, ARGUMENT_NAME, POSITION, SEQUENCE, DATA_LEVEL, DATA_TYPE, IN_OUT" },
+			{ "ALL_ARGUMENTS", "OWNER, OBJECT_NAME, PACKAGE_NAME, OBJECT_ID, ARGUMENT_NAME, POSITION, SEQUENCE, DATA_LEVEL, DATA_TYPE, IN_OUT, DATA_LENGTH, DATA_PRECISION, DATA_SCALE, TYPE_OWNER, TYPE_NAME, DEFAULT_VALUE, OVERLOAD" },
 			{ "ALL_SYNONYMS", "OWNER, SYNONYM_NAME, TABLE_OWNER, TABLE_NAME, DB_LINK" },
 			{ "ALL_TAB_COMMENTS", "OWNER, TABLE_NAME, TABLE_TYPE, COMMENTS" },
 			{ "ALL_COL_COMMENTS", "OWNER, TABLE_NAME, COLUMN_NAME, COMMENTS" },
 			{ "USER_TABLES", "TABLE_NAME, TABLESPACE_NAME, NUM_ROWS, BLOCKS" },
 			{ "USER_SYNONYMS", "SYNONYM_NAME, TABLE_OWNER, TABLE_NAME, DB_LINK" },
+			{ "ALL_TAB_PRIVS", "GRANTOR, GRANTEE, TABLE_SCHEMA, TABLE_NAME, PRIVILEGE, GRANTABLE" },
+			{ "ALL_COL_PRIVS", "GRANTOR, GRANTEE, TABLE_SCHEMA, TABLE_NAME, COLUMN_NAME, PRIVILEGE, GRANTABLE" },
+			{ "ALL_TRIGGER_COLS", "TRIGGER_OWNER, TRIGGER_NAME, TABLE_OWNER, TABLE_NAME, COLUMN_NAME" },
 		};
 
 		private static readonly Regex Analyze = new Regex(@"^\s*ANALYZE\s+TABLE\s+([\w$#.""]+)\s+COMPUTE\s+STATISTICS\s*$", RegexOptions.IgnoreCase);
 
 		private static readonly Regex NumberBeforeAs = new Regex(@"(?<![\w$#.])(\d+)(AS)\b", RegexOptions.IgnoreCase);
+
+		/// <summary>A qualified column DEFERRABLE, a keyword to SQLite.</summary>
+		private static readonly Regex DeferrableColumn = new Regex(@"\.DEFERRABLE\b", RegexOptions.IgnoreCase);
 
 		/// <summary>DECODE(expr, search, result, ..., default): NULL matches NULL.</summary>
 		private static object Decode(object[] args)
@@ -88,7 +95,7 @@ namespace ServerStandIn
 				string table = m.Groups[1].Value;
 				return "ANALYZE " + table.Substring(table.LastIndexOf('.') + 1);
 			}
-			return NumberBeforeAs.Replace(sql, "$1 $2");
+			return DeferrableColumn.Replace(NumberBeforeAs.Replace(sql, "$1 $2"), ".\"DEFERRABLE\"");
 		}
 
 		/// <summary>Fills again the dictionary views the statement names.</summary>
@@ -278,6 +285,18 @@ namespace ServerStandIn
 									yield return new object[] { owner, k.Item1, name, k.Item3[i], (long)(i + 1) };
 								}
 							}
+							foreach (var f in ForeignKeys(id, table, (string)o[4], objects))
+							{
+								if (view == "ALL_CONSTRAINTS")
+								{
+									yield return new object[] { owner, f.Item1, "R", name, null, "ENABLED", OwnerOf(f.Item3), f.Item4, f.Item5, "NOT DEFERRABLE" };
+									continue;
+								}
+								for (int i = 0; i < f.Item2.Count; i++)
+								{
+									yield return new object[] { owner, f.Item1, name, f.Item2[i], (long)(i + 1) };
+								}
+							}
 						}
 						break;
 					case "ALL_INDEXES":
@@ -333,17 +352,62 @@ namespace ServerStandIn
 						int sequence = 0;
 						if (r.IsFunction)
 						{
-							yield return new object[] { User, rname, null, rid, null, 0L, (long)++sequence, 0L, null, "OUT" };
+							yield return new object[] { User, rname, null, rid, null, 0L, (long)++sequence, 0L, r.ReturnType, "OUT" };
 						}
 						for (int i = 0; i < r.Parameters.Count; i++)
 						{
 							RoutineParameter p = r.Parameters[i];
 							string mode = p.In && p.Out ? "IN/OUT" : p.Out ? "OUT" : "IN";
-							yield return new object[] { User, rname, null, rid, p.Name.ToUpperInvariant(), (long)(i + 1), (long)++sequence, 0L, null, mode };
+							yield return new object[] { User, rname, null, rid, p.Name.ToUpperInvariant(), (long)(i + 1), (long)++sequence, 0L, p.Type, mode };
 						}
 					}
 					break;
 			}
+		}
+
+		/// <summary>
+		/// A table's foreign keys: name (from its CONSTRAINT clause, else a SYS_C name), its columns,
+		/// the table it references, that table's primary key and the delete rule.
+		/// </summary>
+		private List<Tuple<string, List<string>, string, string, string>> ForeignKeys(long id, string table, string text, List<object[]> objects)
+		{
+			List<Tuple<string, List<string>, string, string, string>> list = new List<Tuple<string, List<string>, string, string, string>>();
+			List<Match> named = new List<Match>();
+			foreach (Match m in Regex.Matches(text ?? "", @"CONSTRAINT\s+""?(\w+)""?\s+(?:FOREIGN\s+KEY\s*\([^)]*\)\s*)?REFERENCES\s+""?(\w+)", RegexOptions.IgnoreCase))
+			{
+				named.Add(m);
+			}
+			SortedDictionary<long, List<object[]>> keys = new SortedDictionary<long, List<object[]>>();
+			foreach (object[] f in Select("SELECT id, \"table\", \"from\", on_delete FROM pragma_foreign_key_list($p) ORDER BY id DESC, seq", table))
+			{
+				long key = -(long)f[0];
+				if (!keys.ContainsKey(key))
+				{
+					keys[key] = new List<object[]>();
+				}
+				keys[key].Add(f);
+			}
+			int n = 0;
+			foreach (List<object[]> key in keys.Values)
+			{
+				string referenced = (string)key[0][1];
+				Match m = named.Find(x => string.Equals(x.Groups[2].Value, referenced, StringComparison.OrdinalIgnoreCase));
+				named.Remove(m);
+				string name = m != null ? m.Groups[1].Value.ToUpperInvariant() : "SYS_C" + (id * 100 + 90 + n).ToString("D7", CultureInfo.InvariantCulture);
+				n++;
+				List<string> columns = key.ConvertAll(f => ((string)f[2]).ToUpperInvariant());
+				string primary = null;
+				foreach (object[] o in objects)
+				{
+					if ((string)o[2] == "table" && string.Equals((string)o[1], referenced, StringComparison.OrdinalIgnoreCase))
+					{
+						primary = Constraints((long)o[0], (string)o[3], (string)o[4]).Find(k => k.Item2 == "P")?.Item1;
+					}
+				}
+				string rule = (string)key[0][3];
+				list.Add(Tuple.Create(name, columns, referenced.ToUpperInvariant(), primary, rule == "CASCADE" || rule == "SET NULL" ? rule : "NO ACTION"));
+			}
+			return list;
 		}
 
 		/// <summary>A table's indexes: name, unique, columns; a key kept in the rowid gets the key's name.</summary>

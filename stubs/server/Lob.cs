@@ -124,9 +124,20 @@ namespace ServerStandIn
 			connection.CreateFunction("EMPTY_CLOB", () => "");
 			connection.CreateFunction("BFILENAME", (string dir, string name) => dir == null || name == null ? null : dir.ToUpperInvariant() + "/" + name);
 			connection.CreateFunction("TO_CLOB", (object v) => v == null ? null : OracleValues.ToText(v));
-			connection.CreateFunction("DBMS_LOB$INSTR", (object lob, object pattern, long offset) => Instr(lob, pattern, offset, 1));
-			connection.CreateFunction("DBMS_LOB$INSTR", (object lob, object pattern, long offset, long nth) => Instr(lob, pattern, offset, nth));
+			connection.CreateFunction("DBMS_LOB$INSTR", (object lob, object pattern, long offset) => Instr(FileContent(lob, pattern), pattern, offset, 1));
+			connection.CreateFunction("DBMS_LOB$INSTR", (object lob, object pattern, long offset, long nth) => Instr(FileContent(lob, pattern), pattern, offset, nth));
 			connection.CreateFunction("DBMS_LOB$GETLENGTH", (object lob) => lob == null ? (long?)null : lob is byte[] b ? b.Length : OracleValues.ToText(lob).Length);
+		}
+
+		/// <summary>A BFILE comes bound as its text "DIR/name": searched for a binary pattern, it stands for the file's bytes.</summary>
+		private object FileContent(object lob, object pattern)
+		{
+			int slash = lob is string file && pattern is byte[] ? file.IndexOf('/') : -1;
+			if (slash > 0 && database.Directories.TryGetValue(((string)lob).Substring(0, slash), out string dir))
+			{
+				return File.ReadAllBytes(Path.Combine(dir, ((string)lob).Substring(slash + 1)));
+			}
+			return lob;
 		}
 
 		/// <summary>DBMS_LOB.INSTR: the 1-based position of the nth pattern from offset on, 0 when none.</summary>

@@ -9,9 +9,11 @@
 // A queue event (namespace 1) holds the queue name, the consumer and the message id (UB4 length
 // and bytes each); a change event (namespace 2) the registration id as "CHNF<id>", the version,
 // the event type 6 (object change), the database name, transaction id, SCN and the changed
-// tables (operation UB4, name UB2 length and bytes, object number UB4, UB2 0 rows).
+// tables (operation UB4, name UB2 length and bytes, object number UB4, UB2 0 rows); with query
+// change notification (flag 32) the event type is 7 (query change) and the tables go by query:
+// UB2 count, then each registered query on the table as its id (8 bytes), 7 and UB2 1 table.
 // A query run under a change registration adds its tables to it; the call's RPA names them to
-// the driver (see RegisteredTables).
+// the driver (see RegisteredTables). The changes of a transaction are told when it commits.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,6 +33,8 @@ namespace ServerStandIn
 		public int Port;
 		public int OperationFlags;
 		public readonly HashSet<string> Tables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+		/// <summary>With query change notification (flag 32): each registered query's id and tables.</summary>
+		public readonly Dictionary<long, HashSet<string>> Queries = new Dictionary<long, HashSet<string>>();
 	}
 
 	/// <summary>The registrations and a record of the notifications sent ("namespace:name:operation").</summary>
@@ -101,16 +105,37 @@ namespace ServerStandIn
 				Int(ev, 0, 4);
 				Int(ev, 1, 2);
 				Int(ev, (int)r.Id, 4);
-				Int(ev, 6, 4);
+				bool byQuery = (r.OperationFlags & 32) != 0;
+				Int(ev, byQuery ? 7 : 6, 4);
 				Text(ev, "ORCL", 2);
 				ev.Write(new byte[8], 0, 8);
 				Int(ev, 0, 4);
 				Int(ev, 0, 2);
-				Int(ev, 1, 2);
-				Int(ev, operation, 4);
-				Text(ev, table, 2);
-				Int(ev, 0, 4);
-				Int(ev, 0, 2);
+				List<long> queries = new List<long>();
+				lock (this)
+				{
+					foreach (KeyValuePair<long, HashSet<string>> q in r.Queries)
+					{
+						if (q.Value.Contains(table))
+						{
+							queries.Add(q.Key);
+						}
+					}
+				}
+				Int(ev, byQuery ? queries.Count : 1, 2);
+				for (int i = 0; i < (byQuery ? queries.Count : 1); i++)
+				{
+					if (byQuery)
+					{
+						Int(ev, queries[i], 8);
+						Int(ev, 7, 4);
+						Int(ev, 1, 2);
+					}
+					Int(ev, operation, 4);
+					Text(ev, table, 2);
+					Int(ev, 0, 4);
+					Int(ev, 0, 2);
+				}
 				Send(r, ev.ToArray(), "DCN:" + table + ":" + operation);
 			}
 		}
@@ -209,10 +234,40 @@ namespace ServerStandIn
 		}
 	}
 
+	internal sealed partial class SqlSession
+	{
+		/// <summary>Table changes of the open transaction; the registrations are told at commit.</summary>
+		private readonly List<Tuple<NotificationHub, string, int>> changesPending = new List<Tuple<NotificationHub, string, int>>();
+
+		public void TableChanged(NotificationHub hub, string table, int operation)
+		{
+			if (InTransaction)
+			{
+				changesPending.Add(Tuple.Create(hub, table, operation));
+			}
+			else
+			{
+				hub.TableChanged(table, operation);
+			}
+		}
+
+		/// <summary>Ends the transaction's table changes: told at commit (true), dropped at rollback.</summary>
+		private void ChangesEnd(bool commit)
+		{
+			List<Tuple<NotificationHub, string, int>> changes = new List<Tuple<NotificationHub, string, int>>(changesPending);
+			changesPending.Clear();
+			for (int i = 0; commit && i < changes.Count; i++)
+			{
+				changes[i].Item1.TableChanged(changes[i].Item2, changes[i].Item3);
+			}
+		}
+	}
+
 	internal sealed partial class Protocol
 	{
 		private static readonly Regex DmlTable = new Regex(@"^\s*(INSERT\s+INTO|UPDATE|DELETE\s+(?:FROM\s+)?)\s*(?:\w+\.)?(\w+)", RegexOptions.IgnoreCase);
-		private static readonly Regex QueryTable = new Regex(@"\b(?:FROM|JOIN)\s+(?:\w+\.)?(\w+)", RegexOptions.IgnoreCase);
+		/// <summary>A table after FROM or JOIN, or after a comma of a FROM list ("FROM a x, b y").</summary>
+		private static readonly Regex QueryTable = new Regex(@"(?:\b(?:FROM|JOIN)\s+|(?<=\bFROM\s+(?:\w+\.)?\w+(?:\s+\w+)?(?:\s*,\s*(?:\w+\.)?\w+(?:\s+\w+)?)*)\s*,\s*)(?:\w+\.)?(\w+)", RegexOptions.IgnoreCase);
 
 		/// <summary>OKPN (125): registers (1) or unregisters (2); RPA: UB4 count and the ids (SB8).</summary>
 		private void RegisterNotifications(int seq)
@@ -308,6 +363,10 @@ namespace ServerStandIn
 					if ((r.OperationFlags & 32) != 0)
 					{
 						long queryId = server.Notifications.QueryId();
+						lock (server.Notifications)
+						{
+							r.Queries[queryId] = new HashSet<string>(names, StringComparer.OrdinalIgnoreCase);
+						}
 						NotificationHub.Int(part, queryId & 0xFFFFFFFFL, 4);
 						NotificationHub.Int(part, queryId >> 32, 4);
 					}
@@ -319,7 +378,7 @@ namespace ServerStandIn
 			if (c.Kind == SqlKind.Dml && c.RowCount > 0 && m.Success)
 			{
 				string verb = m.Groups[1].Value.Substring(0, 1).ToUpperInvariant();
-				server.Notifications.TableChanged(m.Groups[2].Value.ToUpperInvariant(), verb == "I" ? 2 : verb == "U" ? 4 : 8);
+				sql.TableChanged(server.Notifications, m.Groups[2].Value.ToUpperInvariant(), verb == "I" ? 2 : verb == "U" ? 4 : 8);
 			}
 		}
 	}

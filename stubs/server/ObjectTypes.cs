@@ -106,6 +106,10 @@ namespace ServerStandIn
 			{
 				typeOwner = owner;
 			}
+			else if (typeOwner == null && TypeExists("SYS", typeName))
+			{
+				typeOwner = "SYS";
+			}
 			if (typeOwner != null && !TypeExists(typeOwner, typeName))
 			{
 				throw new OraException(902, "invalid datatype");

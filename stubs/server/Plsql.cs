@@ -19,6 +19,7 @@ namespace ServerStandIn
 	{
 		public string Name;
 		public bool IsFunction;
+		public string ReturnType;
 		public readonly List<RoutineParameter> Parameters = new List<RoutineParameter>();
 		public string Declarations;
 		public string Body;
@@ -29,6 +30,7 @@ namespace ServerStandIn
 		public string Name;
 		public bool In;
 		public bool Out;
+		public string Type;
 	}
 
 	internal sealed partial class Database
@@ -49,7 +51,7 @@ namespace ServerStandIn
 		private static readonly RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant;
 
 		private static readonly Regex CreateRoutine = new Regex(
-			@"^\s*CREATE\s+(?:OR\s+REPLACE\s+)?(FUNCTION|PROCEDURE)\s+(?:\w+\.)?(\w+)\s*(?:\((.*?)\))?\s*(?:RETURN\s+[\w.%]+\s+)?(?:IS|AS)\b(.*?)\bBEGIN\b(.*)\bEND\b\s*\w*\s*;?\s*$", Options);
+			@"^\s*CREATE\s+(?:OR\s+REPLACE\s+)?(FUNCTION|PROCEDURE)\s+(?:\w+\.)?(\w+)\s*(?:\((.*?)\))?\s*(?:RETURN\s+(?<ret>[\w.%]+)\s+)?(?:IS|AS)\b(.*?)\bBEGIN\b(.*)\bEND\b\s*\w*\s*;?\s*$", Options);
 
 		private static readonly Regex Block = new Regex(@"^\s*(?:DECLARE\b(.*?))?\bBEGIN\b(.*)\bEND\b\s*\w*\s*;?\s*$", Options);
 
@@ -85,6 +87,7 @@ namespace ServerStandIn
 			r.Name = m.Groups[2].Value.ToUpperInvariant();
 			r.Declarations = m.Groups[4].Value;
 			r.Body = m.Groups[5].Value;
+			r.ReturnType = m.Groups["ret"].Success ? m.Groups["ret"].Value.ToUpperInvariant() : null;
 			foreach (string p in SplitTopLevel(m.Groups[3].Value, ','))
 			{
 				string[] words = p.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
@@ -103,6 +106,10 @@ namespace ServerStandIn
 					else if (words[i].Equals("OUT", StringComparison.OrdinalIgnoreCase))
 					{
 						parameter.Out = mode = true;
+					}
+					else if (parameter.Type == null && !words[i].Equals("NOCOPY", StringComparison.OrdinalIgnoreCase))
+					{
+						parameter.Type = words[i].ToUpperInvariant();
 					}
 				}
 				parameter.In |= !mode;

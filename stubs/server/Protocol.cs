@@ -436,7 +436,7 @@ namespace ServerStandIn
 			ttc.DALC();
 			ttc.UB2();
 			ttc.UB2();
-			ttc.UB1();
+			oacForm = ttc.UB1();
 			ttc.UB4();
 			return type;
 		}
@@ -477,12 +477,15 @@ namespace ServerStandIn
 				al8i4[i] = ttc.UB4();
 			}
 			int[] bindTypes = null;
+			bool[] nationalBinds = null;
 			if ((options & 8) != 0 && bindPtr != 0)
 			{
 				bindTypes = new int[bindCount];
+				nationalBinds = new bool[bindCount];
 				for (int i = 0; i < bindCount; i++)
 				{
 					bindTypes[i] = ReadOac();
+					nationalBinds[i] = oacForm == 2;
 				}
 			}
 			if ((options & 16) != 0)
@@ -493,12 +496,14 @@ namespace ServerStandIn
 				}
 			}
 			Cursor c = null;
+			int executed = 0;
 			try
 			{
 				c = (options & 1) != 0 ? sql.Parse(cursorId, text) : sql.Get(cursorId);
 				if (bindTypes != null)
 				{
 					c.BindTypes = bindTypes;
+					c.NationalBinds = nationalBinds;
 				}
 				List<List<object>> rows = null;
 				if ((options & 32) != 0 && c.BindTypes != null && c.BindTypes.Length > 0)
@@ -507,7 +512,7 @@ namespace ServerStandIn
 					rows = new List<List<object>>();
 					for (int r = 0; r < iterations; r++)
 					{
-						rows.Add(ReadBindRow(c.BindTypes));
+						rows.Add(ReadBindRow(c.BindTypes, c.NationalBinds));
 					}
 				}
 				if ((options & 32) != 0)
@@ -524,6 +529,7 @@ namespace ServerStandIn
 						{
 							sql.Execute(c, commit, row);
 							total += c.RowCount;
+							executed++;
 						}
 						c.RowCount = total;
 					}
@@ -547,20 +553,22 @@ namespace ServerStandIn
 			}
 			catch (OraException e)
 			{
-				Oer(seq, e, 0, c != null ? c.Id : cursorId);
+				Oer(seq, e, 0, c != null ? c.Id : cursorId, executed);
 			}
 		}
 
 		/// <summary>One row of bind values: 7, then each value as CLR (0 for NULL).</summary>
-		private List<object> ReadBindRow(int[] types)
+		private List<object> ReadBindRow(int[] types, bool[] national)
 		{
 			if (ttc.UB1() != 7)
 			{
 				throw new IOException("expected bind values");
 			}
 			List<object> values = new List<object>();
-			foreach (int type in types)
+			int[] order = BindOrder(types);
+			foreach (int position in order)
 			{
+				int type = types[position];
 				if (type == Column.Rowid)
 				{
 					values.Add(ReadRowid());
@@ -594,14 +602,15 @@ namespace ServerStandIn
 						break;
 					case Column.Ref:
 					case Column.Raw:
+					case 24: // LONG RAW: bytes over 2000 and binary streams
 						values.Add(b);
 						break;
 					default:
-						values.Add(Encoding.UTF8.GetString(b));
+						values.Add(national != null && national[position] ? Encoding.BigEndianUnicode.GetString(b) : Encoding.UTF8.GetString(b));
 						break;
 				}
 			}
-			return values;
+			return InBindOrder(values, order);
 		}
 
 		private static OraException NoData()
@@ -745,7 +754,7 @@ namespace ServerStandIn
 		}
 
 		/// <summary>The end of a call (the driver's T4CTTIoer): success, or the error and its text.</summary>
-		private void Oer(int seq, OraException error, long rowCount, int cursorId)
+		private void Oer(int seq, OraException error, long rowCount, int cursorId, long successIters = 0)
 		{
 			ttc.UB1(4);
 			ttc.UB4(EndOfCallStatus());
@@ -771,7 +780,7 @@ namespace ServerStandIn
 			ttc.UB1(0);
 			ttc.UB1(seq);
 			ttc.UB2(0);
-			ttc.UB4(0);
+			ttc.UB4(successIters);
 			ttc.DALC(null);
 			ttc.UB2(0);
 			ttc.UB4(0);

@@ -1,4 +1,4 @@
-// Database server stand-in: one session's SQL on the shared in-memory SQLite database, with the
+// Database server stand-in: one session's SQL on the shared SQLite database, with the
 // session state (user, ALTER SESSION settings, SYS_CONTEXT values), its open cursors and its
 // transaction.
 using System;
@@ -9,30 +9,35 @@ using Microsoft.Data.Sqlite;
 
 namespace ServerStandIn
 {
-	/// <summary>The in-memory database all sessions share, with its own table DUAL.</summary>
+	/// <summary>
+	/// The database all sessions share, with its own table DUAL: a temporary file in WAL mode, so
+	/// that a session reads the committed data while another has uncommitted writes (one writes
+	/// at a time).
+	/// </summary>
 	internal sealed partial class Database : IDisposable
 	{
 		public readonly string ConnectionString;
 		public readonly string TimeZone;
 		private readonly SqliteConnection keeper;
+		private readonly string file;
 
 		public Database()
 		{
+			file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N") + ".db");
 			ConnectionString = new SqliteConnectionStringBuilder
 			{
-				DataSource = "standin-" + Guid.NewGuid().ToString("N"),
-				Mode = SqliteOpenMode.Memory,
-				Cache = SqliteCacheMode.Shared,
+				DataSource = file,
+				Mode = SqliteOpenMode.ReadWriteCreate,
 				Pooling = false
 			}.ToString();
 			TimeSpan offset = TimeZoneInfo.Local.BaseUtcOffset;
 			TimeZone = (offset < TimeSpan.Zero ? "-" : "+") + offset.ToString("hh\\:mm", CultureInfo.InvariantCulture);
-			// The in-memory database lives as long as one connection to it is open.
+			// One connection stays open for the server's lifetime; the file goes with the server.
 			keeper = new SqliteConnection(ConnectionString);
 			keeper.Open();
 			using (SqliteCommand cmd = keeper.CreateCommand())
 			{
-				cmd.CommandText = "CREATE TABLE DUAL (DUMMY VARCHAR2(1)); INSERT INTO DUAL VALUES ('X')";
+				cmd.CommandText = "PRAGMA journal_mode = WAL; CREATE TABLE DUAL (DUMMY VARCHAR2(1)); INSERT INTO DUAL VALUES ('X')";
 				cmd.ExecuteNonQuery();
 			}
 			CreateBuiltinTypes();
@@ -41,6 +46,10 @@ namespace ServerStandIn
 		public void Dispose()
 		{
 			keeper.Dispose();
+			foreach (string suffix in new[] { "", "-wal", "-shm" })
+			{
+				System.IO.File.Delete(file + suffix);
+			}
 		}
 	}
 
@@ -412,11 +421,11 @@ namespace ServerStandIn
 						declared = p == "SYSDATE" ? "DATE" : p == "SYSTIMESTAMP" ? "TIMESTAMP" : null;
 					}
 				}
-				if (name.StartsWith("TO_DATE("))
+				if (name.Replace(" ", "").StartsWith("TO_DATE("))
 				{
 					declared = "DATE";
 				}
-				else if (name.StartsWith("TO_TIMESTAMP("))
+				else if (name.Replace(" ", "").StartsWith("TO_TIMESTAMP("))
 				{
 					declared = "TIMESTAMP";
 				}
@@ -494,6 +503,7 @@ namespace ServerStandIn
 				NonQuery("COMMIT", null);
 			}
 			AqEnd(true);
+			ChangesEnd(true);
 		}
 
 		public void Rollback()
@@ -504,6 +514,7 @@ namespace ServerStandIn
 				NonQuery("ROLLBACK", null);
 			}
 			AqEnd(false);
+			ChangesEnd(false);
 		}
 
 		/// <summary>ALTER SESSION SET name = value ...: the settings the session keeps.</summary>
@@ -556,6 +567,16 @@ namespace ServerStandIn
 				if (char.IsWhiteSpace(ch) || ch == '\0')
 				{
 					i++;
+				}
+				else if (ch == '/' && i + 1 < sql.Length && sql[i + 1] == '*')
+				{
+					int end = sql.IndexOf("*/", i + 2, StringComparison.Ordinal);
+					i = end < 0 ? sql.Length : end + 2;
+				}
+				else if (ch == '-' && i + 1 < sql.Length && sql[i + 1] == '-')
+				{
+					int end = sql.IndexOf('\n', i);
+					i = end < 0 ? sql.Length : end + 1;
 				}
 				else if (ch == '\'')
 				{
@@ -642,6 +663,9 @@ namespace ServerStandIn
 			}
 		}
 
+		/// <summary>A query's closing FOR UPDATE clause: SQLite has none, and the stand-in locks no rows.</summary>
+		private static readonly System.Text.RegularExpressions.Regex ForUpdate = new System.Text.RegularExpressions.Regex(@"\s+FOR\s+UPDATE(\s+OF\s+[\w$#."",\s]+?)?(\s+(NOWAIT|WAIT\s+\d+|SKIP\s+LOCKED))?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+
 		/// <summary>
 		/// The statement in SQLite's terms: DATE '...' and TIMESTAMP '...' literals become the
 		/// text SQLite stores, the pseudo-columns (SYSDATE, USER ...) calls of the session's
@@ -649,7 +673,7 @@ namespace ServerStandIn
 		/// </summary>
 		public static string Translate(string sql)
 		{
-			sql = RefSql(DictionarySql(RowidSql(sql)));
+			sql = RefSql(DictionarySql(RowidSql(ForUpdate.Replace(sql, ""))));
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;

@@ -39,5 +39,12 @@ namespace Backend.Tests
 			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => cnsFixed.convert("a")).getErrorCode());
 			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => new CHAR(B(0x61), kscFixed).getString()).getErrorCode());
 		}
+
+		[Fact]
+		public void SetWithoutConverterDataIsRefusedWithItsMessage()
+		{
+			CharacterSet unknown = CharacterSet.make(46);
+			Assert.Equal("ORA-17056: Character set not supported: oracle-character-set-46", Assert.Throws<java.sql.SQLException>(() => unknown.convert("a")).getMessage());
+		}
 	}
 }

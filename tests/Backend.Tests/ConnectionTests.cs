@@ -69,6 +69,9 @@ namespace Backend.Tests
 			Assert.Equal("1235.5", rs.getBigDecimal(5).toString());
 			Assert.False(rs.next());
 			rs.close();
+			rs = stmt.executeQuery("/* a comment first */ SELECT {d '2020-02-29'} FROM DUAL");
+			Assert.True(rs.next());
+			Assert.Equal("2020-02-29", rs.getDate(1).toString());
 
 			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => stmt.executeQuery("SELECT * FROM NO_SUCH_TABLE"));
 			Assert.Equal(942, e.getErrorCode());
@@ -87,7 +90,14 @@ namespace Backend.Tests
 			stmt.executeUpdate("INSERT INTO T8 VALUES (1)");
 			conn.rollback();
 			stmt.executeUpdate("INSERT INTO T8 VALUES (2)");
+			// Meanwhile another session reads the committed rows, without waiting for this one.
+			java.sql.Connection reader = db.Connect();
+			java.sql.ResultSet seen = reader.createStatement().executeQuery("SELECT COUNT(*) FROM T8");
+			Assert.True(seen.next());
+			Assert.Equal(0, seen.getInt(1));
+			reader.close();
 			java.sql.Savepoint sp = conn.setSavepoint("S1");
+			Assert.Equal("ORA-17118: A named savepoint has no id", Assert.ThrowsAny<java.sql.SQLException>(() => sp.getSavepointId()).getMessage());
 			stmt.executeUpdate("INSERT INTO T8 VALUES (3)");
 			conn.rollback(sp);
 			conn.commit();

@@ -51,7 +51,7 @@ namespace Backend.Tests
 			st.executeUpdate("CREATE DIRECTORY LOBDIR AS '" + dir + "'");
 			st.executeUpdate("INSERT INTO L11 VALUES (1, EMPTY_BLOB(), 'Hello LOB world', 'national text', BFILENAME('LOBDIR', 'data.bin'))");
 
-			java.sql.ResultSet rs = st.executeQuery("SELECT B, C, N, F FROM L11 WHERE ID = 1");
+			java.sql.ResultSet rs = st.executeQuery("SELECT B, C, N, F FROM L11 WHERE ID = 1 FOR UPDATE");
 			Assert.True(rs.next());
 			oracle.sql.BLOB blob = (oracle.sql.BLOB)rs.getBlob(1);
 			Assert.Equal(0L, blob.length());
@@ -89,6 +89,7 @@ namespace Backend.Tests
 			bfile.openFile();
 			Assert.Equal(5L, bfile.length());
 			Assert.Equal(new byte[] { 20, 30, 40 }, bfile.getBytes(2, 3));
+			Assert.Equal(3L, bfile.position(new byte[] { 30, 40 }, 1));
 			bfile.closeFile();
 			rs.close();
 
@@ -102,14 +103,23 @@ namespace Backend.Tests
 			ps.setClob(3, temporaryClob);
 			Assert.Equal(1, ps.executeUpdate());
 			temporary.free();
+			// Over 2000 bytes go as LONG RAW; an NString in the national character set.
+			ps = conn.prepareStatement("INSERT INTO L11 (ID, B, N) VALUES (?, ?, ?)");
+			ps.setInt(1, 3);
+			ps.setBytes(2, new byte[3000]);
+			ps.setNString(3, "νέο");
+			Assert.Equal(1, ps.executeUpdate());
 
-			rs = st.executeQuery("SELECT B, C FROM L11 ORDER BY ID");
+			rs = st.executeQuery("SELECT B, C, N FROM L11 ORDER BY ID");
 			Assert.True(rs.next());
 			Assert.Equal(new byte[] { 1, 2, 3, 4 }, rs.getBytes(1));
 			Assert.Equal("Hello big", rs.getString(2));
 			Assert.True(rs.next());
 			Assert.Equal(new byte[] { 9, 9, 9 }, rs.getBlob(1).getBytes(1, 10));
 			Assert.Equal("temporary text", rs.getClob(2).getSubString(1, 100));
+			Assert.True(rs.next());
+			Assert.Equal(3000L, rs.getBlob(1).length());
+			Assert.Equal("νέο", rs.getNString(3));
 			conn.close();
 			Directory.Delete(dir, true);
 		}

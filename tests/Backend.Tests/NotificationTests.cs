@@ -74,6 +74,24 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void ObjectPayloadComesBackAsStruct()
+		{
+			oracle.jdbc.OracleConnection conn = (oracle.jdbc.OracleConnection)db.Connect();
+			conn.createStatement().execute("CREATE TYPE AQ_MSG_T AS OBJECT (ID NUMBER, TXT VARCHAR2(20))");
+			conn.createStatement().execute("BEGIN DBMS_AQADM.CREATE_QUEUE_TABLE('OBJ_QT', 'SCOTT.AQ_MSG_T'); DBMS_AQADM.CREATE_QUEUE('OBJ_Q', 'OBJ_QT'); DBMS_AQADM.START_QUEUE('OBJ_Q'); END;");
+			oracle.sql.StructDescriptor type = oracle.sql.StructDescriptor.createDescriptor("SCOTT.AQ_MSG_T", conn);
+			oracle.jdbc.aq.AQMessage msg = oracle.jdbc.aq.AQFactory.createAQMessage(oracle.jdbc.aq.AQFactory.createAQMessageProperties());
+			msg.setPayload(new oracle.sql.STRUCT(type, conn, new object[] { new java.math.BigDecimal(7), "hello" }));
+			conn.enqueue("OBJ_Q", new oracle.jdbc.aq.AQEnqueueOptions(), msg);
+			oracle.jdbc.aq.AQDequeueOptions dq = new oracle.jdbc.aq.AQDequeueOptions();
+			dq.setWait(oracle.jdbc.aq.AQDequeueOptions.DEQUEUE_NO_WAIT);
+			oracle.jdbc.aq.AQMessage back = conn.dequeue("OBJ_Q", dq, "SCOTT.AQ_MSG_T");
+			Assert.True(back.isSTRUCTPayload());
+			Assert.Equal(new object[] { new java.math.BigDecimal(7), "hello" }, back.getSTRUCTPayload().getAttributes());
+			conn.close();
+		}
+
+		[Fact]
 		public void DequeueOptionsSelectAndBrowseAndUnknownQueueFails()
 		{
 			oracle.jdbc.OracleConnection conn = (oracle.jdbc.OracleConnection)db.Connect();
@@ -150,7 +168,39 @@ namespace Backend.Tests
 			conn.unregisterDatabaseChangeNotification(reg);
 			conn.createStatement().executeUpdate("INSERT INTO dcn_t VALUES (2)");
 			Assert.False(listener.Events.TryTake(out _, 500));
-			Assert.Equal(new[] { "DCN:DCN_T:2" }, Array.FindAll(db.Server.SentNotifications(), s => s.StartsWith("DCN:")));
+			Assert.Equal(new[] { "DCN:DCN_T:2" }, Array.FindAll(db.Server.SentNotifications(), s => s.StartsWith("DCN:DCN_T:")));
+			conn.close();
+		}
+
+		[Fact]
+		public void QueryChangeNotificationNamesTheJoinedQueryAtCommit()
+		{
+			oracle.jdbc.OracleConnection conn = (oracle.jdbc.OracleConnection)db.Connect();
+			conn.createStatement().executeUpdate("CREATE TABLE qcn_a (id NUMBER(4))");
+			conn.createStatement().executeUpdate("CREATE TABLE qcn_b (id NUMBER(4))");
+			java.util.Properties options = new java.util.Properties();
+			options.setProperty(oracle.jdbc.OracleConnection.DCN_QUERY_CHANGE_NOTIFICATION, "true");
+			oracle.jdbc.dcn.DatabaseChangeRegistration reg = conn.registerDatabaseChangeNotification(options);
+			Listener listener = new Listener();
+			reg.addListener(listener);
+			java.sql.Statement st = conn.createStatement();
+			((oracle.jdbc.OracleStatement)st).setDatabaseChangeRegistration(reg);
+			st.executeQuery("SELECT a.id FROM qcn_a a, qcn_b b WHERE a.id = b.id").close();
+			Assert.Equal(new[] { "QCN_A", "QCN_B" }, reg.getTables());
+
+			java.sql.Connection other = db.Connect();
+			other.setAutoCommit(false);
+			other.createStatement().executeUpdate("INSERT INTO qcn_b VALUES (1)");
+			other.rollback();
+			Assert.False(listener.Events.TryTake(out _, 500));
+			other.createStatement().executeUpdate("INSERT INTO qcn_b VALUES (2)");
+			other.commit();
+			other.close();
+			Assert.True(listener.Events.TryTake(out java.lang.Object ev, 10000));
+			oracle.jdbc.dcn.DatabaseChangeEvent change = (oracle.jdbc.dcn.DatabaseChangeEvent)ev;
+			Assert.Equal(oracle.jdbc.dcn.DatabaseChangeEvent.EventType.QUERYCHANGE, change.getEventType());
+			Assert.Contains("query ID=" + ((oracle.jdbc.OracleStatement)st).getRegisteredQueryId() + ",", change.toString());
+			conn.unregisterDatabaseChangeNotification(reg);
 			conn.close();
 		}
 	}

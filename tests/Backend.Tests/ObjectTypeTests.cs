@@ -30,6 +30,7 @@ namespace Backend.Tests
 				object[] attrs = back.getAttributes();
 				Assert.Equal(7, ((java.math.BigDecimal)attrs[0]).intValue());
 				Assert.Equal("seven", attrs[1]);
+				Assert.Equal("ORA-17049: Java and SQL object types do not match", Assert.Throws<java.sql.SQLException>(() => new oracle.sql.STRUCT(sd, conn, new object[] { "x" })).getMessage());
 				oracle.jpub.runtime.MutableStruct ms = new oracle.jpub.runtime.MutableStruct(back, new int[] { 2, 12 }, (oracle.sql.ORADataFactory[])new oracle.sql.ORADataFactory[2]);
 				ms.setAttribute(1, "eight");
 				oracle.sql.STRUCT changed = (oracle.sql.STRUCT)ms.toDatum(conn, "SCOTT.POINT_T");
@@ -73,6 +74,35 @@ namespace Backend.Tests
 				Point cp = (Point)((oracle.jdbc.OracleResultSet)rs).getCustomDatum(1, new Point(0, null));
 				Assert.Equal(9, cp.X);
 				q.close();
+			}
+			finally
+			{
+				conn.close();
+			}
+		}
+
+		[Fact]
+		public void TimestampAndBinaryAttributesKeepTheirTypes()
+		{
+			java.sql.Connection conn = db.Connect();
+			try
+			{
+				java.sql.Statement st = conn.createStatement();
+				st.executeUpdate("CREATE OR REPLACE TYPE READING_T AS OBJECT (AT TIMESTAMP(6), V BINARY_DOUBLE, F BINARY_FLOAT)");
+				st.executeUpdate("CREATE TABLE READINGS (R READING_T)");
+				oracle.sql.StructDescriptor sd = oracle.sql.StructDescriptor.createDescriptor("READING_T", conn);
+				java.sql.Timestamp at = java.sql.Timestamp.valueOf("2024-02-29 13:45:30.123456");
+				java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO READINGS VALUES (?)");
+				ps.setObject(1, new oracle.sql.STRUCT(sd, conn, new object[] { at, java.lang.Double.valueOf(2.5), java.lang.Float.valueOf(0.25f) }));
+				ps.executeUpdate();
+				ps.close();
+				java.sql.ResultSet rs = st.executeQuery("SELECT R FROM READINGS");
+				Assert.True(rs.next());
+				object[] attrs = ((oracle.sql.STRUCT)rs.getObject(1)).getAttributes();
+				Assert.Equal(at, attrs[0]);
+				Assert.Equal(2.5, ((java.lang.Double)attrs[1]).doubleValue());
+				Assert.Equal(0.25f, ((java.lang.Float)attrs[2]).floatValue());
+				st.close();
 			}
 			finally
 			{

@@ -30,6 +30,27 @@ namespace Backend.Tests
 			Assert.Equal(7, rs.getInt(1));
 			Assert.Equal("SEVEN", rs.getString(2));
 			Assert.False(rs.next());
+			conn.setAutoCommit(false);
+			stmt.executeUpdate("INSERT INTO OCI21 VALUES (8, 'EIGHT')");
+			conn.rollback();
+			stmt.executeUpdate("INSERT INTO OCI21 VALUES (9, 'NINE')");
+			conn.commit();
+			rs = stmt.executeQuery("SELECT ID FROM OCI21 ORDER BY ID");
+			Assert.True(rs.next());
+			Assert.True(rs.next());
+			Assert.Equal(9, rs.getInt(1));
+			Assert.False(rs.next());
+			Assert.Equal(0, ((oracle.jdbc.OracleConnection)conn).pingDatabase());
+			Assert.StartsWith("Database server stand-in Release", conn.getMetaData().getDatabaseProductVersion());
+			java.sql.Connection thin = db.Connect();
+			thin.createStatement().executeUpdate("CREATE TABLE OCI21R (R RAW(4))");
+			java.sql.PreparedStatement ps = thin.prepareStatement("INSERT INTO OCI21R VALUES (?)");
+			ps.setBytes(1, new byte[] { 10, 11, 12 });
+			ps.executeUpdate();
+			thin.close();
+			rs = stmt.executeQuery("SELECT R FROM OCI21R");
+			Assert.True(rs.next());
+			Assert.Equal(new byte[] { 10, 11, 12 }, rs.getBytes(1));
 			conn.close();
 			Assert.True(conn.isClosed());
 		}

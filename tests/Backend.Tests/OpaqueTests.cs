@@ -50,6 +50,27 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void AnydataAttributeOfAnObjectIsOpaque()
+		{
+			java.sql.Connection conn = db.Connect();
+			try
+			{
+				java.sql.Statement st = conn.createStatement();
+				st.executeUpdate("CREATE OR REPLACE TYPE BOX_T AS OBJECT (N NUMBER, A ANYDATA)");
+				st.close();
+				oracle.sql.StructDescriptor sd = oracle.sql.StructDescriptor.createDescriptor("BOX_T", conn);
+				oracle.sql.OpaqueDescriptor od = oracle.sql.OpaqueDescriptor.createDescriptor("SYS.ANYDATA", conn);
+				oracle.sql.STRUCT box = new oracle.sql.STRUCT(sd, conn, new object[] { java.lang.Integer.valueOf(1), new oracle.sql.OPAQUE(od, new byte[] { 7, 8 }, conn) });
+				object a = new oracle.sql.STRUCT(sd, box.toBytes(), conn).getAttributes()[1];
+				Assert.Equal(new byte[] { 7, 8 }, Assert.IsType<oracle.sql.OPAQUE>(a).getBytesValue());
+			}
+			finally
+			{
+				conn.close();
+			}
+		}
+
+		[Fact]
 		public void NullOpaqueAfterAValueReadsAsNull()
 		{
 			java.sql.Connection conn = db.Connect();

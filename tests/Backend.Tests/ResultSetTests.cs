@@ -77,8 +77,9 @@ namespace Backend.Tests
 			Assert.Equal(3, sensitive.getRow());
 			Assert.True(sensitive.first());
 			sensitive.updateString(2, "4TH");
+			sensitive.updateBigDecimal(1, new java.math.BigDecimal(40));
 			sensitive.updateRow();
-			Assert.Equal("1=ONE 3=N3 4=4TH 5=N5 6=SIX", Rows(plain, "EMP9"));
+			Assert.Equal("1=ONE 3=N3 5=N5 6=SIX 40=4TH", Rows(plain, "EMP9"));
 			conn.close();
 		}
 
@@ -119,6 +120,7 @@ namespace Backend.Tests
 			java.sql.Statement plain = conn.createStatement();
 			plain.executeUpdate("CREATE TABLE DEPT10 (DEPTNO NUMBER(2) CONSTRAINT PK_DEPT10 PRIMARY KEY, DNAME VARCHAR2(14) NOT NULL, LOC VARCHAR2(13))");
 			plain.executeUpdate("CREATE INDEX DEPT10_LOC ON DEPT10 (LOC, DNAME)");
+			plain.executeUpdate("CREATE TABLE EMP10 (EMPNO NUMBER(4), DEPTNO NUMBER(2) CONSTRAINT FK_EMP10 REFERENCES DEPT10 (DEPTNO))");
 			plain.executeUpdate("CREATE PROCEDURE RAISE10 (P_ID IN NUMBER, P_PAY OUT NUMBER) IS BEGIN P_PAY := P_ID * 2; END;");
 			java.sql.DatabaseMetaData md = conn.getMetaData();
 			Assert.IsAssignableFrom<oracle.jdbc.OracleDatabaseMetaData>(md);
@@ -140,7 +142,10 @@ namespace Backend.Tests
 			columns.close();
 			Assert.Equal("PK_DEPT10", Column(md.getPrimaryKeys(null, null, "DEPT10"), "PK_NAME"));
 			Assert.Equal("PK_DEPT10 DEPT10_LOC DEPT10_LOC", Column(md.getIndexInfo(null, "SCOTT", "DEPT10", false, false), "INDEX_NAME"));
+			Assert.Equal("FK_EMP10", Column(md.getExportedKeys(null, "SCOTT", "DEPT10"), "FK_NAME"));
 			Assert.Equal("RAISE10", Column(md.getProcedures(null, "SCOTT", "RAISE%"), "PROCEDURE_NAME"));
+			Assert.Equal("NUMBER NUMBER", Column(md.getProcedureColumns(null, "SCOTT", "RAISE10", "%"), "TYPE_NAME"));
+			Assert.Equal("", Column(md.getTablePrivileges(null, "SCOTT", "DEPT10"), "PRIVILEGE"));
 			Assert.Contains("VARCHAR2", Column(md.getTypeInfo(), "TYPE_NAME"));
 			Assert.Contains("SCOTT", Column(md.getSchemas(), "TABLE_SCHEM"));
 			Assert.Equal(17074, Assert.ThrowsAny<java.sql.SQLException>(() => md.getProcedures(null, null, "")).getErrorCode());

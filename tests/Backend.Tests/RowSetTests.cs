@@ -96,6 +96,31 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void AcceptChangesWithAConflictWritesNothing()
+		{
+			java.sql.Connection conn = Table("RS_CON");
+			oracle.jdbc.rowset.OracleCachedRowSet crs = new oracle.jdbc.rowset.OracleCachedRowSet();
+			crs.setUrl(db.Url);
+			crs.setUsername("scott");
+			crs.setPassword("tiger");
+			crs.setCommand("SELECT ID, NAME FROM RS_CON ORDER BY ID");
+			crs.execute();
+			conn.createStatement().executeUpdate("UPDATE RS_CON SET NAME = 'OTHER' WHERE ID = 1");
+			conn.commit();
+			crs.absolute(1);
+			crs.updateString(2, "MINE");
+			crs.updateRow();
+			crs.absolute(2);
+			crs.updateString(2, "BOBBY");
+			crs.updateRow();
+			crs.acceptChanges();
+			Assert.Equal(new[] { "1 OTHER", "2 BOB", "3 CAROL" }, Rows(conn.createStatement().executeQuery("SELECT ID, NAME FROM RS_CON ORDER BY ID")));
+			crs.absolute(2);
+			Assert.True(crs.rowUpdated());
+			conn.close();
+		}
+
+		[Fact]
 		public void JdbcRowSetRunsOverConnection()
 		{
 			java.sql.Connection conn = Table("RS_JDBC");
@@ -107,13 +132,14 @@ namespace Backend.Tests
 			conn.close();
 		}
 
-		private sealed class IdAbove : java.lang.Object, oracle.jdbc.rowset.OraclePredicate
+		private sealed class IdBetween : java.lang.Object, oracle.jdbc.rowset.OraclePredicate
 		{
-			private readonly int min;
-			public IdAbove(int min) { this.min = min; }
-			public bool evaluate(javax.sql.RowSet rs) { return rs.getInt(1) > min; }
-			public bool evaluate(object value, int column) { return column != 1 || ((java.lang.Number)value).intValue() > min; }
-			public bool evaluate(object value, string columnName) { return !"ID".Equals(columnName) || ((java.lang.Number)value).intValue() > min; }
+			private readonly int min, max;
+			public IdBetween(int min, int max) { this.min = min; this.max = max; }
+			private bool In(object value) { int id = ((java.lang.Number)value).intValue(); return id > min && id < max; }
+			public bool evaluate(javax.sql.RowSet rs) { return In(rs.getObject(1)); }
+			public bool evaluate(object value, int column) { return column != 1 || In(value); }
+			public bool evaluate(object value, string columnName) { return !"ID".Equals(columnName) || In(value); }
 		}
 
 		[Fact]
@@ -122,9 +148,16 @@ namespace Backend.Tests
 			java.sql.Connection conn = Table("RS_FIL");
 			oracle.jdbc.rowset.OracleFilteredRowSet f = new oracle.jdbc.rowset.OracleFilteredRowSet();
 			f.populate(conn.createStatement().executeQuery("SELECT ID, NAME FROM RS_FIL ORDER BY ID"));
-			f.setFilter(new IdAbove(1));
+			f.setFilter(new IdBetween(1, 9));
 			f.beforeFirst();
 			Assert.Equal(new[] { "2 BOB", "3 CAROL" }, Rows(f));
+			Assert.True(f.first());
+			Assert.False(f.previous());
+			f.setFilter(new IdBetween(0, 3));
+			f.beforeFirst();
+			Assert.Equal(new[] { "1 ALICE", "2 BOB" }, Rows(f));
+			Assert.True(f.last());
+			Assert.Equal(2, f.getInt(1));
 			conn.close();
 		}
 
@@ -169,7 +202,7 @@ namespace Backend.Tests
 			oracle.jdbc.rowset.OracleWebRowSet back = ReadBack(sw.toString(), "javax.xml.parsers.SAXParserFactory");
 			Assert.Equal(3, back.size());
 			back.absolute(1);
-			back.updateString(2, "ALICIA");
+			back.updateString(2, "AL & <I>");
 			back.updateRow();
 			back.absolute(2);
 			back.deleteRow();
@@ -183,7 +216,7 @@ namespace Backend.Tests
 				List<string> rows = new List<string>();
 				while (again.next())
 					rows.Add(again.getInt(1) + " " + again.getString(2) + " " + again.getString(3) + (again.rowUpdated() ? " upd" : "") + (again.rowDeleted() ? " del" : ""));
-				Assert.Equal(new[] { "1 ALICIA 100.5 upd", "2 BOB 200 del", "3 CAROL " }, rows);
+				Assert.Equal(new[] { "1 AL & <I> 100.5 upd", "2 BOB 200 del", "3 CAROL " }, rows);
 			}
 			conn.close();
 		}

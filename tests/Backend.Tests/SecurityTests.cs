@@ -43,6 +43,29 @@ namespace Backend.Tests
 			conn.close();
 		}
 
+		[Fact]
+		public void ServerCertificateDnIsMatchedWhenAsked()
+		{
+			using RSA key = RSA.Create(2048);
+			CertificateRequest request = new CertificateRequest("CN=127.0.0.1,O=Test", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+			using X509Certificate2 made = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1));
+			using StandInServer server = SecuredServer(null);
+			server.StartTcps(X509CertificateLoader.LoadPkcs12(made.Export(X509ContentType.Pfx), null));
+			string trustStore = Path.Combine(Directory.CreateTempSubdirectory().FullName, "trust.p12");
+			File.WriteAllBytes(trustStore, new X509Certificate2Collection(X509CertificateLoader.LoadCertificate(made.RawData)).Export(X509ContentType.Pkcs12, "secret"));
+			java.util.Properties info = new java.util.Properties();
+			info.setProperty("user", "scott");
+			info.setProperty("password", "tiger");
+			info.setProperty("javax.net.ssl.trustStore", trustStore);
+			info.setProperty("javax.net.ssl.trustStoreType", "PKCS12");
+			info.setProperty("javax.net.ssl.trustStorePassword", "secret");
+			info.setProperty("oracle.net.ssl_server_dn_match", "true");
+			string url = "jdbc:oracle:thin:@(DESCRIPTION=(ADDRESS=(PROTOCOL=tcps)(HOST=127.0.0.1)(PORT=" + server.TcpsPort + "))(SECURITY=(SSL_SERVER_CERT_DN=\"{0}\"))(CONNECT_DATA=(SERVICE_NAME=XE)))";
+			new oracle.jdbc.OracleDriver().connect(string.Format(url, "CN=127.0.0.1,O=Test"), info).close();
+			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => new oracle.jdbc.OracleDriver().connect(string.Format(url, "CN=elsewhere,O=Test"), info));
+			Assert.Contains("(405)", e.getMessage());
+		}
+
 		private static java.sql.Connection ConnectSecured(StandInServer server, string encryption, string encryptionTypes, string checksum, string checksumTypes)
 		{
 			java.util.Properties info = new java.util.Properties();
@@ -76,6 +99,18 @@ namespace Backend.Tests
 			Assert.Equal(text, rs.getString(1));
 			Assert.Equal("3DES168", ((oracle.jdbc.OracleConnection)conn).getEncryptionAlgorithmName());
 			Assert.Equal("SHA1", ((oracle.jdbc.OracleConnection)conn).getDataIntegrityAlgorithmName());
+			conn.close();
+		}
+
+		[Fact]
+		public void TwoKeyTripleDesCarriesTheSession()
+		{
+			using StandInServer server = SecuredServer(new NetworkSecurity { EncryptionTypes = new[] { "3DES112" } });
+			java.sql.Connection conn = ConnectSecured(server, "REQUIRED", "( 3DES112 )", "ACCEPTED", "( MD5 )");
+			java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT 'two keys' FROM DUAL");
+			Assert.True(rs.next());
+			Assert.Equal("two keys", rs.getString(1));
+			Assert.Equal("3DES112", ((oracle.jdbc.OracleConnection)conn).getEncryptionAlgorithmName());
 			conn.close();
 		}
 

@@ -166,6 +166,7 @@ namespace Backend.Tests
 			Assert.Equal("-2.34", new NUMBER(Dec("-2.345")).truncate(2).stringValue());
 			Assert.Equal("1", new NUMBER(7).mod(new NUMBER(3)).stringValue());
 			Assert.Equal("1,234.50", new NUMBER(Dec("1234.5")).toFormattedText("9,999.99", null).Trim());
+			Assert.Equal(" 012", new NUMBER(12).toFormattedText("099", null));
 		}
 
 		[Fact]

@@ -72,7 +72,26 @@ namespace Backend.Tests
 			Assert.True(rs.next());
 			Assert.Equal("DAVIS", rs.getString(3));
 			Assert.Null(rs.getDate(4));
+			Assert.True(q.execute());
+			Assert.True(q.getResultSet().next());
 			q.close();
+			conn.close();
+		}
+
+		[Fact]
+		public void FailingBatchCountsTheRowsBeforeTheError()
+		{
+			java.sql.Connection conn = db.Connect();
+			conn.createStatement().executeUpdate("CREATE TABLE T6E (ID NUMBER PRIMARY KEY)");
+			java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO T6E VALUES (?)");
+			foreach (int id in new[] { 1, 2, 2, 3 })
+			{
+				ps.setInt(1, id);
+				ps.addBatch();
+			}
+			java.sql.BatchUpdateException e = Assert.ThrowsAny<java.sql.BatchUpdateException>(() => ps.executeBatch());
+			Assert.Equal(1, e.getErrorCode());
+			Assert.Equal(new[] { -2, -2 }, e.getUpdateCounts());
 			conn.close();
 		}
 
@@ -116,6 +135,17 @@ namespace Backend.Tests
 			Assert.Equal("BLAKE>CLARK", cs.getString(3));
 			Assert.Equal("BLAKE", cs.getString(4));
 			cs.close();
+
+			cs = conn.prepareCall("BEGIN INSERT INTO T7 VALUES (?, ?); END;");
+			cs.setInt(1, 2);
+			cs.setString(2, "davis");
+			cs.addBatch();
+			cs.setInt(1, 3); // the name repeats from the row before
+			cs.addBatch();
+			cs.executeBatch();
+			java.sql.ResultSet rs = stmt.executeQuery("SELECT COUNT(*) FROM T7 WHERE NAME = 'davis'");
+			Assert.True(rs.next());
+			Assert.Equal(2, rs.getInt(1));
 			conn.close();
 		}
 
@@ -154,6 +184,12 @@ namespace Backend.Tests
 			((oracle.jdbc.OracleStatement)k).closeWithKey("four");
 			Assert.Same(keyed, Inner(conn.getStatementWithKey("four")));
 			Assert.Null(conn.getStatementWithKey("four"));
+
+			java.sql.PreparedStatement np = conn.prepareStatement("SELECT 5 FROM DUAL");
+			object notPooled = Inner(np);
+			np.setPoolable(false);
+			np.close();
+			Assert.True(((java.sql.Statement)notPooled).isClosed());
 			conn.close();
 		}
 
@@ -167,6 +203,9 @@ namespace Backend.Tests
 			ps.close();
 			e = Assert.ThrowsAny<java.sql.SQLException>(() => ps.setInt(1, 1));
 			Assert.Equal(17009, e.getErrorCode());
+			java.sql.PreparedStatement unset = conn.prepareStatement("SELECT DUMMY FROM DUAL WHERE DUMMY = ?");
+			e = Assert.ThrowsAny<java.sql.SQLException>(() => unset.executeQuery());
+			Assert.Equal("ORA-17041: Missing IN or OUT parameter at index: 1", e.getMessage());
 			conn.close();
 		}
 

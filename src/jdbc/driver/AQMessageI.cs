@@ -137,14 +137,19 @@ namespace oracle.jdbc.driver
 			return payloadToid;
 		}
 
+		/// <summary>The object payload: as set, or built from the dequeued bytes and the type asked for.</summary>
 		public virtual oracle.sql.STRUCT getSTRUCTPayload()
 		{
+			if (structPayload == null && payload != null && typeDescriptor is oracle.sql.StructDescriptor)
+			{
+				structPayload = new oracle.sql.STRUCT((oracle.sql.StructDescriptor)typeDescriptor, payload, conn);
+			}
 			return structPayload;
 		}
 
 		public virtual bool isSTRUCTPayload()
 		{
-			return structPayload != null;
+			return structPayload != null || typeDescriptor is oracle.sql.StructDescriptor;
 		}
 
 		public virtual oracle.sql.ANYDATA getANYDATAPayload()

@@ -112,6 +112,8 @@ namespace oracle.jdbc.driver
 			theRowidBinder = binder;
 			oraclePreparedStatement1.theURowidBinder = binder1;
 			statementType = 1;
+			// a prepared statement is poolable until the caller says otherwise
+			poolable = true;
 			currentRow = -1;
 			needToParse = true;
 			processEscapes = paramPhysicalConnection.processEscapes;

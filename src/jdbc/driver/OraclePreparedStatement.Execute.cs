@@ -215,6 +215,11 @@ namespace oracle.jdbc.driver
 				currentResultSet = new OracleResultSetImpl(connection, this);
 				scrollRset = ResultSetUtil.createScrollResultSet(this, currentResultSet, realRsetType);
 			}
+			else if (executionType == EXECUTE_NONE && sqlKind.isSELECT())
+			{
+				// execute() of a query: getResultSet hands on the rows
+				currentResultSet = new OracleResultSetImpl(connection, this);
+			}
 			if (oracleBatch && connection.accumulateBatchResult)
 			{
 				validRows += prematureBatchCount;
@@ -234,6 +239,11 @@ namespace oracle.jdbc.driver
 			if (numberOfBindPositions == 0)
 			{
 				return;
+			}
+			if (checkTypes)
+			{
+				// a PL/SQL block runs one bind row a round trip: the rows before this one go as a batch of their own
+				pushBatch(false);
 			}
 			if (currentRowBindAccessors != null && currentBatchBindAccessors != currentRowBindAccessors)
 			{
@@ -269,7 +279,7 @@ namespace oracle.jdbc.driver
 				}
 				if (currentRowCharLens[i] == -1)
 				{
-					currentRowCharLens[i] = currentRank > 0 ? currentBatchCharLens[i] : lastBoundCharLens[i];
+					currentRowCharLens[i] = currentRank > firstRowInBatch ? currentBatchCharLens[i] : lastBoundCharLens[i];
 				}
 				if (currentRowCharLens[i] > currentBatchCharLens[i])
 				{
@@ -394,7 +404,7 @@ namespace oracle.jdbc.driver
 			{
 				if (key == null)
 				{
-					if (connection.getImplicitCachingEnabled())
+					if (connection.getImplicitCachingEnabled() && poolable)
 					{
 						connection.cacheImplicitStatement(this, sqlObject.getOriginalSql(), statementType, userRsetType);
 						return;

@@ -5,7 +5,7 @@ namespace oracle.jdbc.driver
 		/// <summary>
 		/// Sets the per-connection state every connection starts from: the descriptor caches,
 		/// the end-to-end metric slots and their maximum lengths (action 32, client id 64, ECID
-		/// 64, module 48), the SQL and PL/SQL bind size limits and an unknown server version.
+		/// 64, module 48), the SQL and PL/SQL bind size limits and an unknown server version (product version "" until read).
 		/// </summary>
 		internal PhysicalConnection()
 		{
@@ -15,6 +15,7 @@ namespace oracle.jdbc.driver
 			whichDMS = DMS_NONE;
 			cancelInProgressLockForThin = new object();
 			versionNumber = -1;
+			databaseProductVersion = "";
 			maxRawBytesSql = 2000;
 			maxRawBytesPlsql = 32766;
 			maxVcsCharsSql = 4000;

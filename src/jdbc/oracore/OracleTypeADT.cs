@@ -195,6 +195,12 @@ namespace oracle.jdbc.oracore
 				return new OracleTypeCHAR(conn, 1, length, 2);
 			case "DATE":
 				return new OracleTypeDATE(91);
+			case "TIMESTAMP":
+				return new OracleTypeTIMESTAMP();
+			case "BINARY_FLOAT":
+				return new OracleTypeBINARY_FLOAT();
+			case "BINARY_DOUBLE":
+				return new OracleTypeBINARY_DOUBLE();
 			case "TIMESTAMP WITH TZ":
 			case "TIMESTAMP WITH TIME ZONE":
 				return new OracleTypeTIMESTAMPTZ(conn);

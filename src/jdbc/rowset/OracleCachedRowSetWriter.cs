@@ -641,17 +641,17 @@ namespace oracle.jdbc.rowset
 					if (drs.rowDeleted())
 						continue;
 					OracleRow orow = drs.getCurrentRow();
-					insertSuccess = insertRow(orow) || insertSuccess;
+					insertSuccess = insertRow(orow) && insertSuccess;
 				}
 				else if (drs.rowUpdated())
 				{
 					OracleRow orow = drs.getCurrentRow();
-					updateSuccess = updateRow(drs, orow) || updateSuccess;
+					updateSuccess = updateRow(drs, orow) && updateSuccess;
 				}
 				else if (drs.rowDeleted())
 				{
 					OracleRow orow = drs.getCurrentRow();
-					deleteSuccess = deleteRow(drs, orow) || deleteSuccess;
+					deleteSuccess = deleteRow(drs, orow) && deleteSuccess;
 				}
 			}
 			

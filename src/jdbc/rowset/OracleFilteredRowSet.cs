@@ -50,7 +50,7 @@ namespace oracle.jdbc.rowset
 					break;
 				}
 			}
-			while (presentRow <= rowCount);
+			while (presentRow < rowCount);
 			
 			if (cont != 0)
 			{
@@ -95,7 +95,7 @@ namespace oracle.jdbc.rowset
 					break;
 				}
 			}
-			while (presentRow >= 1);
+			while (presentRow > 1);
 			
 			if (cont != 0)
 			{
@@ -127,9 +127,19 @@ namespace oracle.jdbc.rowset
 			if (i == 0 || java.lang.Math.abs(i) > rowCount)
 				return false;
 			
-			// Negative i counts from the end: with rowCount 10, i = -1 gives 10 and i = -10 gives
-			// 1.
-			int absIndex = ((i >= 0)?i:(rowCount + i + 1));
+			// Negative i counts back from the last matching row: with 4 matching rows, i = -1
+			// gives the 4th and i = -4 the 1st.
+			int absIndex = i;
+			if (i < 0)
+			{
+				presentRow = 0;
+				int matching = 0;
+				while (next())
+					matching++;
+				absIndex = matching + i + 1;
+				if (absIndex < 1)
+					return false;
+			}
 			int cont = 0;
 			// Restarting before the first row and stepping with next() counts only rows that pass
 			// the filter, so absolute(3) lands on the third matching row, not on stored row 3.

@@ -549,7 +549,7 @@ namespace oracle.jdbc.rowset
         {
             if (value != null)
             {
-                xmlWriter.write(value);
+                xmlWriter.write(value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"));
             }
             else
             {

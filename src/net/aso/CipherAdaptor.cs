@@ -100,7 +100,9 @@ namespace oracle.net.aso
 
 		protected internal override void rekey()
 		{
-			cipher.Key = derive('K', secret, nonce, keyLength);
+			byte[] key = derive('K', secret, nonce, keyLength);
+			// two-key 3DES (K1 K2) is run as three-key 3DES with K1 K2 K1
+			cipher.Key = key.Length == 16 && cipher is System.Security.Cryptography.TripleDES ? [.. key, .. key[..8]] : key;
 			iv = derive('I', secret, nonce, cipher.BlockSize / 8);
 		}
 

@@ -45,6 +45,12 @@ namespace oracle.net.ns
 				sAtts.nt = option.nt;
 				sAtts.nsInputStream = option.nt.getInputStream();
 				sAtts.nsOutputStream = option.nt.getOutputStream();
+				// over TCPS, the server certificate's DN is checked when oracle.net.ssl_server_dn_match asks for it
+				if (option.nt is oracle.net.nt.TcpsNTAdapter && java.lang.String.instancehelper_equals("FALSE", option.nt.getOption(6)))
+				{
+					closeTransport();
+					throw new NetException(405);
+				}
 				sAtts.profile = new ClientProfile(p);
 				sAtts.ano = new oracle.net.ano.Ano();
 				sAtts.ano.init(sAtts);

@@ -150,5 +150,10 @@ namespace java.sql
 		{
 			this.updateCounts = updateCounts == null ? null : (int[])updateCounts.Clone();
 		}
+
+		public virtual int[] getUpdateCounts()
+		{
+			return updateCounts == null ? null : (int[])updateCounts.Clone();
+		}
 	}
 }
