@@ -2,10 +2,11 @@
 // (Java_oracle_jdbc_driver_T2CConnection_<method>, each taking the connection, null for a static
 // method, and the call's arguments, in the order T2CConnection and the T2C statements pass
 // them). Only the calls of these paths are here: logon (with its session time zone and
-// auto-commit), a statement's create, describe, execute, fetch and close, the error of the last
-// failed call, and logoff. A native state is a session on the database reached through the
-// driver's thin side ("jdbc:oracle:thin:@" + the database string), which is where the rows and
-// the errors come from; results go back as the native library gives them: return codes
+// auto-commit), a connection pool's creation and a user's logon through it, a statement's
+// create, describe, execute, fetch and close, the error of the last failed call, and logoff. A
+// native state is a session on the database reached through the driver's thin side
+// ("jdbc:oracle:thin:@" + the database string), which is where the rows and the errors come
+// from; results go back as the native library gives them: return codes
 // (0 success, 1 warning, -1 error, -3 metadata buffers too small), fields set on the Java
 // objects, and the column descriptions and rows written into the arrays passed in.
 using System;
@@ -40,6 +41,8 @@ namespace OciStandIn
 		private sealed class Session
 		{
 			internal java.sql.Connection connection;
+			// a connection pool's state: the database string its users log on to
+			internal string poolDatabase;
 			internal int errorNumber;
 			internal string errorMessage;
 		}
@@ -78,7 +81,41 @@ namespace OciStandIn
 			string user = Text(args[0], args[1]);
 			string password = Text(args[4], args[5]);
 			string database = Text(args[12], args[13]);
-			short[] outBuffer = (short[])args[16];
+			return Logon(NewSession(self), user, password, database, (short[])args[16]);
+		}
+
+		/// <summary>
+		/// Creates a connection pool as the native state of the pool's master connection: the
+		/// pool user logs on to the database (user, password and database string as
+		/// driver-charset bytes); the users of the pool log on to the same database.
+		/// </summary>
+		public static object Java_oracle_jdbc_driver_T2CConnection_t2cCreateConnPool(object self, object[] args)
+		{
+			string database = Text(args[4], args[5]);
+			Session pool = NewSession(self);
+			pool.poolDatabase = database;
+			return Logon(pool, Text(args[0], args[1]), Text(args[2], args[3]), database, null);
+		}
+
+		/// <summary>
+		/// Logs a user on through the connection pool whose state comes first (logon mode 6);
+		/// the new session becomes the connection's native state and outBuffer gets what
+		/// t2cCreateState gives. Proxy and alias logons (modes 7, 8) are not in the stand-in.
+		/// </summary>
+		public static object Java_oracle_jdbc_driver_T2CConnection_t2cConnPoolLogon(object self, object[] args)
+		{
+			Session pool = SessionOf(args[0]);
+			Session session = NewSession(self);
+			if (Convert.ToInt32(args[11]) != 6)
+			{
+				return Unsupported(session, "proxy and alias logons through a connection pool");
+			}
+			return Logon(session, Text(args[1], args[2]), Text(args[3], args[4]), pool.poolDatabase, (short[])args[25]);
+		}
+
+		/// <summary>A new native state, set as the connection's m_nativeState.</summary>
+		private static Session NewSession(object self)
+		{
 			Session session = new Session();
 			long state;
 			lock (Lock)
@@ -87,6 +124,15 @@ namespace OciStandIn
 				Sessions[state] = session;
 			}
 			SetField(self, "m_nativeState", state);
+			return session;
+		}
+
+		/// <summary>
+		/// Logs the session on to the database; outBuffer (when given) gets the database and
+		/// national character sets, the byte alignment and the time zone version.
+		/// </summary>
+		private static int Logon(Session session, string user, string password, string database, short[] outBuffer)
+		{
 			try
 			{
 				java.util.Properties info = new java.util.Properties();
@@ -97,13 +143,16 @@ namespace OciStandIn
 				{
 					((oracle.jdbc.OracleConnection)session.connection).setSessionTimeZone(sessionTimeZone);
 				}
-				oracle.jdbc.@internal.OracleConnection thin = (oracle.jdbc.@internal.OracleConnection)session.connection;
-				int tzVersion = thin.getTimezoneVersionNumber();
-				outBuffer[0] = thin.getDbCsId();
-				outBuffer[1] = thin.getNCharSet();
-				outBuffer[2] = (short)IntPtr.Size;
-				outBuffer[3] = (short)(tzVersion >> 16);
-				outBuffer[4] = (short)(tzVersion & 0xffff);
+				if (outBuffer != null)
+				{
+					oracle.jdbc.@internal.OracleConnection thin = (oracle.jdbc.@internal.OracleConnection)session.connection;
+					int tzVersion = thin.getTimezoneVersionNumber();
+					outBuffer[0] = thin.getDbCsId();
+					outBuffer[1] = thin.getNCharSet();
+					outBuffer[2] = (short)IntPtr.Size;
+					outBuffer[3] = (short)(tzVersion >> 16);
+					outBuffer[4] = (short)(tzVersion & 0xffff);
+				}
 				return SUCCESS;
 			}
 			catch (java.sql.SQLException e)

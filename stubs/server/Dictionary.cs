@@ -466,7 +466,9 @@ namespace ServerStandIn
 					}
 					break;
 				case Column.Timestamp:
-					dataType = "TIMESTAMP(" + described.Scale.ToString(CultureInfo.InvariantCulture) + ")";
+				case Column.TimestampTz:
+				case Column.TimestampLtz:
+					dataType = "TIMESTAMP(" + described.Scale.ToString(CultureInfo.InvariantCulture) + ")" + (described.Type == Column.TimestampTz ? " WITH TIME ZONE" : described.Type == Column.TimestampLtz ? " WITH LOCAL TIME ZONE" : "");
 					break;
 				case Column.Varchar2:
 				case Column.Char:

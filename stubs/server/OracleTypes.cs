@@ -1,5 +1,6 @@
 // Database server stand-in: the column types it describes and the wire forms of their values
-// (NUMBER, VARCHAR2, CHAR, DATE, TIMESTAMP, RAW), taken from the values SQLite holds.
+// (NUMBER, VARCHAR2, CHAR, DATE, TIMESTAMP, RAW; the zoned and binary types in OracleTypes.Zoned.cs),
+// taken from the values SQLite holds.
 using System;
 using System.Globalization;
 using System.Text;
@@ -39,7 +40,7 @@ namespace ServerStandIn
 			{
 				baseName = sample is long || sample is double ? "NUMBER" : sample is byte[] ? "RAW" : "VARCHAR2";
 			}
-			if (LobDeclaration(c, baseName))
+			if (LobDeclaration(c, baseName) || ZonedOrBinaryDeclaration(c, d, baseName, args))
 			{
 				return c;
 			}
@@ -120,6 +121,13 @@ namespace ServerStandIn
 				case Ref:
 				case Raw:
 					return v as byte[] ?? Encoding.UTF8.GetBytes(OracleValues.ToText(v));
+				case BinaryFloat:
+				case BinaryDouble:
+				case TimestampTz:
+				case TimestampLtz:
+					return EncodeZonedOrBinary(v);
+				case Char:
+					return EncodeChar(v);
 				default:
 					string s = OracleValues.ToText(v);
 					return s.Length == 0 ? null : Encoding.UTF8.GetBytes(s);

@@ -600,6 +600,14 @@ namespace ServerStandIn
 					case Column.Timestamp:
 						values.Add(OracleValues.ToStorage(OracleValues.DecodeDate(b)));
 						break;
+					case Column.TimestampTz:
+					case Column.TimestampLtz:
+						values.Add(ZonedValues.ZonedToStorage(b, type, server.Database.TimeZone));
+						break;
+					case Column.BinaryFloat:
+					case Column.BinaryDouble:
+						values.Add(ZonedValues.DecodeBinary(b));
+						break;
 					case Column.Ref:
 					case Column.Raw:
 					case 24: // LONG RAW: bytes over 2000 and binary streams

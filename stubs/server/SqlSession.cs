@@ -261,7 +261,7 @@ namespace ServerStandIn
 						DefineDirectory(c.Sql);
 						break;
 					case SqlKind.Block:
-						if (AppContinuityCall(c.Sql) || DistTxnSyncCall(c.Sql))
+						if (AppContinuityCall(c.Sql) || DistTxnSyncCall(c.Sql) || TzTransitionsCall(c, binds))
 						{
 							break;
 						}
@@ -374,6 +374,7 @@ namespace ServerStandIn
 						}
 					}
 					Column column = RowidColumn(reader.GetName(i), schema.Rows[i]) ?? RefColumn(i, reader.GetName(i), declared[i], c.Sql, binds) ?? NamedColumn(reader.GetName(i), declared[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
+					Zones(column);
 					if (column.Type == Column.Varchar2 || column.Type == Column.Char)
 					{
 						// SQLite does not hold text to the declared length; the description
@@ -673,7 +674,7 @@ namespace ServerStandIn
 		/// </summary>
 		public static string Translate(string sql)
 		{
-			sql = RefSql(DictionarySql(RowidSql(ForUpdate.Replace(sql, ""))));
+			sql = ZonedTypeSql(RefSql(DictionarySql(RowidSql(ForUpdate.Replace(sql, "")))));
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;
@@ -691,7 +692,7 @@ namespace ServerStandIn
 					if (ch == '\'' && (lastWord == "DATE" || lastWord == "TIMESTAMP"))
 					{
 						string inner = literal.Length >= 2 ? literal.Substring(1, literal.Length - 2) : "";
-						literal = "'" + OracleValues.ToStorage(OracleValues.ToDateTime(inner)) + "'";
+						literal = "'" + ZonedValues.LiteralToStorage(inner) + "'";
 						sb.Length -= sb.Length - sb.ToString().TrimEnd().Length;
 						sb.Length -= lastWord.Length;
 					}

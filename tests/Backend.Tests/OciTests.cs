@@ -61,5 +61,38 @@ namespace Backend.Tests
 			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => db.Connect(Url, "wrong"));
 			Assert.Equal(1017, e.getErrorCode());
 		}
+
+		[Fact]
+		public void ConnectionPoolHandsOutOciConnections()
+		{
+			oracle.jdbc.pool.OracleOCIConnectionPool pool = new oracle.jdbc.pool.OracleOCIConnectionPool();
+			pool.setURL(Url);
+			pool.setUser("scott");
+			pool.setPassword("tiger");
+			java.sql.Connection c1 = pool.getConnection("scott", "tiger");
+			java.sql.Connection c2 = pool.getConnection();
+			Assert.IsType<oracle.jdbc.oci.OracleOCIConnection>(c1);
+			Assert.IsType<oracle.jdbc.oci.OracleOCIConnection>(c2);
+			java.sql.ResultSet rs = c1.createStatement().executeQuery("SELECT 5 FROM DUAL");
+			Assert.True(rs.next());
+			Assert.Equal(5, rs.getInt(1));
+			c1.close();
+			Assert.True(c1.isClosed());
+			Assert.False(c2.isClosed());
+			pool.close();
+			Assert.True(c2.isClosed());
+		}
+
+		[Fact]
+		public void ConnectionPoolWrongPasswordGivesLogonError()
+		{
+			oracle.jdbc.pool.OracleOCIConnectionPool pool = new oracle.jdbc.pool.OracleOCIConnectionPool();
+			pool.setURL(Url);
+			pool.setUser("scott");
+			pool.setPassword("tiger");
+			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => pool.getConnection("scott", "wrong"));
+			Assert.Equal(1017, e.getErrorCode());
+			pool.close();
+		}
 	}
 }

@@ -75,6 +75,16 @@ namespace Backend.Tests
 			Assert.True(q.execute());
 			Assert.True(q.getResultSet().next());
 			q.close();
+
+			conn.createStatement().executeUpdate("CREATE TABLE T6Z (TZ TIMESTAMP WITH TIME ZONE, LTZ TIMESTAMP WITH LOCAL TIME ZONE)");
+			((oracle.jdbc.OracleConnection)conn).setSessionTimeZone("Europe/Berlin");
+			oracle.jdbc.OraclePreparedStatement z = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("INSERT INTO T6Z VALUES (?, ?)");
+			z.setTIMESTAMPTZ(1, new oracle.sql.TIMESTAMPTZ(conn, "2020-02-29 13:14:15.5 +05:30"));
+			z.setObject(2, new oracle.sql.TIMESTAMPLTZ(conn, "2020-07-01 14:00:00"));
+			Assert.Equal(1, z.executeUpdate());
+			rs = conn.createStatement().executeQuery("SELECT TZ, LTZ FROM T6Z");
+			Assert.True(rs.next());
+			Assert.Equal("2020-02-29 13:14:15.5 +5:30 | 2020-07-01 14:00:00.0 Europe/Berlin", rs.getString(1) + " | " + rs.getString(2));
 			conn.close();
 		}
 

@@ -366,6 +366,11 @@ namespace oracle.jdbc.driver
 
 		public override oracle.sql.TIMEZONETAB getTIMEZONETAB()
 		{
+			// The connection takes its share of the zone table of its version on first use; close frees it.
+			if (timeZoneTab == null)
+			{
+				timeZoneTab = oracle.sql.TIMEZONETAB.getInstance(timeZoneVersionNumber);
+			}
 			return timeZoneTab;
 		}
 

@@ -1,14 +1,19 @@
 namespace oracle.jdbc.driver
 {
-	/// <summary>The driver extension of native-client ("oci") URLs: T2C connections, statements and column streams.</summary>
+	/// <summary>The driver extension of native-client ("oci") URLs: T2C connections (OCI connections in a pool), statements and column streams.</summary>
 	internal class T2CDriverExtension : OracleDriverExtension
 	{
 		public T2CDriverExtension()
 		{
 		}
 
+		/// <summary>A connection of a native-client connection pool (is_connection_pooling) is an OracleOCIConnection.</summary>
 		internal override java.sql.Connection getConnection(string url, java.util.Properties info)
 		{
+			if ((object)info.getProperty("is_connection_pooling") == (object)"true")
+			{
+				return new oracle.jdbc.oci.OracleOCIConnection(url, info, this);
+			}
 			return new T2CConnection(url, info, this);
 		}
 
