@@ -2,7 +2,8 @@
 // (Java_oracle_jdbc_driver_T2CConnection_<method>, each taking the connection, null for a static
 // method, and the call's arguments, in the order T2CConnection and the T2C statements pass
 // them). Only the calls of these paths are here: logon (with its session time zone and
-// auto-commit), a connection pool's creation and a user's logon through it, a statement's
+// auto-commit), a connection pool's creation and a user's logon through it (and the alias logon
+// to a pooled session by its connection id), a user's password change, a statement's
 // create, describe, execute, fetch and close, the error of the last failed call, and logoff. A
 // native state is a session on the database reached through the driver's thin side
 // ("jdbc:oracle:thin:@" + the database string), which is where the rows and the errors come
@@ -41,6 +42,11 @@ namespace OciStandIn
 		private sealed class Session
 		{
 			internal java.sql.Connection connection;
+			// the database string it logged on to
+			internal string database;
+			// the pool it logged on through, and its connection id once asked for (alias logons name it)
+			internal Session pool;
+			internal byte[] connectionId;
 			// a connection pool's state: the database string its users log on to
 			internal string poolDatabase;
 			internal int errorNumber;
@@ -100,17 +106,123 @@ namespace OciStandIn
 		/// <summary>
 		/// Logs a user on through the connection pool whose state comes first (logon mode 6);
 		/// the new session becomes the connection's native state and outBuffer gets what
-		/// t2cCreateState gives. Proxy and alias logons (modes 7, 8) are not in the stand-in.
+		/// t2cCreateState gives. An alias logon (mode 8) reaches the pooled session that the
+		/// connection id (args[23], args[24] its length) names: the connection's native state is
+		/// that session. Proxy logons (mode 7) are not in the stand-in.
 		/// </summary>
 		public static object Java_oracle_jdbc_driver_T2CConnection_t2cConnPoolLogon(object self, object[] args)
 		{
 			Session pool = SessionOf(args[0]);
-			Session session = NewSession(self);
-			if (Convert.ToInt32(args[11]) != 6)
+			int mode = Convert.ToInt32(args[11]);
+			if (mode == 8)
 			{
-				return Unsupported(session, "proxy and alias logons through a connection pool");
+				return AliasLogon(self, pool, (byte[])args[23], Convert.ToInt32(args[24]), (short[])args[25]);
 			}
+			Session session = NewSession(self);
+			if (mode != 6)
+			{
+				return Unsupported(session, "proxy logons through a connection pool");
+			}
+			session.pool = pool;
 			return Logon(session, Text(args[1], args[2]), Text(args[3], args[4]), pool.poolDatabase, (short[])args[25]);
+		}
+
+		/// <summary>
+		/// The connection id of the session: it names the session among those logged on through
+		/// its pool (the same id each time it is asked for).
+		/// </summary>
+		public static object Java_oracle_jdbc_driver_T2CConnection_t2cGetConnectionId(object self, object[] args)
+		{
+			Session session = SessionOf(args[0]);
+			lock (Lock)
+			{
+				if (session.connectionId == null)
+				{
+					session.connectionId = Guid.NewGuid().ToByteArray();
+				}
+				return (byte[])session.connectionId.Clone();
+			}
+		}
+
+		/// <summary>
+		/// Logs on to the session of the pool that the connection id names; ORA-01012 (not logged
+		/// on) when no session of the pool has that id.
+		/// </summary>
+		private static int AliasLogon(object self, Session pool, byte[] id, int idLength, short[] outBuffer)
+		{
+			Session found = null;
+			lock (Lock)
+			{
+				foreach (Session s in Sessions.Values)
+				{
+					if (s.pool == pool && s.connectionId != null && id != null && idLength == s.connectionId.Length
+						&& new ReadOnlySpan<byte>(id, 0, idLength).SequenceEqual(s.connectionId))
+					{
+						found = s;
+						break;
+					}
+				}
+			}
+			if (found == null)
+			{
+				Session failed = NewSession(self);
+				failed.errorNumber = 1012;
+				failed.errorMessage = "ORA-01012: not logged on (no session of the pool has this connection id)";
+				return ERROR;
+			}
+			long state;
+			lock (Lock)
+			{
+				state = ++nextSession;
+				Sessions[state] = found;
+			}
+			SetField(self, "m_nativeState", state);
+			try
+			{
+				WriteOutBuffer(found, outBuffer);
+				return SUCCESS;
+			}
+			catch (java.sql.SQLException e)
+			{
+				return Failed(found, e);
+			}
+		}
+
+		/// <summary>
+		/// Changes the password of the user (args[1], args[3] old and args[5] new, driver-charset
+		/// bytes with their lengths) on the database the native state reaches: the user logs on
+		/// with the old password (the logon error when it is wrong) and sets the new one.
+		/// </summary>
+		public static object Java_oracle_jdbc_driver_T2CConnection_t2cPasswordChange(object self, object[] args)
+		{
+			Session session = SessionOf(args[0]);
+			string user = Text(args[1], args[2]);
+			string oldPassword = Text(args[3], args[4]);
+			string newPassword = Text(args[5], args[6]);
+			try
+			{
+				java.util.Properties info = new java.util.Properties();
+				info.setProperty("user", user);
+				info.setProperty("password", oldPassword);
+				java.sql.Connection connection = new oracle.jdbc.OracleDriver().connect("jdbc:oracle:thin:@" + session.database, info);
+				try
+				{
+					java.sql.PreparedStatement change = connection.prepareStatement("ALTER USER \"" + user.Replace("\"", "\"\"") + "\" IDENTIFIED BY ? REPLACE ?");
+					change.setString(1, newPassword);
+					change.setString(2, oldPassword);
+					change.executeUpdate();
+					change.close();
+				}
+				finally
+				{
+					connection.close();
+				}
+				return SUCCESS;
+			}
+			catch (java.sql.SQLException e)
+			{
+				return Failed(session, e);
+			}
 		}
 
 		/// <summary>A new native state, set as the connection's m_nativeState.</summary>
@@ -138,26 +250,36 @@ namespace OciStandIn
 				java.util.Properties info = new java.util.Properties();
 				info.setProperty("user", user);
 				info.setProperty("password", password);
+				session.database = database;
 				session.connection = new oracle.jdbc.OracleDriver().connect("jdbc:oracle:thin:@" + database, info);
 				if (sessionTimeZone != null)
 				{
 					((oracle.jdbc.OracleConnection)session.connection).setSessionTimeZone(sessionTimeZone);
 				}
-				if (outBuffer != null)
-				{
-					oracle.jdbc.@internal.OracleConnection thin = (oracle.jdbc.@internal.OracleConnection)session.connection;
-					int tzVersion = thin.getTimezoneVersionNumber();
-					outBuffer[0] = thin.getDbCsId();
-					outBuffer[1] = thin.getNCharSet();
-					outBuffer[2] = (short)IntPtr.Size;
-					outBuffer[3] = (short)(tzVersion >> 16);
-					outBuffer[4] = (short)(tzVersion & 0xffff);
-				}
+				WriteOutBuffer(session, outBuffer);
 				return SUCCESS;
 			}
 			catch (java.sql.SQLException e)
 			{
 				return Failed(session, e);
+			}
+		}
+
+		/// <summary>
+		/// Writes into outBuffer (when given) the session's database and national character sets,
+		/// the byte alignment and the time zone version.
+		/// </summary>
+		private static void WriteOutBuffer(Session session, short[] outBuffer)
+		{
+			if (outBuffer != null)
+			{
+				oracle.jdbc.@internal.OracleConnection thin = (oracle.jdbc.@internal.OracleConnection)session.connection;
+				int tzVersion = thin.getTimezoneVersionNumber();
+				outBuffer[0] = thin.getDbCsId();
+				outBuffer[1] = thin.getNCharSet();
+				outBuffer[2] = (short)IntPtr.Size;
+				outBuffer[3] = (short)(tzVersion >> 16);
+				outBuffer[4] = (short)(tzVersion & 0xffff);
 			}
 		}
 

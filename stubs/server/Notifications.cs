@@ -9,11 +9,14 @@
 // A queue event (namespace 1) holds the queue name, the consumer and the message id (UB4 length
 // and bytes each); a change event (namespace 2) the registration id as "CHNF<id>", the version,
 // the event type 6 (object change), the database name, transaction id, SCN and the changed
-// tables (operation UB4, name UB2 length and bytes, object number UB4, UB2 0 rows); with query
+// tables (operation UB4, name UB2 length and bytes, object number UB4, the rows); with query
 // change notification (flag 32) the event type is 7 (query change) and the tables go by query:
 // UB2 count, then each registered query on the table as its id (8 bytes), 7 and UB2 1 table.
 // A query run under a change registration adds its tables to it; the call's RPA names them to
 // the driver (see RegisteredTables). The changes of a transaction are told when it commits.
+// The rows are UB2 0, or with row ids asked for (operation flag 16) UB2 count and each changed
+// row as its operation UB4 and its ROWID in text form (UB2 length and bytes). SQLite's update
+// hook on the session's connection names the rows its statements change.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -87,7 +90,7 @@ namespace ServerStandIn
 		}
 
 		/// <summary>Rows of a table changed (operation 2 insert, 4 update, 8 delete): tells the change registrations on it.</summary>
-		public void TableChanged(string table, int operation)
+		public void TableChanged(string table, int operation, List<Tuple<int, string>> rows)
 		{
 			foreach (Registration r in Matching(x => x.Namespace == 2 && x.Tables.Contains(table)))
 			{
@@ -134,7 +137,13 @@ namespace ServerStandIn
 					Int(ev, operation, 4);
 					Text(ev, table, 2);
 					Int(ev, 0, 4);
-					Int(ev, 0, 2);
+					bool withRows = (r.OperationFlags & 16) != 0 && rows.Count <= short.MaxValue;
+					Int(ev, withRows ? rows.Count : 0, 2);
+					for (int j = 0; withRows && j < rows.Count; j++)
+					{
+						Int(ev, rows[j].Item1, 4);
+						Text(ev, rows[j].Item2, 2);
+					}
 				}
 				Send(r, ev.ToArray(), "DCN:" + table + ":" + operation);
 			}
@@ -237,28 +246,71 @@ namespace ServerStandIn
 	internal sealed partial class SqlSession
 	{
 		/// <summary>Table changes of the open transaction; the registrations are told at commit.</summary>
-		private readonly List<Tuple<NotificationHub, string, int>> changesPending = new List<Tuple<NotificationHub, string, int>>();
+		private readonly List<Tuple<NotificationHub, string, int, List<Tuple<int, string>>>> changesPending = new List<Tuple<NotificationHub, string, int, List<Tuple<int, string>>>>();
 
-		public void TableChanged(NotificationHub hub, string table, int operation)
+		/// <summary>The rows changed since the last statement's look: table, operation (2 insert, 4 update, 8 delete) and rowid.</summary>
+		private readonly List<Tuple<string, int, long>> rowsChanged = new List<Tuple<string, int, long>>();
+
+		private const string RowidDigits = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+/";
+
+		/// <summary>SQLite tells each row a statement of the session inserts (18), updates (23) or deletes (9).</summary>
+		private void RegisterRowChanges()
+		{
+			SQLitePCL.raw.sqlite3_update_hook(connection.Handle, (user, type, db, table, rowid) =>
+				rowsChanged.Add(Tuple.Create(table.utf8_to_string(), type == 18 ? 2 : type == 23 ? 4 : 8, rowid)), null);
+		}
+
+		/// <summary>
+		/// The operation and ROWID text (object 6, file 3, block 6, slot 3 digits of the ROWID
+		/// alphabet, parts as in Protocol.Rowid.cs) of each row of the table changed since the last
+		/// call; the rows of other tables are forgotten.
+		/// </summary>
+		public List<Tuple<int, string>> RowsChanged(string table)
+		{
+			List<Tuple<int, string>> rows = new List<Tuple<int, string>>();
+			long objectNumber = -1;
+			foreach (Tuple<string, int, long> row in rowsChanged)
+			{
+				if (string.Equals(row.Item1, table, StringComparison.OrdinalIgnoreCase))
+				{
+					objectNumber = objectNumber < 0 ? ObjectNumber(table) : objectNumber;
+					long[] parts = { objectNumber, 0, row.Item3 >> 16, row.Item3 & 0xFFFF };
+					int[] digits = { 6, 3, 6, 3 };
+					StringBuilder text = new StringBuilder();
+					for (int p = 0; p < parts.Length; p++)
+					{
+						for (int d = digits[p] - 1; d >= 0; d--)
+						{
+							text.Append(RowidDigits[(int)((parts[p] >> (6 * d)) & 63)]);
+						}
+					}
+					rows.Add(Tuple.Create(row.Item2, text.ToString()));
+				}
+			}
+			rowsChanged.Clear();
+			return rows;
+		}
+
+		public void TableChanged(NotificationHub hub, string table, int operation, List<Tuple<int, string>> rows)
 		{
 			if (InTransaction)
 			{
-				changesPending.Add(Tuple.Create(hub, table, operation));
+				changesPending.Add(Tuple.Create(hub, table, operation, rows));
 			}
 			else
 			{
-				hub.TableChanged(table, operation);
+				hub.TableChanged(table, operation, rows);
 			}
 		}
 
 		/// <summary>Ends the transaction's table changes: told at commit (true), dropped at rollback.</summary>
 		private void ChangesEnd(bool commit)
 		{
-			List<Tuple<NotificationHub, string, int>> changes = new List<Tuple<NotificationHub, string, int>>(changesPending);
+			List<Tuple<NotificationHub, string, int, List<Tuple<int, string>>>> changes = new List<Tuple<NotificationHub, string, int, List<Tuple<int, string>>>>(changesPending);
 			changesPending.Clear();
 			for (int i = 0; commit && i < changes.Count; i++)
 			{
-				changes[i].Item1.TableChanged(changes[i].Item2, changes[i].Item3);
+				changes[i].Item1.TableChanged(changes[i].Item2, changes[i].Item3, changes[i].Item4);
 			}
 		}
 	}
@@ -375,10 +427,11 @@ namespace ServerStandIn
 				return;
 			}
 			Match m = DmlTable.Match(c.Sql);
+			List<Tuple<int, string>> rows = sql.RowsChanged(m.Groups[2].Value);
 			if (c.Kind == SqlKind.Dml && c.RowCount > 0 && m.Success)
 			{
 				string verb = m.Groups[1].Value.Substring(0, 1).ToUpperInvariant();
-				sql.TableChanged(server.Notifications, m.Groups[2].Value.ToUpperInvariant(), verb == "I" ? 2 : verb == "U" ? 4 : 8);
+				sql.TableChanged(server.Notifications, m.Groups[2].Value.ToUpperInvariant(), verb == "I" ? 2 : verb == "U" ? 4 : 8, rows);
 			}
 		}
 	}

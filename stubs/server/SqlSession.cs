@@ -109,6 +109,7 @@ namespace ServerStandIn
 			connection.CreateFunction("TO_TIMESTAMP", (string text) => Call(() => ToDate(text, null, true)));
 			RegisterLobFunctions();
 			RegisterObjectTableFunctions();
+			RegisterRowChanges();
 		}
 
 		public string User
@@ -245,7 +246,7 @@ namespace ServerStandIn
 						break;
 					case SqlKind.Ddl:
 						Commit();
-						if (DefineType(c.Sql) || DefineObjectTable(c.Sql))
+						if (DefineType(c.Sql) || DefineObjectTable(c.Sql) || AlterUser(c.Sql, binds))
 						{
 							break;
 						}

@@ -35,6 +35,7 @@ namespace ServerStandIn
 		public void Start()
 		{
 			Database = new Database();
+			Database.Passwords = users;
 			foreach (string user in users.Keys)
 			{
 				Database.Users.Add(user.ToUpperInvariant());
@@ -52,7 +53,10 @@ namespace ServerStandIn
 
 		internal string PasswordOf(string user)
 		{
-			return users.TryGetValue(user, out string password) ? password : null;
+			lock (users)
+			{
+				return users.TryGetValue(user, out string password) ? password : null;
+			}
 		}
 
 		internal int NextSessionId()

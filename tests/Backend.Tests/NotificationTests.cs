@@ -149,6 +149,7 @@ namespace Backend.Tests
 			conn.createStatement().executeUpdate("CREATE TABLE dcn_t (id NUMBER(4))");
 			java.util.Properties options = new java.util.Properties();
 			options.setProperty("DCN_IGNORE_DELETEOP", "true");
+			options.setProperty(oracle.jdbc.OracleConnection.DCN_NOTIFY_ROWIDS, "true");
 			oracle.jdbc.dcn.DatabaseChangeRegistration reg = conn.registerDatabaseChangeNotification(options);
 			Listener listener = new Listener();
 			reg.addListener(listener);
@@ -163,6 +164,16 @@ namespace Backend.Tests
 			Assert.Equal(oracle.jdbc.dcn.DatabaseChangeEvent.EventType.OBJCHANGE, change.getEventType());
 			Assert.Equal(reg.getRegId(), change.getRegId());
 			Assert.Contains("operation=2, tableName=DCN_T", change.toString());
+			// The row changes are read by the event, which lists them as "ROW: operation=..., ROWID=...".
+			System.Text.RegularExpressions.Match row = System.Text.RegularExpressions.Regex.Match(change.toString(), @"ROW: operation=(\d+), ROWID=(\S+)");
+			Assert.True(row.Success, change.toString());
+			Assert.Equal("2", row.Groups[1].Value);
+			java.sql.PreparedStatement byRowid = conn.prepareStatement("SELECT id FROM dcn_t WHERE ROWID = ?");
+			byRowid.setRowId(1, new oracle.sql.ROWID(row.Groups[2].Value));
+			java.sql.ResultSet rs = byRowid.executeQuery();
+			Assert.True(rs.next());
+			Assert.Equal(1, rs.getInt(1));
+			byRowid.close();
 
 			conn.createStatement().executeUpdate("DELETE FROM dcn_t");
 			conn.unregisterDatabaseChangeNotification(reg);

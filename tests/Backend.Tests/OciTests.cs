@@ -83,6 +83,54 @@ namespace Backend.Tests
 			Assert.True(c2.isClosed());
 		}
 
+		private static string SessionId(java.sql.Connection c)
+		{
+			java.sql.ResultSet rs = c.createStatement().executeQuery("SELECT SYS_CONTEXT('USERENV', 'SESSIONID') FROM DUAL");
+			Assert.True(rs.next());
+			return rs.getString(1);
+		}
+
+		[Fact]
+		public void PooledConnectionAliasAndPasswordChange()
+		{
+			oracle.jdbc.pool.OracleOCIConnectionPool pool = new oracle.jdbc.pool.OracleOCIConnectionPool();
+			pool.setURL(Url);
+			pool.setUser("scott");
+			pool.setPassword("tiger");
+			oracle.jdbc.oci.OracleOCIConnection c1 = (oracle.jdbc.oci.OracleOCIConnection)pool.getConnection("scott", "tiger");
+			oracle.jdbc.oci.OracleOCIConnection c2 = (oracle.jdbc.oci.OracleOCIConnection)pool.getConnection("scott", "tiger");
+			java.sql.Connection alias = pool.getAliasConnection(c1.getConnectionId());
+			Assert.Equal(SessionId(c1), SessionId(alias));
+			Assert.NotEqual(SessionId(c2), SessionId(alias));
+			c1.close();
+			Assert.False(c1.isClosed());
+			alias.close();
+			c2.passwordChange("scott", "tiger", "lion");
+			try
+			{
+				Assert.Equal(1017, Assert.ThrowsAny<java.sql.SQLException>(() => db.Connect(Url, "tiger")).getErrorCode());
+				db.Connect(Url, "lion").close();
+			}
+			finally
+			{
+				c2.passwordChange("scott", "lion", "tiger");
+				pool.close();
+			}
+		}
+
+		[Fact]
+		public void PasswordChangeWithWrongOldPasswordGivesLogonError()
+		{
+			oracle.jdbc.pool.OracleOCIConnectionPool pool = new oracle.jdbc.pool.OracleOCIConnectionPool();
+			pool.setURL(Url);
+			pool.setUser("scott");
+			pool.setPassword("tiger");
+			oracle.jdbc.oci.OracleOCIConnection c = (oracle.jdbc.oci.OracleOCIConnection)pool.getConnection("scott", "tiger");
+			Assert.Equal(1017, Assert.ThrowsAny<java.sql.SQLException>(() => c.passwordChange("scott", "wrong", "lion")).getErrorCode());
+			db.Connect(Url, "tiger").close();
+			pool.close();
+		}
+
 		[Fact]
 		public void ConnectionPoolWrongPasswordGivesLogonError()
 		{

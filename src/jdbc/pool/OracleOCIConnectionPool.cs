@@ -4,7 +4,8 @@ namespace oracle.jdbc.pool
 	/// A pool of native-client (OCI) connections. The pool is its master connection, made in
 	/// "connection_pool" logon mode with the data source's user, password and URL on the first
 	/// getConnection; its settings are handed to the native layer through readPoolConfig. Each
-	/// getConnection logs a user on through the master ("connpool_connection" mode); the
+	/// getConnection logs a user on through the master ("connpool_connection" mode), and
+	/// getAliasConnection reaches a pooled session by its connection id; the
 	/// connections report back when they close, and closing the pool closes them and the master.
 	/// </summary>
 	public class OracleOCIConnectionPool : OracleDataSource
@@ -38,6 +39,22 @@ namespace oracle.jdbc.pool
 			java.util.Properties info = new java.util.Properties();
 			info.put("connpool_object", poolConnection);
 			oracle.jdbc.oci.OracleOCIConnection connection = logon(user, password, "connpool_connection", info);
+			connections.put(connection, connection);
+			return connection;
+		}
+
+		/// <summary>
+		/// A connection to the pooled session that the connection id (from getConnectionId of a
+		/// connection of this pool) names: an alias logon ("connpool_alias_connection" mode)
+		/// through the pool's master connection.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		public virtual java.sql.Connection getAliasConnection(byte[] connectionId)
+		{
+			java.util.Properties info = new java.util.Properties();
+			info.put("connpool_object", poolConnection);
+			info.put("connection_id", connectionId);
+			oracle.jdbc.oci.OracleOCIConnection connection = logon(this.user, this.password, "connpool_alias_connection", info);
 			connections.put(connection, connection);
 			return connection;
 		}
