@@ -311,9 +311,10 @@ namespace oracle.sql
 
 		/// <summary>
 		/// Number to formatted text by a format model of 9 and 0 digits, "." or "D" for the
-		/// point, "," or "G" for group separators, and "FM" (no padding): digits after the point
-		/// follow the model, a 0 before the point writes leading zeros from its place on, and the text is padded
-		/// to the model's width with a sign position in front.
+		/// point, "," or "G" for group separators, "$" before the digits, a leading or trailing "S"
+		/// (sign always written) or a trailing "MI" (minus after the digits), and "FM" (no padding):
+		/// digits after the point follow the model, a 0 before the point writes leading zeros from
+		/// its place on, and the text is padded to the model's width with a sign position in front.
 		/// </summary>
 		public virtual string lnxnfn(byte[] barr, string format, string lang)
 		{
@@ -328,6 +329,12 @@ namespace oracle.sql
 			{
 				fmt = fmt.Substring(2);
 			}
+			bool trailingMinus = fmt.EndsWith("MI");
+			bool leadingSign = fmt.StartsWith("S");
+			bool trailingSign = !leadingSign && fmt.EndsWith("S");
+			fmt = fmt.Substring(leadingSign ? 1 : 0, fmt.Length - (leadingSign ? 1 : 0) - (trailingMinus ? 2 : trailingSign ? 1 : 0));
+			bool dollar = fmt.IndexOf('$') >= 0;
+			fmt = fmt.Replace("$", "");
 			int point = fmt.IndexOfAny(new char[] { '.', 'D' });
 			string intPart = point < 0 ? fmt : fmt.Substring(0, point);
 			string fracPart = point < 0 ? "" : fmt.Substring(point + 1);
@@ -356,9 +363,10 @@ namespace oracle.sql
 			{
 				digits = "";
 			}
+			int width = fmt.Length + 1 + (dollar ? 1 : 0);
 			if (digits.Length > intDigits)
 			{
-				return new string('#', fmt.Length + 1);
+				return new string('#', width);
 			}
 			int zeroAt = intPart.IndexOf('0');
 			if (zeroAt >= 0)
@@ -388,10 +396,11 @@ namespace oracle.sql
 					sb.Insert(0, digits[d--]);
 				}
 			}
-			string text = (bd.signum() < 0 ? "-" : (fill ? " " : "")) + sb.ToString() + (decimals > 0 || point >= 0 ? "." + frac : "");
+			string body = (dollar ? "$" : "") + sb.ToString() + (decimals > 0 || point >= 0 ? "." + frac : "");
+			string sign = bd.signum() < 0 ? "-" : (leadingSign || trailingSign ? "+" : (fill ? " " : ""));
+			string text = trailingMinus || trailingSign ? body + sign : sign + body;
 			if (fill)
 			{
-				int width = fmt.Length + 1;
 				if (text.Length < width)
 				{
 					text = new string(' ', width - text.Length) + text;

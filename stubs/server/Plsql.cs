@@ -397,6 +397,18 @@ namespace ServerStandIn
 					continue;
 				}
 				int type = c.BindTypes != null && i < c.BindTypes.Length ? c.BindTypes[i] : Column.Varchar2;
+				if (type == Column.Clob || type == Column.Blob || type == Column.Bfile)
+				{
+					// A LOB goes as a row's LOB does: UB4 locator length, the locator as CLR.
+					byte[] loc = sql.OutLocator(type, c.OutValues[i]);
+					ttc.UB4(loc == null ? 0 : loc.Length);
+					if (loc != null)
+					{
+						ttc.CLR(loc);
+					}
+					ttc.SB2(loc == null ? -1 : 0);
+					continue;
+				}
 				Column column = new Column { Type = type == 3 || type == 6 ? Column.Number : type };
 				byte[] value = column.Encode(c.OutValues[i]);
 				ttc.CLR(value);

@@ -430,7 +430,7 @@ namespace ServerStandIn
 			{
 				ttc.UB1();
 			}
-			ttc.UB4();
+			oacMaxLength = ttc.UB4();
 			ttc.SB4();
 			ttc.SB4();
 			ttc.DALC();
@@ -478,14 +478,17 @@ namespace ServerStandIn
 			}
 			int[] bindTypes = null;
 			bool[] nationalBinds = null;
+			bool[] longBinds = null;
 			if ((options & 8) != 0 && bindPtr != 0)
 			{
 				bindTypes = new int[bindCount];
 				nationalBinds = new bool[bindCount];
+				longBinds = new bool[bindCount];
 				for (int i = 0; i < bindCount; i++)
 				{
 					bindTypes[i] = ReadOac();
 					nationalBinds[i] = oacForm == 2;
+					longBinds[i] = oacMaxLength > 4000;
 				}
 			}
 			if ((options & 16) != 0)
@@ -504,6 +507,7 @@ namespace ServerStandIn
 				{
 					c.BindTypes = bindTypes;
 					c.NationalBinds = nationalBinds;
+					c.LongBinds = longBinds;
 				}
 				List<List<object>> rows = null;
 				if ((options & 32) != 0 && c.BindTypes != null && c.BindTypes.Length > 0)
@@ -512,7 +516,7 @@ namespace ServerStandIn
 					rows = new List<List<object>>();
 					for (int r = 0; r < iterations; r++)
 					{
-						rows.Add(ReadBindRow(c.BindTypes, c.NationalBinds));
+						rows.Add(ReadBindRow(c.BindTypes, c.NationalBinds, c.Kind == SqlKind.Block ? null : c.LongBinds));
 					}
 				}
 				if ((options & 32) != 0)
@@ -539,6 +543,10 @@ namespace ServerStandIn
 				{
 					OutBinds(c);
 				}
+				if (c.Returned != null && (options & 32) != 0)
+				{
+					ReturnedBinds(c);
+				}
 				if (c.Kind == SqlKind.Query && (options & 1) != 0 && c.Columns != null)
 				{
 					Dcb(c);
@@ -558,14 +566,14 @@ namespace ServerStandIn
 		}
 
 		/// <summary>One row of bind values: 7, then each value as CLR (0 for NULL).</summary>
-		private List<object> ReadBindRow(int[] types, bool[] national)
+		private List<object> ReadBindRow(int[] types, bool[] national, bool[] longs)
 		{
 			if (ttc.UB1() != 7)
 			{
 				throw new IOException("expected bind values");
 			}
 			List<object> values = new List<object>();
-			int[] order = BindOrder(types);
+			int[] order = BindOrder(types, longs);
 			foreach (int position in order)
 			{
 				int type = types[position];
@@ -766,7 +774,7 @@ namespace ServerStandIn
 		{
 			ttc.UB1(4);
 			ttc.UB4(EndOfCallStatus());
-			ttc.UB2(0);
+			ttc.UB2(sql != null ? sql.EcidSequence : 0);
 			ttc.UB4(rowCount);
 			ttc.UB2(error != null ? error.Code : 0);
 			ttc.UB2(0);

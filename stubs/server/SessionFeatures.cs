@@ -1,7 +1,8 @@
 // Database server stand-in: session features the driver's T4C calls reach — 147 OPING (a call
 // with no body, answered by the end-of-call status alone) and the piggy-backed 135 OSCID (the
 // end-to-end metrics: four slots action, client identifier, ECID, module, each a UB1 changed
-// flag and, when 1, the text as UB4 length + CLR; then the ECID sequence number UB2; no reply).
+// flag and, when 1, the text as UB4 length + CLR; then the ECID sequence number UB2, which every
+// end-of-call status answers from then on; no reply).
 // The metrics it is sent are kept in the session's USERENV context, where SYS_CONTEXT reads them.
 // The piggy-backed 154 OKEYVAL sets application context values (setApplicationContext): pointer,
 // UB4 namespace length, pointer, UB4 pair count, UB2 flags (1 pairs, 2 clear the namespace first),
@@ -27,6 +28,9 @@ namespace ServerStandIn
 	{
 		/// <summary>Application context values by namespace and attribute, as SYS_CONTEXT reads them.</summary>
 		public readonly Dictionary<string, Dictionary<string, string>> AppContexts = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
+
+		/// <summary>The ECID sequence number the client last sent; every end-of-call status answers it.</summary>
+		public int EcidSequence;
 	}
 
 	internal sealed partial class Protocol
@@ -58,7 +62,11 @@ namespace ServerStandIn
 					}
 				}
 			}
-			ttc.UB2();
+			int ecidSequence = ttc.UB2();
+			if (sql != null)
+			{
+				sql.EcidSequence = ecidSequence;
+			}
 		}
 
 		private void KeyValues()

@@ -231,7 +231,7 @@ namespace ServerStandIn
 						Begin();
 						try
 						{
-							c.RowCount = NonQuery(Translate(c.Sql), binds);
+							c.RowCount = HasReturning(c) ? DmlReturning(c, binds) : NonQuery(Translate(c.Sql), binds);
 						}
 						catch (Exception) when (commitOnSuccess && begun)
 						{
@@ -668,6 +668,9 @@ namespace ServerStandIn
 		/// <summary>A query's closing FOR UPDATE clause: SQLite has none, and the stand-in locks no rows.</summary>
 		private static readonly System.Text.RegularExpressions.Regex ForUpdate = new System.Text.RegularExpressions.Regex(@"\s+FOR\s+UPDATE(\s+OF\s+[\w$#."",\s]+?)?(\s+(NOWAIT|WAIT\s+\d+|SKIP\s+LOCKED))?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
+		/// <summary>CREATE TABLE's NESTED TABLE column STORE AS table clauses: the stand-in keeps a collection in its column.</summary>
+		private static readonly System.Text.RegularExpressions.Regex NestedStore = new System.Text.RegularExpressions.Regex(@"\s+NESTED\s+TABLE\s+[\w$#""]+\s+STORE\s+AS\s+[\w$#""]+", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+
 		/// <summary>
 		/// The statement in SQLite's terms: DATE '...' and TIMESTAMP '...' literals become the
 		/// text SQLite stores, the pseudo-columns (SYSDATE, USER ...) calls of the session's
@@ -675,7 +678,7 @@ namespace ServerStandIn
 		/// </summary>
 		public static string Translate(string sql)
 		{
-			sql = ZonedTypeSql(RefSql(DictionarySql(RowidSql(ForUpdate.Replace(sql, "")))));
+			sql = ZonedTypeSql(RefSql(DictionarySql(RowidSql(NestedStore.Replace(ForUpdate.Replace(sql, ""), "")))));
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;

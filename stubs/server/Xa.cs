@@ -108,11 +108,13 @@ namespace ServerStandIn
 				if ((flags & (TmJoin | TmResume)) != 0)
 				{
 					Branch b = Find(key);
-					if (b.State != BranchEnded || b.Session != session)
+					// Resume is for the session that suspended the branch; another session may join it.
+					if (b.State != BranchEnded || (flags & TmResume) != 0 && b.Session != session)
 					{
 						throw WrongState();
 					}
 					Free(session);
+					b.Session = session;
 					session.ResumeWork(b.Work);
 					b.Work = new List<RowChange>();
 					b.State = BranchActive;

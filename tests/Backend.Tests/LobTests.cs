@@ -120,6 +120,13 @@ namespace Backend.Tests
 			Assert.True(rs.next());
 			Assert.Equal(3000L, rs.getBlob(1).length());
 			Assert.Equal("νέο", rs.getNString(3));
+			// A LOB handed back through an OUT parameter.
+			st.executeUpdate("CREATE PROCEDURE GETC11 (P_ID IN NUMBER, P_C OUT CLOB) IS BEGIN SELECT C INTO P_C FROM L11 WHERE ID = P_ID; END;");
+			java.sql.CallableStatement cs = conn.prepareCall("{call GETC11(?, ?)}");
+			cs.setInt(1, 2);
+			cs.registerOutParameter(2, java.sql.Types.CLOB);
+			cs.execute();
+			Assert.Equal("temporary text", cs.getClob(2).getSubString(1, 100));
 			conn.close();
 			Directory.Delete(dir, true);
 		}

@@ -83,6 +83,9 @@ namespace Backend.Tests
 				rs = st.executeQuery("SELECT LEAD FROM TEAMS");
 				Assert.True(rs.next());
 				Assert.Equal(ann, rs.getRef(1));
+				rs = conn.createStatement(1004, 1007).executeQuery("SELECT LEAD FROM TEAMS");
+				Assert.True(rs.first());
+				Assert.Equal(ann, rs.getRef(1));
 				java.sql.ResultSet cols = conn.getMetaData().getColumns(null, "SCOTT", "TEAMS", "LEAD");
 				Assert.True(cols.next());
 				Assert.Equal("PERSON_T", cols.getString("TYPE_NAME"));

@@ -110,6 +110,33 @@ namespace Backend.Tests
 			}
 		}
 
+		[Fact]
+		public void ScrollableResultSetReadsObjectAndNestedTableColumns()
+		{
+			java.sql.Connection conn = db.Connect();
+			try
+			{
+				java.sql.Statement st = conn.createStatement();
+				st.executeUpdate("CREATE OR REPLACE TYPE TAG_T AS OBJECT (N NUMBER, S VARCHAR2(10))");
+				st.executeUpdate("CREATE OR REPLACE TYPE TAGNUMS_T AS TABLE OF NUMBER");
+				st.executeUpdate("CREATE TABLE TAGS (T TAG_T, NS TAGNUMS_T) NESTED TABLE NS STORE AS TAGS_NS");
+				java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO TAGS VALUES (?, ?)");
+				ps.setObject(1, new oracle.sql.STRUCT(oracle.sql.StructDescriptor.createDescriptor("TAG_T", conn), conn, new object[] { java.lang.Integer.valueOf(1), "one" }));
+				ps.setArray(2, new oracle.sql.ARRAY(oracle.sql.ArrayDescriptor.createDescriptor("TAGNUMS_T", conn), conn, new int[] { 4, 5 }));
+				ps.executeUpdate();
+				ps.close();
+				java.sql.ResultSet rs = conn.createStatement(1004, 1007).executeQuery("SELECT T, NS FROM TAGS");
+				Assert.True(rs.last());
+				Assert.Equal("one", ((java.sql.Struct)rs.getObject(1)).getAttributes()[1]);
+				Assert.Equal(new[] { 4, 5 }, ((oracle.sql.ARRAY)rs.getArray(2)).getIntArray());
+				st.close();
+			}
+			finally
+			{
+				conn.close();
+			}
+		}
+
 		/// <summary>A class of the application for POINT_T, made by its factory from the STRUCT.</summary>
 		private sealed class Point : oracle.sql.ORAData, oracle.sql.ORADataFactory, oracle.sql.CustomDatum, oracle.sql.CustomDatumFactory
 		{

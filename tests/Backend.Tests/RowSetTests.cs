@@ -79,6 +79,9 @@ namespace Backend.Tests
 			Events events = new Events();
 			crs.addRowSetListener(events);
 			crs.first();
+			crs.updateString(2, "X");
+			crs.cancelRowUpdates();
+			Assert.Equal("BOB", crs.getString(2));
 			crs.updateString(2, "BOBBY");
 			crs.updateRow();
 			Assert.Contains("row", events.Seen);
@@ -201,6 +204,8 @@ namespace Backend.Tests
 			w.writeXml(conn.createStatement().executeQuery("SELECT ID, NAME, SAL FROM RS_WEB ORDER BY ID"), sw);
 			oracle.jdbc.rowset.OracleWebRowSet back = ReadBack(sw.toString(), "javax.xml.parsers.SAXParserFactory");
 			Assert.Equal(3, back.size());
+			Assert.True(back.next());
+			Assert.Equal(1, back.getInt(1));
 			back.absolute(1);
 			back.updateString(2, "AL & <I>");
 			back.updateRow();
@@ -215,7 +220,7 @@ namespace Backend.Tests
 				again.beforeFirst();
 				List<string> rows = new List<string>();
 				while (again.next())
-					rows.Add(again.getInt(1) + " " + again.getString(2) + " " + again.getString(3) + (again.rowUpdated() ? " upd" : "") + (again.rowDeleted() ? " del" : ""));
+					rows.Add(again.getInt(1) + " " + again.getString("NAME") + " " + again.getString(3) + (again.rowUpdated() ? " upd" : "") + (again.rowDeleted() ? " del" : ""));
 				Assert.Equal(new[] { "1 AL & <I> 100.5 upd", "2 BOB 200 del", "3 CAROL " }, rows);
 			}
 			conn.close();

@@ -23,13 +23,14 @@ namespace Backend.Tests
 			metrics[oracle.jdbc.OracleConnection.END_TO_END_CLIENTID_INDEX] = "client-7";
 			metrics[oracle.jdbc.OracleConnection.END_TO_END_MODULE_INDEX] = "payroll";
 			metrics[oracle.jdbc.OracleConnection.END_TO_END_ACTION_INDEX] = "month end";
-			conn.setEndToEndMetrics(metrics, 0);
+			conn.setEndToEndMetrics(metrics, 7);
 			java.sql.ResultSet rs = conn.createStatement().executeQuery(
 				"SELECT SYS_CONTEXT('USERENV','CLIENT_IDENTIFIER'), SYS_CONTEXT('USERENV','MODULE'), SYS_CONTEXT('USERENV','ACTION') FROM DUAL");
 			Assert.True(rs.next());
 			Assert.Equal("client-7", rs.getString(1));
 			Assert.Equal("payroll", rs.getString(2));
 			Assert.Equal("month end", rs.getString(3));
+			Assert.Equal(7, conn.getEndToEndECIDSequenceNumber());
 			conn.close();
 		}
 

@@ -167,6 +167,9 @@ namespace Backend.Tests
 			Assert.Equal("1", new NUMBER(7).mod(new NUMBER(3)).stringValue());
 			Assert.Equal("1,234.50", new NUMBER(Dec("1234.5")).toFormattedText("9,999.99", null).Trim());
 			Assert.Equal(" 012", new NUMBER(12).toFormattedText("099", null));
+			Assert.Equal("1234.50-", new NUMBER(Dec("-1234.5")).toFormattedText("9999.99MI", null));
+			Assert.Equal("+12", new NUMBER(12).toFormattedText("S99", null));
+			Assert.Equal(" $1,234.50", new NUMBER(Dec("1234.5")).toFormattedText("$9,999.99", null));
 		}
 
 		[Fact]
@@ -231,7 +234,7 @@ namespace Backend.Tests
 			// encoding: a CHAR takes the set's replacement, a strict convert raises the driver's error
 			CharacterSet latin1 = CharacterSet.make(CharacterSet.ISO_LATIN_1_CHARSET);
 			Assert.Equal(B('a', '?', 'b'), new CHAR("a\u0416b", latin1).getBytes());
-			Assert.Equal(17055, Assert.Throws<java.sql.SQLException>(() => latin1.convert("a\u0416b")).getErrorCode());
+			Assert.Equal("ORA-17055: Invalid or incomplete character for the character set", Assert.Throws<java.sql.SQLException>(() => latin1.convert("a\u0416b")).getMessage());
 			// decoding: bytes that are no character in the set
 			CharacterSet utf8 = CharacterSet.make(CharacterSet.AL32UTF8_CHARSET);
 			byte[] bad = B(0x61, 0xC3, 0x28, 0xFF);

@@ -41,6 +41,24 @@ namespace Backend.Tests
 			int[] counts = ps.executeBatch();
 			Assert.Equal(new[] { -2, -2, -2 }, counts); // SUCCESS_NO_INFO: the driver keeps no count a row
 			ps.close();
+			ps = conn.prepareStatement("INSERT INTO T6 (ID, NAME, B) VALUES (?, ?, ?)");
+			ps.setInt(1, 5);
+			ps.setString(2, new string('a', 3000)); // over 4000 bytes: its value comes after the others
+			ps.setBytes(3, new byte[] { 7 });
+			ps.executeUpdate();
+			java.sql.ResultSet longRow = conn.createStatement().executeQuery("SELECT LENGTH(NAME), B FROM T6 WHERE ID = 5");
+			Assert.True(longRow.next());
+			Assert.Equal(3000, longRow.getInt(1));
+			Assert.Equal(new byte[] { 7 }, longRow.getBytes(2));
+			ps.close();
+			ps = conn.prepareStatement("INSERT INTO T6 (ID, NAME) VALUES (?, ?)", new string[] { "ID" });
+			ps.setInt(1, 6);
+			ps.setString(2, "KEYS");
+			Assert.Equal(1, ps.executeUpdate());
+			java.sql.ResultSet keys = ps.getGeneratedKeys();
+			Assert.True(keys.next());
+			Assert.Equal(6, keys.getInt(1));
+			ps.close();
 
 			oracle.jdbc.OraclePreparedStatement named = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("UPDATE T6 SET NAME = :name WHERE ID = :id");
 			named.setExecuteBatch(2);
@@ -216,6 +234,8 @@ namespace Backend.Tests
 			java.sql.PreparedStatement unset = conn.prepareStatement("SELECT DUMMY FROM DUAL WHERE DUMMY = ?");
 			e = Assert.ThrowsAny<java.sql.SQLException>(() => unset.executeQuery());
 			Assert.Equal("ORA-17041: Missing IN or OUT parameter at index: 1", e.getMessage());
+			e = Assert.ThrowsAny<java.sql.SQLException>(() => unset.executeQuery("SELECT DUMMY FROM DUAL"));
+			Assert.Equal("ORA-17144: Operation not allowed on this statement", e.getMessage());
 			conn.close();
 		}
 

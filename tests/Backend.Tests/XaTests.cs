@@ -53,6 +53,8 @@ namespace Backend.Tests
 			oracle.jdbc.xa.OracleXid x1 = Xid(1);
 			xar.start(x1, oracle.jdbc.xa.OracleXAResource.TMNOFLAGS);
 			conn.createStatement().executeUpdate("INSERT INTO T16 VALUES (1)");
+			// Inside a branch the connection's own rollback is refused; the branch keeps its work.
+			Assert.Equal(17115, Assert.ThrowsAny<java.sql.SQLException>(() => conn.rollback()).getErrorCode());
 			xar.end(x1, oracle.jdbc.xa.OracleXAResource.TMSUCCESS);
 			Assert.Equal(oracle.jdbc.xa.OracleXAResource.XA_OK, xar.prepare(x1));
 			javax.transaction.xa.Xid[] pending = xar.recover(oracle.jdbc.xa.OracleXAResource.TMSTARTRSCAN);
@@ -103,13 +105,20 @@ namespace Backend.Tests
 			xar.start(x6, oracle.jdbc.xa.OracleXAResource.TMNOFLAGS);
 			conn.createStatement().executeUpdate("INSERT INTO T16B VALUES (6)");
 			xar.end(x6, oracle.jdbc.xa.OracleXAResource.TMSUCCESS);
+			// A second connection of the same resource manager joins the ended branch x5.
+			javax.sql.XAConnection other = XaConnection();
+			Assert.True(xar.isSameRM(other.getXAResource()));
+			other.getXAResource().start(x5, oracle.jdbc.xa.OracleXAResource.TMJOIN);
+			other.getConnection().createStatement().executeUpdate("INSERT INTO T16B VALUES (55)");
+			other.getXAResource().end(x5, oracle.jdbc.xa.OracleXAResource.TMSUCCESS);
+			other.close();
 			Assert.Equal(oracle.jdbc.xa.OracleXAResource.XA_OK, xar.prepare(x5));
 			Assert.Equal(oracle.jdbc.xa.OracleXAResource.XA_OK, xar.prepare(x6));
 			javax.transaction.xa.Xid[] pending = xar.recover(oracle.jdbc.xa.OracleXAResource.TMSTARTRSCAN);
 			Assert.Equal(new byte[] { 5, 6 }, Array.ConvertAll(pending, x => x.getGlobalTransactionId()[2]).OrderBy(b => b));
 			xar.commit(x5, false);
 			xar.rollback(x6);
-			Assert.Equal(1, Count("ID = 5", "T16B"));
+			Assert.Equal(2, Count("ID IN (5, 55)", "T16B"));
 			Assert.Equal(0, Count("ID = 6", "T16B"));
 			xac.close();
 		}

@@ -682,7 +682,7 @@ namespace oracle.jdbc.driver
 			ensureOpen();
 			if (this is OraclePreparedStatement)
 			{
-				java.sql.SQLException ex = DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 170);
+				java.sql.SQLException ex = DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 144);
 				ex.fillInStackTrace();
 				throw ex;
 			}
@@ -1124,7 +1124,7 @@ namespace oracle.jdbc.driver
 		[Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void closeWithKey(string key)
 		{
-			java.sql.SQLException ex = DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 170);
+			java.sql.SQLException ex = DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 144);
 			ex.fillInStackTrace();
 			throw ex;
 		}
@@ -1385,7 +1385,7 @@ namespace oracle.jdbc.driver
 			{
 				return;
 			}
-			for (int i = 0; i < numReturnParams; i++)
+			for (int i = 0; i < returnParamAccessors.Length; i++)
 			{
 				Accessor acc = returnParamAccessors[i];
 				if (acc != null)
@@ -1397,7 +1397,7 @@ namespace oracle.jdbc.driver
 			}
 			int byteRowSize = 0;
 			int charRowSize = 0;
-			for (int i = 0; i < numReturnParams; i++)
+			for (int i = 0; i < returnParamAccessors.Length; i++)
 			{
 				Accessor acc = returnParamAccessors[i];
 				if (acc != null)
@@ -1413,7 +1413,8 @@ namespace oracle.jdbc.driver
 			int byteOffset = 0;
 			int charOffset = 0;
 			int indicatorBase = 0;
-			for (int i = 0; i < numReturnParams; i++)
+			int rank = 0;
+			for (int i = 0; i < returnParamAccessors.Length; i++)
 			{
 				Accessor acc = returnParamAccessors[i];
 				if (acc == null)
@@ -1424,7 +1425,7 @@ namespace oracle.jdbc.driver
 				acc.indicatorIndexLastRow = indicatorBase + rows;
 				acc.lengthIndex = indicatorBase;
 				acc.indicatorIndex = indicatorBase + rows;
-				acc.metaDataIndex = numReturnParams * rows * 2 + i * 3;
+				acc.metaDataIndex = numReturnParams * rows * 2 + rank++ * 3;
 				acc.columnIndex = acc.byteLength > 0 ? byteOffset : charOffset;
 				byteOffset += acc.byteLength * rows;
 				charOffset += acc.charLength * rows;
@@ -1469,8 +1470,11 @@ namespace oracle.jdbc.driver
 			acc.isDMLReturnedParam = true;
 			returnParamAccessors[paramIndex] = acc;
 			bool needsLength = acc.charLength > 0;
-			returnParamMeta[3 + paramIndex * 4] = needsLength ? 1 : 0;
+			// four ints a position, as T4C8Oall and T4CTTIrxd read them: type, length kind, length, form of use
+			returnParamMeta[3 + paramIndex * 4] = acc.internalType;
+			returnParamMeta[3 + paramIndex * 4 + 1] = needsLength ? 1 : 0;
 			returnParamMeta[3 + paramIndex * 4 + 2] = needsLength ? acc.charLength : acc.byteLength;
+			returnParamMeta[3 + paramIndex * 4 + 3] = formOfUse;
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]

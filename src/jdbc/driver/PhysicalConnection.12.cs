@@ -731,6 +731,7 @@ namespace oracle.jdbc.driver
 
 		public override void rollback()
 		{
+			disallowGlobalTxnMode(115);
 			requireOpen();
 			needLine();
 			doRollback();

@@ -153,6 +153,15 @@ namespace oracle.jdbc.driver
 				return new oracle.sql.INTERVALYM(bytes);
 			case 183:
 				return new oracle.sql.INTERVALDS(bytes);
+			case 109:
+				{
+					// A named type's pickled image, read by its type's pickler as its accessor does.
+					oracle.jdbc.oracore.OracleNamedType otype = oracle.sql.TypeDescriptor.getTypeDescriptor(typeName, conn).getPickler();
+					otype.setConnection(conn);
+					return otype.unlinearize(bytes, 0L, null, 1, null);
+				}
+			case 111:
+				return new oracle.sql.REF(typeName, conn, bytes);
 			default:
 				{
 					java.sql.SQLException ex = DatabaseError.createSqlException(conn, 4, "internal type=" + internalType);

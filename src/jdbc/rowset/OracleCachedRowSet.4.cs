@@ -162,7 +162,7 @@ namespace oracle.jdbc.rowset
         [MethodImpl(MethodImplOptions.NoInlining), ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public virtual void cancelRowUpdates()
         {
-            if (getCurrentRow().isRowUpdated())
+            if (updateRowFlag || getCurrentRow().isRowUpdated())
             {
                 // The set-wide update flag is cleared along with the row flag, so no update stays
                 // pending after the undo.

@@ -532,6 +532,11 @@ namespace oracle.jdbc.rowset {
             // A null metadata is stored, but colCount keeps its old value.
             if ((rsmd != null)) {
                 this.colCount = this.rowsetMetaData.getColumnCount();
+                // The column names are looked up by name through metaData, as populate fills it.
+                this.metaData = new string[this.colCount];
+                for (int i = 0; i < this.colCount; i++) {
+                    this.metaData[i] = this.rowsetMetaData.getColumnName(i + 1);
+                }
             }
         }
         

@@ -690,12 +690,15 @@ namespace oracle.jdbc.rowset
 
         /// <summary>
         /// Applies read-only only after every row is loaded. A false value is not applied and
-        /// leaves the row set's own setting unchanged.
+        /// leaves the row set's own setting unchanged. The rows were added through the insert
+        /// row, which leaves the cursor on the last one; the row set then starts before its first
+        /// row, as a populated one does.
         /// </summary>
         public override void  endDocument()
         {
             try
             {
+                this.wrset.beforeFirst();
                 if (this.readReadOnlyValue)
                 {
                     ((OracleCachedRowSet) this.wrset).setReadOnly(this.readReadOnlyValue);
