@@ -80,6 +80,11 @@ namespace ServerStandIn
 		private byte[] EncodeChar(object v)
 		{
 			string s = OracleValues.ToText(v);
+			if (National)
+			{
+				// NCHAR lengths count characters; the value travels as AL16UTF16.
+				return s.Length == 0 ? null : Encoding.BigEndianUnicode.GetBytes(s.PadRight(MaxLength));
+			}
 			return s.Length == 0 ? null : Encoding.UTF8.GetBytes(s + new string(' ', Math.Max(0, MaxLength - Encoding.UTF8.GetByteCount(s))));
 		}
 	}

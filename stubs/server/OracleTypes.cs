@@ -47,6 +47,7 @@ namespace ServerStandIn
 			if (baseName.Contains("CHAR") || baseName == "TEXT" || baseName == "CLOB")
 			{
 				c.Type = baseName == "CHAR" || baseName == "NCHAR" ? Char : Varchar2;
+				c.National = baseName == "NCHAR" || baseName == "NVARCHAR2";
 				c.MaxLength = args.Length > 0 ? args[0] : (c.Type == Char ? 1 : 4000);
 			}
 			else if (baseName == "DATE")
@@ -130,7 +131,7 @@ namespace ServerStandIn
 					return EncodeChar(v);
 				default:
 					string s = OracleValues.ToText(v);
-					return s.Length == 0 ? null : Encoding.UTF8.GetBytes(s);
+					return s.Length == 0 ? null : National ? Encoding.BigEndianUnicode.GetBytes(s) : Encoding.UTF8.GetBytes(s);
 			}
 		}
 	}

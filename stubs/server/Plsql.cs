@@ -397,10 +397,11 @@ namespace ServerStandIn
 					continue;
 				}
 				int type = c.BindTypes != null && i < c.BindTypes.Length ? c.BindTypes[i] : Column.Varchar2;
+				bool national = c.NationalBinds != null && i < c.NationalBinds.Length && c.NationalBinds[i];
 				if (type == Column.Clob || type == Column.Blob || type == Column.Bfile)
 				{
 					// A LOB goes as a row's LOB does: UB4 locator length, the locator as CLR.
-					byte[] loc = sql.OutLocator(type, c.OutValues[i]);
+					byte[] loc = sql.OutLocator(type, c.OutValues[i], national);
 					ttc.UB4(loc == null ? 0 : loc.Length);
 					if (loc != null)
 					{
@@ -411,6 +412,10 @@ namespace ServerStandIn
 				}
 				Column column = new Column { Type = type == 3 || type == 6 ? Column.Number : type };
 				byte[] value = column.Encode(c.OutValues[i]);
+				if (value != null && national)
+				{
+					value = Encoding.BigEndianUnicode.GetBytes(Encoding.UTF8.GetString(value)); // national binds travel as AL16UTF16
+				}
 				ttc.CLR(value);
 				ttc.SB2(value == null ? -1 : 0);
 			}

@@ -25,6 +25,12 @@ namespace ServerStandIn
 
 		private static readonly Regex DmlTable = new Regex(@"^\s*(?:INSERT\s+INTO|UPDATE|DELETE\s+(?:FROM\s+)?)\s*(?<table>\w+)", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
 
+		/// <summary>The number of INTO binds of a DML with RETURNING.</summary>
+		internal static int IntoCount(Cursor c)
+		{
+			return ReturningInto.Match(c.Sql).Groups["into"].Value.Split(',').Length;
+		}
+
 		/// <summary>Whether the DML has a RETURNING ... INTO clause.</summary>
 		private static bool HasReturning(Cursor c)
 		{
@@ -60,7 +66,7 @@ namespace ServerStandIn
 		private void ReturnedBinds(Cursor c)
 		{
 			ttc.UB1(7);
-			int columns = c.Returned.Count > 0 ? c.Returned[0].Length : 0;
+			int columns = c.Returned.Count > 0 ? c.Returned[0].Length : SqlSession.IntoCount(c);
 			int first = c.BindTypes.Length - columns;
 			for (int k = 0; k < columns; k++)
 			{

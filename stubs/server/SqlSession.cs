@@ -384,7 +384,8 @@ namespace ServerStandIn
 						{
 							if (row[i] != null)
 							{
-								column.MaxLength = Math.Max(column.MaxLength, Encoding.UTF8.GetByteCount(OracleValues.ToText(row[i])));
+								string text = OracleValues.ToText(row[i]);
+								column.MaxLength = Math.Max(column.MaxLength, column.National ? text.Length : Encoding.UTF8.GetByteCount(text));
 							}
 						}
 					}

@@ -72,11 +72,12 @@ namespace Backend.Tests
 			rs = stmt.executeQuery("/* a comment first */ SELECT {d '2020-02-29'} FROM DUAL");
 			Assert.True(rs.next());
 			Assert.Equal("2020-02-29", rs.getDate(1).toString());
-			stmt.executeUpdate("CREATE TABLE TYPES5 (C CHAR(5), F BINARY_FLOAT, D BINARY_DOUBLE)");
-			stmt.executeUpdate("INSERT INTO TYPES5 VALUES ('ab', 1.5, 0.1)");
-			rs = stmt.executeQuery("SELECT C, F, D FROM TYPES5");
+			stmt.executeUpdate("CREATE TABLE TYPES5 (C CHAR(5), F BINARY_FLOAT, D BINARY_DOUBLE, NC NCHAR(3))");
+			stmt.executeUpdate("INSERT INTO TYPES5 VALUES ('ab', 1.5, 0.1, '\u4e2d')");
+			rs = stmt.executeQuery("SELECT C, F, D, NC FROM TYPES5");
 			Assert.True(rs.next());
 			Assert.Equal("ab   ", rs.getString(1)); // CHAR(n) reads blank-padded
+			Assert.Equal("NCHAR \u4e2d  ", rs.getMetaData().getColumnTypeName(4) + " " + rs.getString(4)); // NCHAR(n) counts characters
 			Assert.Equal((1.5f, 0.1), (((java.lang.Float)rs.getObject(2)).floatValue(), ((java.lang.Double)rs.getObject(3)).doubleValue()));
 
 			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => stmt.executeQuery("SELECT * FROM NO_SUCH_TABLE"));

@@ -87,5 +87,25 @@ namespace Backend.Tests
 			java.sql.SQLRecoverableException e = Assert.ThrowsAny<java.sql.SQLRecoverableException>(() => s.executeQuery("select count(*) from replay_u"));
 			Assert.Equal(17002, e.getErrorCode());
 		}
+
+		[Fact]
+		public void StatementClosedInTheRequestIsNotReplayed()
+		{
+			java.sql.Connection c = Connect("replay_s");
+			((oracle.jdbc.replay.ReplayableConnection)c).beginRequest();
+			java.sql.PreparedStatement ps = c.prepareStatement("select name from replay_s where id = ?");
+			ps.setInt(1, 1);
+			java.sql.ResultSet rs = ps.executeQuery();
+			Assert.True(rs.next());
+			ps.close();
+			java.sql.PreparedStatement again = c.prepareStatement("select name from replay_s where id = ?");
+			db.Server.DropSessions();
+			again.setInt(1, 2);
+			rs = again.executeQuery();
+			Assert.True(rs.next());
+			Assert.Equal("two", rs.getString(1));
+			((oracle.jdbc.replay.ReplayableConnection)c).endRequest();
+			c.close();
+		}
 	}
 }

@@ -102,6 +102,34 @@ namespace Backend.Tests
 			conn.close();
 		}
 
+		[Fact]
+		public void LobColumnsTakeBytesAndStrings()
+		{
+			java.sql.Connection conn = db.Connect();
+			java.sql.Statement plain = conn.createStatement();
+			plain.executeUpdate("CREATE TABLE LOB9 (ID NUMBER(4), B BLOB, C CLOB)");
+			plain.executeUpdate("INSERT INTO LOB9 VALUES (1, EMPTY_BLOB(), 'one')");
+			java.sql.ResultSet rs = conn.createStatement(ScrollInsensitive, Updatable).executeQuery("SELECT ID, B, C FROM LOB9");
+			Assert.True(rs.first());
+			Assert.Equal("one", rs.getClob(3).getSubString(1, 10));
+			rs.updateBytes(2, new byte[] { 1, 2, 3 });
+			rs.updateString(3, "uno");
+			rs.updateRow();
+			rs.moveToInsertRow();
+			rs.updateInt(1, 2);
+			rs.updateBytes(2, new byte[] { 4 });
+			rs.updateString(3, "dos");
+			rs.insertRow();
+			java.sql.ResultSet check = plain.executeQuery("SELECT B, C FROM LOB9 ORDER BY ID");
+			Assert.True(check.next());
+			Assert.Equal(new byte[] { 1, 2, 3 }, check.getBytes(1));
+			Assert.Equal("uno", check.getString(2));
+			Assert.True(check.next());
+			Assert.Equal(new byte[] { 4 }, check.getBlob(1).getBytes(1, 10));
+			Assert.Equal("dos", check.getString(2));
+			conn.close();
+		}
+
 		private static string Column(java.sql.ResultSet rs, string name)
 		{
 			string all = "";

@@ -59,6 +59,13 @@ namespace Backend.Tests
 			Assert.True(keys.next());
 			Assert.Equal(6, keys.getInt(1));
 			ps.close();
+			oracle.jdbc.OraclePreparedStatement ret = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("UPDATE T6 SET NAME = ? WHERE ID = ? RETURNING NAME INTO ?");
+			ret.setString(1, "NONE");
+			ret.setInt(2, 99);
+			ret.registerReturnParameter(3, java.sql.Types.VARCHAR);
+			Assert.Equal(0, ret.executeUpdate()); // no row: each INTO bind still comes back, with no values
+			Assert.False(ret.getReturnResultSet().next());
+			ret.close();
 
 			oracle.jdbc.OraclePreparedStatement named = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("UPDATE T6 SET NAME = :name WHERE ID = :id");
 			named.setExecuteBatch(2);
@@ -162,6 +169,20 @@ namespace Backend.Tests
 			Assert.Equal(42, cs.getInt(1));
 			Assert.Equal("BLAKE>CLARK", cs.getString(3));
 			Assert.Equal("BLAKE", cs.getString(4));
+			cs.close();
+
+			stmt.executeUpdate("CREATE PROCEDURE TAG7 (P_N IN OUT NVARCHAR2) AS BEGIN P_N := P_N || '\U0001F600'; END;");
+			cs = conn.prepareCall("{call TAG7(?)}");
+			cs.setNString(1, "\u4e2d\u6587");
+			cs.registerOutParameter(1, java.sql.Types.NVARCHAR);
+			cs.execute();
+			Assert.Equal("\u4e2d\u6587\U0001F600", cs.getNString(1)); // a national OUT value comes back as AL16UTF16
+			cs.close();
+			cs = conn.prepareCall("BEGIN ? := ?; END;");
+			cs.registerOutParameter(1, java.sql.Types.NCLOB); // a national type registers the national form of use
+			cs.setNString(2, "\u4e2d\u6587");
+			cs.execute();
+			Assert.Equal("\u4e2d\u6587", cs.getNClob(1).getSubString(1, 2));
 			cs.close();
 
 			cs = conn.prepareCall("BEGIN INSERT INTO T7 VALUES (?, ?); END;");

@@ -34,6 +34,10 @@ namespace oracle.jdbc.driver
 					throw ex;
 				}
 				int internalType = getInternalType(sqlType);
+				if (sqlType == -15 || sqlType == -9 || sqlType == -16 || sqlType == 2011)
+				{
+					currentRowFormOfUse[index] = 2; // the national types, as setObject sets them
+				}
 				if (currentRowBindAccessors == null)
 				{
 					currentRowBindAccessors = new Accessor[numberOfBindPositions];

@@ -225,6 +225,23 @@ namespace oracle.jdbc.driver
 					return new oracle.sql.BINARY_DOUBLE(((java.lang.Number)value).doubleValue());
 				}
 				break;
+			case 112:
+				if (value is string)
+				{
+					// A string for a CLOB column goes in a temporary CLOB of the column's form.
+					oracle.sql.CLOB clob = oracle.sql.CLOB.createTemporary(conn, true, oracle.sql.CLOB.DURATION_SESSION, (short)(isNChar ? 2 : 1));
+					clob.setString(1L, (string)value);
+					return clob;
+				}
+				break;
+			case 113:
+				if (value is byte[])
+				{
+					oracle.sql.BLOB blob = oracle.sql.BLOB.createTemporary(conn, true, oracle.sql.BLOB.DURATION_SESSION);
+					blob.setBytes(1L, (byte[])value);
+					return blob;
+				}
+				break;
 			case 104:
 				if (value is byte[])
 				{

@@ -120,11 +120,11 @@ namespace oracle.jdbc.replay.driver
 		protected internal virtual void postForClose(Method m)
 		{
 			postForAll(m, (object)null);
+			isClosedAndNoReplay = true;
 			if (atm != null && atm.getReplayLifecycle() == FailoverManagerImpl.ReplayLifecycle.ENABLED_NOT_REPLAYING && okToPurgeSameProxyList())
 			{
 				purgeSameProxyList();
 			}
-			isClosedAndNoReplay = true;
 		}
 
 		[Methods(new string[] { "close()" })]
