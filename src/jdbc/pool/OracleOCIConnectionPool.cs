@@ -28,12 +28,7 @@ namespace oracle.jdbc.pool
 			if (poolConnection == null)
 			{
 				java.util.Properties config = new java.util.Properties();
-				java.util.Iterator it = poolConfig.stringPropertyNames().iterator();
-				while (it.hasNext())
-				{
-					string key = (string)it.next();
-					config.setProperty(key, poolConfig.getProperty(key));
-				}
+				config.putAll(poolConfig);
 				poolConnection = logon(this.user, this.password, "connection_pool", config);
 			}
 			java.util.Properties info = new java.util.Properties();
