@@ -443,9 +443,13 @@ namespace ServerStandIn
 			}
 		}
 
-		/// <summary>A bound locator as the value SQLite stores.</summary>
-		public object BindValue(byte[] loc)
+		/// <summary>A bound locator of the given type as the value SQLite stores.</summary>
+		public object BindValue(byte[] loc, int type)
 		{
+			if ((loc[5] & 0x10) != 0) // the driver's empty locator (getEmptyBLOB, getEmptyCLOB)
+			{
+				return type == Column.Blob ? (object)new byte[0] : "";
+			}
 			if (loc[8] == FileLob)
 			{
 				return Part(loc, 0) + "/" + Part(loc, 1);
@@ -729,7 +733,10 @@ namespace ServerStandIn
 			ttc.CLR(loc);
 		}
 
-		private object ReadLobBind()
+		/// <summary>The first error in a bind value of the message being read, answered once all its rows are read.</summary>
+		private OraException bindError;
+
+		private object ReadLobBind(int type)
 		{
 			long length = ttc.UB4();
 			if (length == 0)
@@ -737,7 +744,15 @@ namespace ServerStandIn
 				return null;
 			}
 			byte[] loc = ttc.CLR();
-			return loc.Length == 0 ? null : sql.BindValue(loc);
+			try
+			{
+				return loc.Length == 0 ? null : sql.BindValue(loc, type);
+			}
+			catch (OraException e)
+			{
+				bindError = bindError ?? e;
+				return null;
+			}
 		}
 	}
 }

@@ -514,9 +514,14 @@ namespace ServerStandIn
 				{
 					int iterations = c.Kind == SqlKind.Dml ? (int)Math.Max(1, al8i4[1]) : 1;
 					rows = new List<List<object>>();
+					bindError = null;
 					for (int r = 0; r < iterations; r++)
 					{
 						rows.Add(ReadBindRow(c.BindTypes, c.NationalBinds, c.Kind == SqlKind.Block ? null : c.LongBinds));
+					}
+					if (bindError != null)
+					{
+						throw bindError;
 					}
 				}
 				if ((options & 32) != 0)
@@ -584,7 +589,7 @@ namespace ServerStandIn
 				}
 				if (Column.IsLob(type))
 				{
-					values.Add(ReadLobBind());
+					values.Add(ReadLobBind(type));
 					continue;
 				}
 				if (type == Column.Named)

@@ -165,5 +165,34 @@ namespace Backend.Tests
 			conn.close();
 			Directory.Delete(dir, true);
 		}
+
+		[Fact]
+		public void EmptyLocatorBindsAnEmptyLob()
+		{
+			java.sql.Connection conn = db.Connect();
+			java.sql.Statement st = conn.createStatement();
+			st.executeUpdate("CREATE TABLE L11Z (ID NUMBER(4), B BLOB, C CLOB)");
+			java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO L11Z VALUES (?, ?, ?)");
+			ps.setInt(1, 1);
+			ps.setBlob(2, oracle.sql.BLOB.getEmptyBLOB());
+			ps.setClob(3, oracle.sql.CLOB.getEmptyCLOB());
+			Assert.Equal(1, ps.executeUpdate());
+			java.sql.ResultSet rs = st.executeQuery("SELECT B, C FROM L11Z");
+			Assert.True(rs.next());
+			java.sql.Blob blob = rs.getBlob(1);
+			Assert.Equal(0L, blob.length());
+			Assert.Equal(0L, rs.getClob(2).length());
+			rs.close();
+			// A locator whose row is gone: the server's error, and the session goes on.
+			st.executeUpdate("DELETE FROM L11Z");
+			ps.setInt(1, 2);
+			ps.setBlob(2, blob);
+			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => ps.executeUpdate());
+			Assert.Equal(22922, e.getErrorCode());
+			rs = st.executeQuery("SELECT COUNT(*) FROM L11Z");
+			Assert.True(rs.next());
+			Assert.Equal(0, rs.getInt(1));
+			conn.close();
+		}
 	}
 }
