@@ -17,6 +17,9 @@
 // data value, 255 for NULL; an embedded object in line, 253 for NULL; a collection its whole
 // image as one data value). UTL_REF.UPDATE_OBJECT(ref, object) writes an image's attributes back
 // into the row; a REF to a deleted row is ORA-21700.
+// Each object type of the user's is a function of the session's connection, its constructor: the
+// object's image from the attribute values; a select item that calls it is a column of the type.
+// INSERT INTO an object table VALUES (its type's constructor) inserts the constructor's arguments.
 // DROP TABLE of an object table forgets it; the data dictionary's ALL_TAB_COLUMNS gives a column
 // of a named type that type's name and owner (DATA_TYPE, DATA_TYPE_OWNER; DATA_TYPE_MOD 'REF').
 using System;
@@ -49,6 +52,13 @@ namespace ServerStandIn
 
 		private static readonly Regex UpdateObject = new Regex(@"^UTL_REF\s*\.\s*UPDATE_OBJECT\s*\((.*)\)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
+		private static readonly Regex ConstructorItem = new Regex(@"^(\w+)\s*\(.*\)(?:\s+(?:AS\s+)?""?\w+""?)?$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+		private static readonly Regex ObjectRowInsert = new Regex(@"^(\s*INSERT\s+INTO\s+(?:\w+\.)?(\w+)\s+VALUES\s*\(\s*)(\w+)\s*\((.*)\)(\s*\)\s*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+		/// <summary>The object types whose constructors the session's connection has as functions.</summary>
+		private readonly HashSet<string> constructors = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
 		/// <summary>An attribute of an object type as ALL_TYPE_ATTRS has it.</summary>
 		private sealed class TypeAttribute
 		{
@@ -64,6 +74,27 @@ namespace ServerStandIn
 		private void RegisterObjectTableFunctions()
 		{
 			connection.CreateFunction("DEREF", (byte[] oid) => Deref(oid));
+		}
+
+		/// <summary>Each object type of the user's as a function of SQLite, its constructor: the object's image from its attribute values.</summary>
+		private void RegisterConstructors()
+		{
+			foreach (object[] t in Select("SELECT TYPE_NAME FROM ALL_TYPES WHERE OWNER = $p AND TYPECODE = 'OBJECT'", User))
+			{
+				string owner = User, name = (string)t[0];
+				if (constructors.Add(name))
+				{
+					connection.CreateFunction(name, (object[] args) => ObjectImage(owner, name, Array.ConvertAll(args, v => v is DBNull ? null : v)));
+				}
+			}
+		}
+
+		/// <summary>INSERT INTO an object table VALUES (its type's constructor): the constructor's arguments as the row's values.</summary>
+		private string ObjectRow(string sql)
+		{
+			Match m = ObjectRowInsert.Match(sql);
+			string[] type = m.Success ? ObjectTableType(m.Groups[2].Value) : null;
+			return type != null && type[1].Equals(m.Groups[3].Value, StringComparison.OrdinalIgnoreCase) ? m.Groups[1].Value + m.Groups[4].Value + m.Groups[5].Value : sql;
 		}
 
 		/// <summary>CREATE TABLE t OF type, or DROP TABLE of an object table; false for any other statement.</summary>
@@ -267,9 +298,14 @@ namespace ServerStandIn
 			List<string> items = SelectItems(sql);
 			string item = index < items.Count ? items[index].Trim() : "";
 			Match di = DerefItem.Match(item);
-			bool deref = di.Success;
+			Match ctor = ConstructorItem.Match(item);
+			bool deref = di.Success || ctor.Success && constructors.Contains(ctor.Groups[1].Value);
 			Match d = declared == null ? Match.Empty : RefDeclaration.Match(declared.Trim());
-			if (deref || RefItem.IsMatch(item))
+			if (deref && !di.Success)
+			{
+				type = new[] { User, ctor.Groups[1].Value.ToUpperInvariant() };
+			}
+			else if (deref || RefItem.IsMatch(item))
 			{
 				type = RefTargetType(deref ? di.Groups[1].Value.Trim() : item, sql, binds);
 			}
@@ -371,8 +407,14 @@ namespace ServerStandIn
 			{
 				return null;
 			}
+			return ObjectImage(type[0], type[1], rows[0]);
+		}
+
+		/// <summary>The image of an object of the type from its attribute values in the form the table keeps them.</summary>
+		private byte[] ObjectImage(string owner, string type, object[] values)
+		{
 			MemoryStream body = new MemoryStream();
-			WriteAttributes(body, type[0], type[1], rows[0]);
+			WriteAttributes(body, owner, type, values);
 			return Image(body.ToArray());
 		}
 

@@ -219,6 +219,7 @@ namespace ServerStandIn
 		public void Execute(Cursor c, bool commitOnSuccess, List<object> binds)
 		{
 			functionError = null;
+			RegisterConstructors();
 			try
 			{
 				switch (c.Kind)
@@ -231,7 +232,7 @@ namespace ServerStandIn
 						Begin();
 						try
 						{
-							c.RowCount = HasReturning(c) ? DmlReturning(c, binds) : NonQuery(Translate(c.Sql), binds);
+							c.RowCount = HasReturning(c) ? DmlReturning(c, binds) : NonQuery(Translate(ObjectRow(c.Sql)), binds);
 						}
 						catch (Exception) when (commitOnSuccess && begun)
 						{
@@ -324,6 +325,7 @@ namespace ServerStandIn
 			{
 				return new List<Column>();
 			}
+			RegisterConstructors();
 			List<object> binds = new List<object>();
 			foreach (string name in BindNames(sql))
 			{
@@ -669,8 +671,8 @@ namespace ServerStandIn
 		/// <summary>A query's closing FOR UPDATE clause: SQLite has none, and the stand-in locks no rows.</summary>
 		private static readonly System.Text.RegularExpressions.Regex ForUpdate = new System.Text.RegularExpressions.Regex(@"\s+FOR\s+UPDATE(\s+OF\s+[\w$#."",\s]+?)?(\s+(NOWAIT|WAIT\s+\d+|SKIP\s+LOCKED))?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-		/// <summary>CREATE TABLE's NESTED TABLE column STORE AS table clauses: the stand-in keeps a collection in its column.</summary>
-		private static readonly System.Text.RegularExpressions.Regex NestedStore = new System.Text.RegularExpressions.Regex(@"\s+NESTED\s+TABLE\s+[\w$#""]+\s+STORE\s+AS\s+[\w$#""]+", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+		/// <summary>CREATE TABLE's NESTED TABLE column STORE AS table clauses (the stand-in keeps a collection in its column) and the owner of a column's type (a type is found by its name).</summary>
+		private static readonly System.Text.RegularExpressions.Regex NestedStore = new System.Text.RegularExpressions.Regex(@"\s+NESTED\s+TABLE\s+[\w$#"".]+\s+STORE\s+AS\s+[\w$#""]+|(?<=^\s*CREATE\s+TABLE\b.*[(,]\s*[\w$#""]+\s+(?:REF\s+)?)[\w$#]+\.(?=\w)", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
 
 		/// <summary>
 		/// The statement in SQLite's terms: DATE '...' and TIMESTAMP '...' literals become the

@@ -58,7 +58,7 @@ namespace Backend.Tests
 				st.executeUpdate("CREATE OR REPLACE TYPE PERSON_T AS OBJECT (ID NUMBER, NAME VARCHAR2(30))");
 				st.executeUpdate("CREATE TABLE PEOPLE OF PERSON_T");
 				st.executeUpdate("INSERT INTO PEOPLE VALUES (1, 'Ann')");
-				st.executeUpdate("INSERT INTO PEOPLE VALUES (2, 'Bob')");
+				st.executeUpdate("INSERT INTO PEOPLE VALUES (PERSON_T(2, 'Bob'))");
 				java.sql.ResultSet rs = st.executeQuery("SELECT REF(p), p.NAME FROM PEOPLE p ORDER BY p.ID");
 				Assert.True(rs.next());
 				java.sql.Ref ann = rs.getRef(1);

@@ -117,18 +117,22 @@ namespace Backend.Tests
 			try
 			{
 				java.sql.Statement st = conn.createStatement();
-				st.executeUpdate("CREATE OR REPLACE TYPE TAG_T AS OBJECT (N NUMBER, S VARCHAR2(10))");
 				st.executeUpdate("CREATE OR REPLACE TYPE TAGNUMS_T AS TABLE OF NUMBER");
-				st.executeUpdate("CREATE TABLE TAGS (T TAG_T, NS TAGNUMS_T) NESTED TABLE NS STORE AS TAGS_NS");
-				java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO TAGS VALUES (?, ?)");
-				ps.setObject(1, new oracle.sql.STRUCT(oracle.sql.StructDescriptor.createDescriptor("TAG_T", conn), conn, new object[] { java.lang.Integer.valueOf(1), "one" }));
-				ps.setArray(2, new oracle.sql.ARRAY(oracle.sql.ArrayDescriptor.createDescriptor("TAGNUMS_T", conn), conn, new int[] { 4, 5 }));
+				st.executeUpdate("CREATE OR REPLACE TYPE TAG_T AS OBJECT (N NUMBER, S VARCHAR2(10), MORE TAGNUMS_T)");
+				st.executeUpdate("CREATE TABLE TAGS (T TAG_T, NS TAGNUMS_T) NESTED TABLE NS STORE AS TAGS_NS NESTED TABLE T.MORE STORE AS TAGS_MORE");
+				java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO TAGS VALUES (TAG_T(1, 'one', ?), ?)");
+				oracle.sql.ARRAY nums = new oracle.sql.ARRAY(oracle.sql.ArrayDescriptor.createDescriptor("TAGNUMS_T", conn), conn, new int[] { 4, 5 });
+				ps.setArray(1, nums);
+				ps.setArray(2, nums);
 				ps.executeUpdate();
 				ps.close();
-				java.sql.ResultSet rs = conn.createStatement(1004, 1007).executeQuery("SELECT T, NS FROM TAGS");
+				java.sql.ResultSet rs = conn.createStatement(1004, 1007).executeQuery("SELECT T, NS, TAG_T(2, 'two', NULL) FROM TAGS");
 				Assert.True(rs.last());
-				Assert.Equal("one", ((java.sql.Struct)rs.getObject(1)).getAttributes()[1]);
+				object[] attrs = ((java.sql.Struct)rs.getObject(1)).getAttributes();
+				Assert.Equal("one", attrs[1]);
+				Assert.Equal(new[] { 4, 5 }, ((oracle.sql.ARRAY)attrs[2]).getIntArray());
 				Assert.Equal(new[] { 4, 5 }, ((oracle.sql.ARRAY)rs.getArray(2)).getIntArray());
+				Assert.Equal("two", ((java.sql.Struct)rs.getObject(3)).getAttributes()[1]);
 				st.close();
 			}
 			finally

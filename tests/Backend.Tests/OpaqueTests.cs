@@ -20,7 +20,7 @@ namespace Backend.Tests
 			try
 			{
 				java.sql.Statement st = conn.createStatement();
-				st.executeUpdate("CREATE TABLE HOLDER (ID NUMBER, V ANYDATA)");
+				st.executeUpdate("CREATE TABLE HOLDER (ID NUMBER, V SYS.ANYDATA)");
 				st.close();
 				oracle.sql.OpaqueDescriptor od = oracle.sql.OpaqueDescriptor.createDescriptor("SYS.ANYDATA", conn);
 				Assert.Equal("SYS.ANYDATA", od.getName());
