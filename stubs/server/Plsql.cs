@@ -201,6 +201,10 @@ namespace ServerStandIn
 				Call(r, SplitTopLevel(m.Groups[2].Value, ','), scope);
 				return;
 			}
+			if (m.Success && !database.Routines.ContainsKey(m.Groups[1].Value) && Classify(text) == SqlKind.Other)
+			{
+				throw new OraException(6550, "PLS-00201: identifier '" + m.Groups[1].Value.ToUpperInvariant() + "' must be declared");
+			}
 			m = Regex.Match(text, @"^SELECT\s+(.*?)\s+INTO\s+(.*?)\s+(FROM\s+.*)$", Options);
 			if (m.Success)
 			{

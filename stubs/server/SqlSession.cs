@@ -102,6 +102,7 @@ namespace ServerStandIn
 			connection.CreateFunction("SESSIONTIMEZONE", () => Settings["TIME_ZONE"]);
 			connection.CreateFunction("DBTIMEZONE", () => database.TimeZone);
 			connection.CreateFunction("DECODE", (object[] args) => Decode(args));
+			connection.CreateFunction("NVL", (object a, object b) => Plain(a) ?? Plain(b));
 			connection.CreateFunction("SYS_CONTEXT", (string ns, string name) => SysContext(ns, name));
 			connection.CreateFunction("TO_DATE", (string text, string format) => Call(() => ToDate(text, format, false)));
 			connection.CreateFunction("TO_DATE", (string text) => Call(() => ToDate(text, null, false)));
@@ -808,9 +809,9 @@ namespace ServerStandIn
 			{
 				return new OraException(955, "name is already used by an existing object");
 			}
-			if (detail.StartsWith("no such column") || detail.StartsWith("no such function"))
+			if (detail.StartsWith("no such column") || detail.StartsWith("no such function") || detail.Contains(" has no column named "))
 			{
-				return new OraException(904, "\"" + after + "\": invalid identifier");
+				return new OraException(904, "\"" + (after.Length > 0 ? after : detail.Substring(detail.LastIndexOf(' ') + 1).ToUpperInvariant()) + "\": invalid identifier");
 			}
 			if (detail.StartsWith("UNIQUE constraint failed"))
 			{

@@ -83,6 +83,7 @@ namespace Backend.Tests
 			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => stmt.executeQuery("SELECT * FROM NO_SUCH_TABLE"));
 			Assert.Equal(942, e.getErrorCode());
 			Assert.Contains("ORA-00942", e.getMessage());
+			Assert.Contains("ORA-00904: \"NOPE\": invalid identifier", Assert.ThrowsAny<java.sql.SQLException>(() => stmt.executeUpdate("INSERT INTO TYPES5 (C, NOPE) VALUES ('a', 1)")).getMessage());
 			conn.close();
 		}
 

@@ -275,6 +275,7 @@ namespace Backend.Tests
 			java.sql.ResultSet rs = stmt.executeQuery("SELECT COUNT(*) FROM T7E");
 			Assert.True(rs.next());
 			Assert.Equal(0, rs.getInt(1));
+			Assert.Contains("PLS-00201: identifier 'NO_SUCH_PROC' must be declared", Assert.ThrowsAny<java.sql.SQLException>(() => conn.prepareCall("{call NO_SUCH_PROC(7)}").execute()).getMessage());
 			conn.close();
 		}
 	}
