@@ -135,6 +135,26 @@ namespace Backend.Tests
 			conn.close();
 		}
 
+		[Fact]
+		public void JdbcRowSetOfAJoinGivesItsRowsWithAWarning()
+		{
+			java.sql.Connection conn = Table("RS_JQ");
+			conn.createStatement().executeUpdate("CREATE TABLE RS_JQ_D (ID NUMBER(4), DNAME VARCHAR2(20))");
+			conn.createStatement().executeUpdate("INSERT INTO RS_JQ_D VALUES (2, 'SALES')");
+			conn.commit();
+			oracle.jdbc.rowset.OracleJDBCRowSet j = new oracle.jdbc.rowset.OracleJDBCRowSet();
+			j.setUrl(db.Url);
+			j.setUsername("scott");
+			j.setPassword("tiger");
+			j.setCommand("SELECT e.ID, d.DNAME FROM RS_JQ e, RS_JQ_D d WHERE e.ID = d.ID AND e.ID >= ?");
+			j.setInt(1, 1);
+			j.execute();
+			Assert.Equal(17091, j.getStatement().getWarnings().getErrorCode());
+			Assert.Equal(new[] { "2 SALES" }, Rows(j));
+			j.close();
+			conn.close();
+		}
+
 		private sealed class IdBetween : java.lang.Object, oracle.jdbc.rowset.OraclePredicate
 		{
 			private readonly int min, max;

@@ -329,6 +329,62 @@ namespace oracle.jdbc.driver
 			return sql.Substring(0, start + 6) + " ROWID," + sql.Substring(start + 6);
 		}
 
+		/// <summary>Whether each row of the query has one ROWID: outside parentheses, one table after FROM, no JOIN, DISTINCT, grouping or set operator.</summary>
+		internal virtual bool isRowidable()
+		{
+			string sql = originalSql ?? "";
+			int depth = 0;
+			bool inFrom = false;
+			int i = 0;
+			while (i < sql.Length)
+			{
+				int skip = skipQuoted(sql, i);
+				if (skip != i)
+				{
+					i = skip;
+					continue;
+				}
+				char c = sql[i];
+				depth += c == '(' ? 1 : c == ')' ? -1 : 0;
+				if (depth == 0 && c == ',' && inFrom)
+				{
+					return false;
+				}
+				if (depth == 0 && char.IsLetter(c))
+				{
+					int start = i;
+					while (i < sql.Length && isIdentifierChar(sql[i]))
+					{
+						i++;
+					}
+					switch (sql.Substring(start, i - start).ToUpperInvariant())
+					{
+					case "JOIN":
+					case "DISTINCT":
+					case "UNIQUE":
+					case "GROUP":
+					case "UNION":
+					case "INTERSECT":
+					case "MINUS":
+						return false;
+					case "FROM":
+						inFrom = true;
+						break;
+					case "WHERE":
+					case "CONNECT":
+					case "START":
+					case "ORDER":
+					case "FOR":
+						inFrom = false;
+						break;
+					}
+					continue;
+				}
+				i++;
+			}
+			return true;
+		}
+
 		/// <summary>Replaces each '?' by ':n' (n counting from 1) and, when asked, N'...' literals by U'...' with \XXXX escapes.</summary>
 		private static string numberPlaceholders(string sql, bool convertNcharLiterals)
 		{

@@ -409,13 +409,22 @@ namespace oracle.jdbc.driver
 				connection.needLine();
 				open();
 				// a result set that updates or refreshes its rows finds them again by ROWID, which
-				// the query then returns first
-				if (sqlKind.isSELECT() && !sqlObject.includeRowid && ResultSetUtil.needIdentifier(realRsetType))
+				// the query then returns first; a query with no single ROWID gets the read-only type
+				// of its scrolling, with a warning
+				if (sqlKind.isSELECT() && !sqlObject.includeRowid && ResultSetUtil.needIdentifier(userRsetType))
 				{
-					sqlObject.includeRowid = true;
-					needToParse = true;
-					needToPrepareDefineBuffer = true;
-					accessors = null;
+					realRsetType = sqlObject.isRowidable() ? userRsetType : ResultSetUtil.getScrollType(userRsetType) == 1003 ? 1 : 3;
+					if (realRsetType != userRsetType)
+					{
+						sqlWarning = DatabaseError.addSqlWarning(sqlWarning, "Warning: the query cannot give the result set type or concurrency asked for", 17091);
+					}
+					else
+					{
+						sqlObject.includeRowid = true;
+						needToParse = true;
+						needToPrepareDefineBuffer = true;
+						accessors = null;
+					}
 				}
 				rowsProcessed = 0;
 				validRows = 0;
