@@ -416,7 +416,7 @@ namespace oracle.jdbc.driver
 					realRsetType = sqlObject.isRowidable() ? userRsetType : ResultSetUtil.getScrollType(userRsetType) == 1003 ? 1 : 3;
 					if (realRsetType != userRsetType)
 					{
-						sqlWarning = DatabaseError.addSqlWarning(sqlWarning, "Warning: the query cannot give the result set type or concurrency asked for", 17091);
+						sqlWarning = DatabaseError.addSqlWarning(sqlWarning, 91);
 					}
 					else
 					{
