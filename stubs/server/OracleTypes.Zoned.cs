@@ -72,7 +72,7 @@ namespace ServerStandIn
 					return ZonedValues.EncodeTz(OracleValues.ToText(v), SessionZone ?? DatabaseZone);
 				default:
 					DateTime utc = ZonedValues.ToUtc(OracleValues.ToText(v), SessionZone ?? DatabaseZone, out _);
-					return OracleValues.EncodeDate(utc + ZonedValues.Offset(DatabaseZone, utc, true), true);
+					return OracleValues.EncodeDate(utc + ZonedValues.Offset(DatabaseZone, utc, true), true, OracleValues.Nanos(OracleValues.ToText(v)));
 			}
 		}
 
@@ -297,10 +297,10 @@ namespace ServerStandIn
 			DateTime t = Split(text, out string zone);
 			if (zone == null)
 			{
-				return OracleValues.ToStorage(t);
+				return OracleValues.ToStorage(t, OracleValues.Nanos(text));
 			}
 			TimeSpan offset = Offset(zone, t, false);
-			return OracleValues.ToStorage(t) + " " + (zone[0] == '+' || zone[0] == '-' ? OffsetText(offset) : zone);
+			return OracleValues.ToStorage(t, OracleValues.Nanos(text)) + " " + (zone[0] == '+' || zone[0] == '-' ? OffsetText(offset) : zone);
 		}
 
 		/// <summary>A kept value as the 13 bytes of TIMESTAMP WITH TIME ZONE.</summary>
@@ -309,7 +309,7 @@ namespace ServerStandIn
 			DateTime utc = ToUtc(text, sessionZone, out string zone);
 			int region = RegionId(zone);
 			byte[] r = new byte[13];
-			Array.Copy(OracleValues.EncodeDate(utc, true), r, 11);
+			Array.Copy(OracleValues.EncodeDate(utc, true, OracleValues.Nanos(text)), r, 11);
 			if (region > 0)
 			{
 				r[11] = (byte)(0x80 | ((region & 0x1FC0) >> 6));
@@ -332,11 +332,11 @@ namespace ServerStandIn
 			DateTime t = OracleValues.DecodeDate(stamp);
 			if (type == Column.TimestampLtz)
 			{
-				return OracleValues.ToStorage(t) + " " + OffsetText(Offset(databaseZone, t, false));
+				return OracleValues.ToStorage(t, OracleValues.Nanos(stamp)) + " " + OffsetText(Offset(databaseZone, t, false));
 			}
 			if (b.Length < 13)
 			{
-				return OracleValues.ToStorage(t) + " +00:00";
+				return OracleValues.ToStorage(t, OracleValues.Nanos(stamp)) + " +00:00";
 			}
 			if ((b[11] & 0x80) != 0)
 			{
@@ -346,10 +346,10 @@ namespace ServerStandIn
 					throw new OraException(1882, "timezone region not found");
 				}
 				string name = Regions[region - 1];
-				return OracleValues.ToStorage(t + Offset(name, t, true)) + " " + name;
+				return OracleValues.ToStorage(t + Offset(name, t, true), OracleValues.Nanos(stamp)) + " " + name;
 			}
 			TimeSpan offset = new TimeSpan(b[11] - 20, b[12] - 60, 0);
-			return OracleValues.ToStorage(t + offset) + " " + OffsetText(offset);
+			return OracleValues.ToStorage(t + offset, OracleValues.Nanos(stamp)) + " " + OffsetText(offset);
 		}
 	}
 
@@ -377,10 +377,13 @@ namespace ServerStandIn
 
 		private static readonly Regex ZonedType = new Regex(@"\bTIMESTAMP\s*\(\s*(\d+)\s*\)\s*(WITH\s+(?:LOCAL\s+)?TIME\s+ZONE)\b", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
 
-		/// <summary>TIMESTAMP(n) WITH [LOCAL] TIME ZONE written as a type name SQLite reads: TIMESTAMP WITH [LOCAL] TIME ZONE(n).</summary>
+		/// <summary>
+		/// TIMESTAMP(n) WITH [LOCAL] TIME ZONE and INTERVAL YEAR(n) TO MONTH / DAY(n) TO SECOND(n) written as type
+		/// names SQLite reads: TIMESTAMP WITH [LOCAL] TIME ZONE(n), INTERVAL YEAR TO_MONTH, INTERVAL DAY TO_SECOND.
+		/// </summary>
 		private static string ZonedTypeSql(string sql)
 		{
-			return ZonedType.Replace(sql, "TIMESTAMP $2($1)");
+			return IntervalType.Replace(ZonedType.Replace(sql, "TIMESTAMP $2($1)"), "INTERVAL $1 TO_$2");
 		}
 
 		/// <summary>Gives a result column the session's and the database's time zones.</summary>

@@ -1,9 +1,11 @@
 // Database server stand-in: the column types it describes and the wire forms of their values
-// (NUMBER, VARCHAR2, CHAR, DATE, TIMESTAMP, RAW; the zoned and binary types in OracleTypes.Zoned.cs),
-// taken from the values SQLite holds.
+// (NUMBER, VARCHAR2, CHAR, DATE, TIMESTAMP, RAW, INTERVAL; the zoned and binary types in OracleTypes.Zoned.cs),
+// taken from the values SQLite holds. A TIMESTAMP keeps all nine fraction digits as text; an INTERVAL
+// YEAR TO MONTH (182, 5 bytes) or DAY TO SECOND (183, 11 bytes) keeps the driver's bytes.
 using System;
 using System.Globalization;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace ServerStandIn
 {
@@ -16,6 +18,8 @@ namespace ServerStandIn
 		public const int Raw = 23;
 		public const int Char = 96;
 		public const int Timestamp = 180;
+		public const int IntervalYm = 182;
+		public const int IntervalDs = 183;
 
 		public string Name;
 		public int Type;
@@ -60,6 +64,11 @@ namespace ServerStandIn
 				c.Type = Timestamp;
 				c.MaxLength = 11;
 				c.Scale = args.Length > 0 ? args[0] : 6;
+			}
+			else if (baseName.StartsWith("INTERVAL"))
+			{
+				c.Type = baseName.Contains("YEAR") ? IntervalYm : IntervalDs;
+				c.MaxLength = c.Type == IntervalYm ? 5 : 11;
 			}
 			else if (baseName == "RAW" || baseName == "BLOB")
 			{
@@ -118,7 +127,9 @@ namespace ServerStandIn
 				case Date:
 					return OracleValues.EncodeDate(OracleValues.ToDateTime(v), false);
 				case Timestamp:
-					return OracleValues.EncodeDate(OracleValues.ToDateTime(v), true);
+					return OracleValues.EncodeDate(OracleValues.ToDateTime(v), true, OracleValues.Nanos(OracleValues.ToText(v)));
+				case IntervalYm:
+				case IntervalDs:
 				case Ref:
 				case Raw:
 					return v as byte[] ?? Encoding.UTF8.GetBytes(OracleValues.ToText(v));
@@ -167,17 +178,25 @@ namespace ServerStandIn
 
 		public static DateTime ToDateTime(object v)
 		{
-			if (v is string s && DateTime.TryParseExact(s.Trim(), DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t))
+			if (v is string s && DateTime.TryParseExact(Regex.Replace(s.Trim(), @"(\.\d{7})\d+", "$1"), DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t))
 			{
 				return t;
 			}
 			throw new OraException(1861, "literal does not match format string");
 		}
 
-		/// <summary>A date or timestamp as SQLite stores it: ISO text.</summary>
-		public static string ToStorage(DateTime t)
+		/// <summary>A date or timestamp as SQLite stores it: ISO text, with the nanoseconds given (else t's own) to nine digits.</summary>
+		public static string ToStorage(DateTime t, int nanos = -1)
 		{
-			return t.ToString(t.Ticks % TimeSpan.TicksPerSecond == 0 ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
+			nanos = nanos < 0 ? (int)(t.Ticks % TimeSpan.TicksPerSecond) * 100 : nanos;
+			return t.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + (nanos == 0 ? "" : "." + nanos.ToString("D9", CultureInfo.InvariantCulture).TrimEnd('0'));
+		}
+
+		/// <summary>The nanoseconds of a kept date or timestamp, all nine digits of its fraction.</summary>
+		public static int Nanos(string text)
+		{
+			Match m = Regex.Match(text, @":\d\d\.(\d{1,9})");
+			return m.Success ? int.Parse(m.Groups[1].Value.PadRight(9, '0'), CultureInfo.InvariantCulture) : 0;
 		}
 
 		public static string ToText(object v)
@@ -281,9 +300,9 @@ namespace ServerStandIn
 
 		/// <summary>
 		/// DATE: century + 100, year of century + 100, month, day, hour + 1, minute + 1,
-		/// second + 1. TIMESTAMP adds the nanoseconds as 4 bytes, most significant first.
+		/// second + 1. TIMESTAMP adds the nanoseconds (those given, else t's own) as 4 bytes, most significant first.
 		/// </summary>
-		public static byte[] EncodeDate(DateTime t, bool withFraction)
+		public static byte[] EncodeDate(DateTime t, bool withFraction, int nanos = -1)
 		{
 			byte[] r = new byte[withFraction ? 11 : 7];
 			r[0] = (byte)(t.Year / 100 + 100);
@@ -295,7 +314,7 @@ namespace ServerStandIn
 			r[6] = (byte)(t.Second + 1);
 			if (withFraction)
 			{
-				int nanos = (int)(t.Ticks % TimeSpan.TicksPerSecond) * 100;
+				nanos = nanos < 0 ? (int)(t.Ticks % TimeSpan.TicksPerSecond) * 100 : nanos;
 				r[7] = (byte)(nanos >> 24);
 				r[8] = (byte)(nanos >> 16);
 				r[9] = (byte)(nanos >> 8);
@@ -307,12 +326,26 @@ namespace ServerStandIn
 		public static DateTime DecodeDate(byte[] b)
 		{
 			DateTime t = new DateTime((b[0] - 100) * 100 + b[1] - 100, b[2], b[3], b[4] - 1, b[5] - 1, b[6] - 1);
-			if (b.Length >= 11)
-			{
-				int nanos = (b[7] << 24) | (b[8] << 16) | (b[9] << 8) | b[10];
-				t = t.AddTicks(nanos / 100);
-			}
-			return t;
+			return t.AddTicks(Nanos(b) / 100);
+		}
+
+		/// <summary>The nanoseconds of TIMESTAMP bytes; 0 for DATE's 7.</summary>
+		public static int Nanos(byte[] b)
+		{
+			return b.Length >= 11 ? (b[7] << 24) | (b[8] << 16) | (b[9] << 8) | b[10] : 0;
+		}
+	}
+
+	internal sealed partial class SqlSession
+	{
+		private static readonly Regex IntervalType = new Regex(@"\bINTERVAL\s+(YEAR|DAY)\s*(?:\(\s*\d+\s*\))?\s+TO\s+(MONTH|SECOND)\b(?:\s*\(\s*\d+\s*\))?", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+
+		/// <summary>A select item that is a bare INTERVAL bind (SQLite keeps no type for it) as a column of that type; else null.</summary>
+		private static Column IntervalBind(Cursor c, string name)
+		{
+			int position = BindNames(c.Sql).IndexOf(name);
+			int type = c.BindTypes != null && position >= 0 && position < c.BindTypes.Length ? c.BindTypes[position] : 0;
+			return type == Column.IntervalYm || type == Column.IntervalDs ? Column.FromDeclaration(name, type == Column.IntervalYm ? "INTERVAL YEAR" : "INTERVAL DAY", null) : null;
 		}
 	}
 

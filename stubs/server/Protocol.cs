@@ -606,7 +606,7 @@ namespace ServerStandIn
 						break;
 					case Column.Date:
 					case Column.Timestamp:
-						values.Add(OracleValues.ToStorage(OracleValues.DecodeDate(b)));
+						values.Add(OracleValues.ToStorage(OracleValues.DecodeDate(b), OracleValues.Nanos(b)));
 						break;
 					case Column.TimestampTz:
 					case Column.TimestampLtz:
@@ -616,6 +616,8 @@ namespace ServerStandIn
 					case Column.BinaryDouble:
 						values.Add(ZonedValues.DecodeBinary(b));
 						break;
+					case Column.IntervalYm:
+					case Column.IntervalDs:
 					case Column.Ref:
 					case Column.Raw:
 					case 24: // LONG RAW: bytes over 2000 and binary streams

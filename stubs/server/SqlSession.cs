@@ -374,7 +374,7 @@ namespace ServerStandIn
 							break;
 						}
 					}
-					Column column = RowidColumn(reader.GetName(i), schema.Rows[i]) ?? RefColumn(i, reader.GetName(i), declared[i], c.Sql, binds) ?? NamedColumn(reader.GetName(i), declared[i]) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
+					Column column = RowidColumn(reader.GetName(i), schema.Rows[i]) ?? RefColumn(i, reader.GetName(i), declared[i], c.Sql, binds) ?? NamedColumn(reader.GetName(i), declared[i]) ?? IntervalBind(c, reader.GetName(i)) ?? Describe(reader.GetName(i), declared[i], schema.Rows[i], sample);
 					Zones(column);
 					if (column.Type == Column.Varchar2 || column.Type == Column.Char)
 					{

@@ -5,9 +5,16 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 12: the oracle.sql value classes to and from their wire bytes (no server).</summary>
-	public class SqlTypesTests
+	/// <summary>Job 12: the oracle.sql value classes to and from their wire bytes, and through the server stand-in.</summary>
+	public class SqlTypesTests : IClassFixture<ServerFixture>
 	{
+		private readonly ServerFixture db;
+
+		public SqlTypesTests(ServerFixture db)
+		{
+			this.db = db;
+		}
+
 		private static byte[] B(params int[] v) => v.Select(x => (byte)x).ToArray();
 
 		private static java.math.BigDecimal Dec(string s) => new java.math.BigDecimal(s);
@@ -178,6 +185,28 @@ namespace Backend.Tests
 			// the day (year) count is offset by 2^31, the other fields by 60
 			Assert.Equal(B(0x7F, 0xFF, 0xFF, 0xFD, 56, 55, 54, 0x56, 0x46, 0xD9, 0x00), new INTERVALDS("-3 4:5:6.7").getBytes());
 			Assert.Equal(B(0x7F, 0xFF, 0xFF, 0xFE, 49), new INTERVALYM("-2-11").getBytes());
+		}
+
+		[Fact]
+		public void IntervalsRoundTripThroughTheServer()
+		{
+			java.sql.Connection conn = db.Connect();
+			conn.createStatement().executeUpdate("CREATE TABLE T12I (YM INTERVAL YEAR TO MONTH, DS INTERVAL DAY(3) TO SECOND(9))");
+			oracle.jdbc.OraclePreparedStatement ps = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("INSERT INTO T12I VALUES (?, ?)");
+			ps.setINTERVALYM(1, new INTERVALYM("-2-11"));
+			ps.setINTERVALDS(2, new INTERVALDS("3 4:5:6.123456789"));
+			Assert.Equal(1, ps.executeUpdate());
+			oracle.jdbc.OracleResultSet rs = (oracle.jdbc.OracleResultSet)conn.createStatement().executeQuery("SELECT YM, DS FROM T12I");
+			Assert.True(rs.next());
+			Assert.Equal("-2-11 | 3 04:05:06.123456789", rs.getINTERVALYM(1).stringValue() + " | " + rs.getINTERVALDS(2).stringValue());
+			// binds in a select list are described with their own types
+			ps = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("SELECT ?, ? FROM DUAL");
+			ps.setObject(1, new INTERVALYM("5-1"));
+			ps.setObject(2, new INTERVALDS("-1 0:0:0.5"));
+			rs = (oracle.jdbc.OracleResultSet)ps.executeQuery();
+			Assert.True(rs.next());
+			Assert.Equal("5-1 | -1 00:00:00.5", rs.getINTERVALYM(1).stringValue() + " | " + rs.getINTERVALDS(2).stringValue());
+			conn.close();
 		}
 
 		[Fact]

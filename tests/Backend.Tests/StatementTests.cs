@@ -24,7 +24,7 @@ namespace Backend.Tests
 			ps.setBigDecimal(3, new java.math.BigDecimal("12.50"));
 			ps.setString(4, "ADAMS");
 			ps.setDate(5, java.sql.Date.valueOf("2020-02-29"));
-			ps.setTimestamp(6, java.sql.Timestamp.valueOf("2020-02-29 13:14:15.5"));
+			ps.setTimestamp(6, java.sql.Timestamp.valueOf("2020-02-29 13:14:15.123456789"));
 			ps.setBytes(7, new byte[] { 1, 2, 255 });
 			Assert.Equal(1, ps.executeUpdate());
 			for (int i = 2; i <= 4; i++)
@@ -89,7 +89,7 @@ namespace Backend.Tests
 			Assert.Equal("12.5", rs.getBigDecimal(2).toString());
 			Assert.Equal("ADAMS", rs.getString(3));
 			Assert.Equal("2020-02-29", rs.getDate(4).toString());
-			Assert.Equal("2020-02-29 13:14:15.5", rs.getTimestamp(5).toString());
+			Assert.Equal("2020-02-29 13:14:15.123456789", rs.getTimestamp(5).toString());
 			Assert.Equal(new byte[] { 1, 2, 255 }, rs.getBytes(6));
 			Assert.False(rs.next());
 			q.setInt(1, 4);
@@ -104,12 +104,12 @@ namespace Backend.Tests
 			conn.createStatement().executeUpdate("CREATE TABLE T6Z (TZ TIMESTAMP WITH TIME ZONE, LTZ TIMESTAMP WITH LOCAL TIME ZONE)");
 			((oracle.jdbc.OracleConnection)conn).setSessionTimeZone("Europe/Berlin");
 			oracle.jdbc.OraclePreparedStatement z = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("INSERT INTO T6Z VALUES (?, ?)");
-			z.setTIMESTAMPTZ(1, new oracle.sql.TIMESTAMPTZ(conn, "2020-02-29 13:14:15.5 +05:30"));
-			z.setObject(2, new oracle.sql.TIMESTAMPLTZ(conn, "2020-07-01 14:00:00"));
+			z.setTIMESTAMPTZ(1, new oracle.sql.TIMESTAMPTZ(conn, "2020-02-29 13:14:15.123456789 +05:30"));
+			z.setObject(2, new oracle.sql.TIMESTAMPLTZ(conn, "2020-07-01 14:00:00.000000001"));
 			Assert.Equal(1, z.executeUpdate());
 			rs = conn.createStatement().executeQuery("SELECT TZ, LTZ FROM T6Z");
 			Assert.True(rs.next());
-			Assert.Equal("2020-02-29 13:14:15.5 +5:30 | 2020-07-01 14:00:00.0 Europe/Berlin", rs.getString(1) + " | " + rs.getString(2));
+			Assert.Equal("2020-02-29 13:14:15.123456789 +5:30 | 2020-07-01 14:00:00.000000001 Europe/Berlin", rs.getString(1) + " | " + rs.getString(2));
 			conn.close();
 		}
 
