@@ -489,7 +489,7 @@ namespace ServerStandIn
 			}
 			if (typeName.StartsWith("TIMESTAMP"))
 			{
-				return OracleValues.EncodeDate(OracleValues.ToDateTime(v), true);
+				return OracleValues.EncodeDate(OracleValues.ToDateTime(v), true, OracleValues.Nanos(OracleValues.ToText(v)));
 			}
 			if (typeName == "RAW")
 			{
@@ -603,7 +603,7 @@ namespace ServerStandIn
 			}
 			if (typeName == "DATE" || typeName.StartsWith("TIMESTAMP"))
 			{
-				return OracleValues.ToStorage(OracleValues.DecodeDate(b));
+				return OracleValues.ToStorage(OracleValues.DecodeDate(b), OracleValues.Nanos(b));
 			}
 			if (typeName == "RAW")
 			{
