@@ -672,8 +672,11 @@ namespace ServerStandIn
 		/// <summary>A query's closing FOR UPDATE clause: SQLite has none, and the stand-in locks no rows.</summary>
 		private static readonly System.Text.RegularExpressions.Regex ForUpdate = new System.Text.RegularExpressions.Regex(@"\s+FOR\s+UPDATE(\s+OF\s+[\w$#."",\s]+?)?(\s+(NOWAIT|WAIT\s+\d+|SKIP\s+LOCKED))?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-		/// <summary>CREATE TABLE's NESTED TABLE column STORE AS table clauses (the stand-in keeps a collection in its column) and the owner of a column's type (a type is found by its name).</summary>
-		private static readonly System.Text.RegularExpressions.Regex NestedStore = new System.Text.RegularExpressions.Regex(@"\s+NESTED\s+TABLE\s+[\w$#"".]+\s+STORE\s+AS\s+[\w$#""]+|(?<=^\s*CREATE\s+TABLE\b.*[(,]\s*[\w$#""]+\s+(?:REF\s+)?)[\w$#]+\.(?=\w)", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+		/// <summary>CREATE TABLE's NESTED TABLE column STORE AS table clauses: the stand-in keeps a collection in its column.</summary>
+		private static readonly System.Text.RegularExpressions.Regex NestedStore = new System.Text.RegularExpressions.Regex(@"\s+NESTED\s+TABLE\s+[\w$#"".]+\s+STORE\s+AS\s+[\w$#""]+", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+
+		/// <summary>The owner of a column's type in CREATE TABLE: a type is found by its name.</summary>
+		private static readonly System.Text.RegularExpressions.Regex ColumnTypeOwner = new System.Text.RegularExpressions.Regex(@"(?<=^\s*CREATE\s+TABLE\b.*[(,]\s*[\w$#""]+\s+(?:REF\s+)?)[\w$#]+\.(?=\w)", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
 
 		/// <summary>
 		/// The statement in SQLite's terms: DATE '...' and TIMESTAMP '...' literals become the
@@ -682,7 +685,7 @@ namespace ServerStandIn
 		/// </summary>
 		public static string Translate(string sql)
 		{
-			sql = ZonedTypeSql(RefSql(DictionarySql(RowidSql(NestedStore.Replace(ForUpdate.Replace(sql, ""), "")))));
+			sql = ZonedTypeSql(RefSql(DictionarySql(RowidSql(ColumnTypeOwner.Replace(NestedStore.Replace(ForUpdate.Replace(sql, ""), ""), "")))));
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;
