@@ -17,7 +17,7 @@ using System.Text;
 
 namespace OciStandIn
 {
-	public static class NativeClient
+	public static partial class NativeClient
 	{
 		private const int SUCCESS = 0;
 		private const int ERROR = -1;
