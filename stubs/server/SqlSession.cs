@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using Microsoft.Data.Sqlite;
 
@@ -679,13 +680,29 @@ namespace ServerStandIn
 		private static readonly System.Text.RegularExpressions.Regex ColumnTypeOwner = new System.Text.RegularExpressions.Regex(@"(?<=^\s*CREATE\s+TABLE\b.*[(,]\s*[\w$#""]+\s+(?:REF\s+)?)[\w$#]+\.(?=\w)", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
 
 		/// <summary>
+		/// An operand of ||: a quoted text, a name, number or bind, a call or a parenthesized expression.
+		/// </summary>
+		private const string ConcatenationOperand = @"(?<op>'(?:[^']|'')*'|[\w$#.:?""]+(?:\s*\((?>[^()']+|'(?:[^']|'')*'|\((?<d>)|\)(?<-d>))*(?(d)(?!))\))?|\((?>[^()']+|'(?:[^']|'')*'|\((?<d>)|\)(?<-d>))*(?(d)(?!))\))";
+
+		/// <summary>A chain of || operands; a quoted text on its own is matched first so that no chain is looked for in it.</summary>
+		private static readonly System.Text.RegularExpressions.Regex Concatenation = new System.Text.RegularExpressions.Regex(
+			@"'(?:[^']|'')*'(?!\s*\|\|)|" + ConcatenationOperand + @"(?:\s*\|\|\s*" + ConcatenationOperand + ")+");
+
+		/// <summary>|| takes a NULL operand as the empty text, as the database does, where SQLite's gives NULL.</summary>
+		private static string ConcatenationSql(string sql)
+		{
+			return Concatenation.Replace(sql, m => !m.Groups["op"].Success ? m.Value
+				: string.Join(" || ", m.Groups["op"].Captures.Select(op => "IFNULL(" + ConcatenationSql(op.Value) + ", '')")));
+		}
+
+		/// <summary>
 		/// The statement in SQLite's terms: DATE '...' and TIMESTAMP '...' literals become the
 		/// text SQLite stores, the pseudo-columns (SYSDATE, USER ...) calls of the session's
 		/// functions, and TRUNCATE TABLE a DELETE.
 		/// </summary>
 		public static string Translate(string sql)
 		{
-			sql = ZonedTypeSql(RefSql(DictionarySql(RowidSql(ColumnTypeOwner.Replace(NestedStore.Replace(ForUpdate.Replace(sql, ""), ""), "")))));
+			sql = ConcatenationSql(ZonedTypeSql(RefSql(DictionarySql(RowidSql(ColumnTypeOwner.Replace(NestedStore.Replace(ForUpdate.Replace(sql, ""), ""), ""))))));
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			string lastWord = null;

@@ -69,9 +69,10 @@ namespace Backend.Tests
 			Assert.Equal("1235.5", rs.getBigDecimal(5).toString());
 			Assert.False(rs.next());
 			rs.close();
-			rs = stmt.executeQuery("/* a comment first */ SELECT {d '2020-02-29'} FROM DUAL");
+			rs = stmt.executeQuery("/* a comment first */ SELECT {d '2020-02-29'}, 5 || ':' || NULL FROM DUAL");
 			Assert.True(rs.next());
 			Assert.Equal("2020-02-29", rs.getDate(1).toString());
+			Assert.Equal("5:", rs.getString(2)); // || takes NULL as the empty text
 			stmt.executeUpdate("CREATE TABLE TYPES5 (C CHAR(5), F BINARY_FLOAT, D BINARY_DOUBLE, NC NCHAR(3))");
 			stmt.executeUpdate("INSERT INTO TYPES5 VALUES ('ab', 1.5, 0.1, '\u4e2d')");
 			rs = stmt.executeQuery("SELECT C, F, D, NC FROM TYPES5");
