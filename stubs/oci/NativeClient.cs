@@ -4,7 +4,8 @@
 // them). Only the calls of these paths are here: logon (with its session time zone and
 // auto-commit), a connection pool's creation and a user's logon through it (and the alias logon
 // to a pooled session by its connection id), a user's password change, a statement's
-// create, describe, execute, fetch and close, the error of the last failed call, and logoff. A
+// create, describe, execute (with its bind values: NativeClient.Binds.cs), fetch and close, the
+// error of the last failed call, and logoff. A
 // native state is a session on the database reached through the driver's thin side
 // ("jdbc:oracle:thin:@" + the database string), which is where the rows and the errors come
 // from; results go back as the native library gives them: return codes
@@ -60,6 +61,8 @@ namespace OciStandIn
 			internal java.sql.Statement statement;
 			internal java.sql.ResultSet resultSet;
 			internal int rowsFetched;
+			// the T2C statement it was made for (its out bind accessors name the OUT positions)
+			internal object javaStatement;
 		}
 
 		private static readonly object Lock = new object();
@@ -434,6 +437,7 @@ namespace OciStandIn
 			Cursor cursor = new Cursor();
 			cursor.session = session;
 			cursor.sql = Text(args[2], args[3]);
+			cursor.javaStatement = args[4];
 			int id;
 			lock (Lock)
 			{
@@ -451,14 +455,10 @@ namespace OciStandIn
 		public static object Java_oracle_jdbc_driver_T2CConnection_t2cParseExecuteDescribe(object self, object[] args)
 		{
 			Cursor cursor = CursorOf(args[0]);
-			if (Convert.ToInt32(args[3]) > 0)
-			{
-				return Unsupported(cursor.session, "bind values");
-			}
 			int[] counts = (int[])args[14];
 			try
 			{
-				Execute(cursor, Text(args[1], args[2]), counts);
+				Execute(cursor, Text(args[1], args[2]), counts, args, 3);
 				if (cursor.resultSet == null)
 				{
 					counts[COUNT_COLUMNS] = 0;
@@ -514,16 +514,12 @@ namespace OciStandIn
 		public static object Java_oracle_jdbc_driver_T2CConnection_t2cExecuteFetch(object self, object[] args)
 		{
 			Cursor cursor = CursorOf(args[0]);
-			if (Convert.ToInt32(args[4]) > 0)
-			{
-				return Unsupported(cursor.session, "bind values");
-			}
 			int[] counts = (int[])args[15];
 			try
 			{
 				if ((bool)args[3])
 				{
-					Execute(cursor, Text(args[1], args[2]), counts);
+					Execute(cursor, Text(args[1], args[2]), counts, args, 4);
 				}
 				return Fetch(cursor, args, 9, counts);
 			}
@@ -572,15 +568,21 @@ namespace OciStandIn
 
 		// ---- the work ----
 
-		private static void Execute(Cursor cursor, string sql, int[] counts)
+		/// <summary>Executes the statement; args[binds] is the number of bind positions, its binds follow (ExecuteBound).</summary>
+		private static void Execute(Cursor cursor, string sql, int[] counts, object[] args, int binds)
 		{
 			if (sql != null)
 			{
 				cursor.sql = sql;
 			}
 			Close(cursor);
-			cursor.statement = cursor.session.connection.createStatement();
 			cursor.rowsFetched = 0;
+			if (Convert.ToInt32(args[binds]) > 0)
+			{
+				ExecuteBound(cursor, args, binds, counts);
+				return;
+			}
+			cursor.statement = cursor.session.connection.createStatement();
 			if (cursor.statement.execute(cursor.sql))
 			{
 				cursor.resultSet = cursor.statement.getResultSet();
@@ -723,7 +725,7 @@ namespace OciStandIn
 				{
 					for (int i = 0; i < columns; i++)
 					{
-						WriteValue(rs, i, layout, i * DEFINE_PER_COLUMN, rows, bytes, chars, indicators);
+						WriteValue(() => rs.getString(i + 1), () => rs.getOracleObject(i + 1), layout, i * DEFINE_PER_COLUMN, rows, bytes, chars, indicators);
 					}
 					rows++;
 				}
@@ -734,7 +736,11 @@ namespace OciStandIn
 			return SUCCESS;
 		}
 
-		private static void WriteValue(oracle.jdbc.OracleResultSet rs, int i, int[] layout, int p, int row, byte[] bytes, char[] chars, short[] indicators)
+		/// <summary>
+		/// Writes a value (text when the slot has a char length, else the Datum) into the slot the
+		/// layout gives at p: a fetched column's, or an OUT bind's.
+		/// </summary>
+		private static void WriteValue(Func<string> getText, Func<oracle.sql.Datum> getDatum, int[] layout, int p, int row, byte[] bytes, char[] chars, short[] indicators)
 		{
 			int type = layout[p];
 			int columnIndex = layout[p + 1];
@@ -744,7 +750,7 @@ namespace OciStandIn
 			int lengthIndex = layout[p + 5] + row;
 			if (charLength > 0)
 			{
-				string text = rs.getString(i + 1);
+				string text = getText();
 				if (text == null)
 				{
 					indicators[indicatorIndex] = -1;
@@ -758,7 +764,7 @@ namespace OciStandIn
 				indicators[lengthIndex] = (short)n;
 				return;
 			}
-			oracle.sql.Datum datum = rs.getOracleObject(i + 1);
+			oracle.sql.Datum datum = getDatum();
 			if (datum == null)
 			{
 				indicators[indicatorIndex] = -1;

@@ -56,6 +56,37 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void NativeClientBindsPreparedQueryAndBatchInsert()
+		{
+			java.sql.Connection conn = db.Connect(Url, "tiger");
+			conn.createStatement().executeUpdate("CREATE TABLE OCI26 (ID NUMBER, NOTE VARCHAR2(10), D DATE)");
+			java.sql.PreparedStatement insert = conn.prepareStatement("INSERT INTO OCI26 VALUES (?, ?, ?)");
+			insert.setInt(1, 1);
+			insert.setString(2, "one");
+			insert.setDate(3, java.sql.Date.valueOf("2024-05-06"));
+			insert.addBatch();
+			insert.setInt(1, 2);
+			insert.setNull(2, java.sql.Types.VARCHAR);
+			insert.setNull(3, java.sql.Types.DATE);
+			insert.addBatch();
+			Assert.Equal(new[] { -2, -2 }, insert.executeBatch());
+			Assert.Equal(2, insert.getUpdateCount());
+			java.sql.PreparedStatement query = conn.prepareStatement("SELECT NOTE, D FROM OCI26 WHERE ID = ?");
+			query.setInt(1, 1);
+			java.sql.ResultSet rs = query.executeQuery();
+			Assert.True(rs.next());
+			Assert.Equal("one", rs.getString(1));
+			Assert.Equal(java.sql.Date.valueOf("2024-05-06"), rs.getDate(2));
+			Assert.False(rs.next());
+			query.setInt(1, 2);
+			rs = query.executeQuery();
+			Assert.True(rs.next());
+			Assert.Null(rs.getString(1));
+			Assert.Null(rs.getDate(2));
+			conn.close();
+		}
+
+		[Fact]
 		public void NativeClientWrongPasswordGivesLogonError()
 		{
 			java.sql.SQLException e = Assert.ThrowsAny<java.sql.SQLException>(() => db.Connect(Url, "wrong"));

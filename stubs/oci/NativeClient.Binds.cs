@@ -1,0 +1,132 @@
+// Native client library stand-in (see NativeClient.cs): the bind values that t2cParseExecuteDescribe
+// and t2cExecuteFetch take, laid out as OraclePreparedStatement.setupBindBuffers writes them. The
+// indicators hold at the sub-range a header of 5 shorts (positions, row capacity, rows bound;
+// the counts as high and low halves), then 10 shorts a position: type, byte length, char length,
+// value offset, indicator index and length index (each as two halves), form of use. Row r of a
+// position has its value at offset + r * (char length, else byte length) (text: a char holding
+// its byte length, then the chars; VARNUM: a length byte, then the number; any other type: its
+// bytes, their count in the length slot) and its indicator (-1 for NULL) and length at index + r.
+// Each bind row runs once on the session's thin connection (a LOB locator bound as the thin
+// side's LOB of those locator bytes), the row counts added up. The positions the T2C statement
+// has out bind accessors for are OUT (IN OUT when a value is bound too): they run as a callable
+// statement's and their values go back into the same buffers, as fetched values go into the
+// define buffers.
+using System;
+using System.Reflection;
+
+namespace OciStandIn
+{
+	public static partial class NativeClient
+	{
+		private const int BIND_HEADER = 5, BIND_PER_POSITION = 10, BIND_ROWS = 3;
+
+		/// <summary>
+		/// Runs the cursor's statement once for each bind row: args[at..at+4] are the number of bind
+		/// positions, the bind bytes, chars and indicators and the indicators' sub-range.
+		/// </summary>
+		private static void ExecuteBound(Cursor cursor, object[] args, int at, int[] counts)
+		{
+			int positions = Convert.ToInt32(args[at]);
+			byte[] bytes = (byte[])args[at + 1];
+			char[] chars = (char[])args[at + 2];
+			short[] indicators = (short[])args[at + 3];
+			int sub = Convert.ToInt32(args[at + 4]);
+			Array outs = (Array)GetField(cursor.javaStatement, "outBindAccessors");
+			java.sql.Connection connection = cursor.session.connection;
+			java.sql.PreparedStatement ps = outs == null ? connection.prepareStatement(cursor.sql) : connection.prepareCall(cursor.sql);
+			cursor.statement = ps;
+			int[][] layouts = new int[positions][];
+			for (int i = 0; i < positions; i++)
+			{
+				int m = sub + BIND_HEADER + i * BIND_PER_POSITION;
+				// in the order of the define layout: type, offset, byte length, char length, indicator and length index, form of use
+				layouts[i] = new int[] { indicators[m] & 0xffff, Int(indicators, m + 3), indicators[m + 1] & 0xffff, indicators[m + 2] & 0xffff, Int(indicators, m + 5), Int(indicators, m + 7), indicators[m + 9] };
+			}
+			counts[COUNT_ROWS_PROCESSED] = 0;
+			int rows = Int(indicators, sub + BIND_ROWS);
+			for (int row = 0; row < rows; row++)
+			{
+				for (int i = 0; i < positions; i++)
+				{
+					SetBind(ps, i + 1, layouts[i], row, bytes, chars, indicators);
+					if (outs != null && outs.GetValue(i) != null)
+					{
+						((java.sql.CallableStatement)ps).registerOutParameter(i + 1, JdbcType(layouts[i][0]));
+					}
+				}
+				if (ps.execute())
+				{
+					cursor.resultSet = ps.getResultSet();
+				}
+				else
+				{
+					counts[COUNT_ROWS_PROCESSED] += ps.getUpdateCount();
+				}
+				for (int i = 0; outs != null && i < positions; i++)
+				{
+					if (outs.GetValue(i) != null)
+					{
+						oracle.jdbc.OracleCallableStatement cs = (oracle.jdbc.OracleCallableStatement)ps;
+						int position = i + 1;
+						WriteValue(() => cs.getString(position), () => cs.getOracleObject(position), layouts[i], 0, row, bytes, chars, indicators);
+					}
+				}
+			}
+		}
+
+		/// <summary>Sets the value of a bind position for a row (b: its layout, as ExecuteBound makes it).</summary>
+		private static void SetBind(java.sql.PreparedStatement ps, int position, int[] b, int row, byte[] bytes, char[] chars, short[] indicators)
+		{
+			int type = b[0];
+			if (indicators[b[4] + row] == -1)
+			{
+				ps.setNull(position, JdbcType(type));
+			}
+			else if (b[3] > 0)
+			{
+				int at = b[1] + b[3] * row;
+				ps.setString(position, new string(chars, at + 1, chars[at] >> 1));
+			}
+			else
+			{
+				int at = b[1] + b[2] * row;
+				byte[] value = type == 2 || type == 6 ? bytes.AsSpan(at + 1, bytes[at]).ToArray() : bytes.AsSpan(at, indicators[b[5] + row] & 0xffff).ToArray();
+				oracle.jdbc.@internal.OracleConnection thin = (oracle.jdbc.@internal.OracleConnection)ps.getConnection();
+				((oracle.jdbc.OraclePreparedStatement)ps).setOracleObject(position, oracle.jdbc.driver.SQLUtil.makeNDatum(thin, value, type, null, (short)b[6], 0));
+			}
+		}
+
+		/// <summary>The JDBC type of a bind's internal type, for a NULL and an OUT parameter.</summary>
+		private static int JdbcType(int type)
+		{
+			switch (type)
+			{
+				case 2: case 6: return java.sql.Types.NUMERIC;
+				case 12: return java.sql.Types.DATE;
+				case 23: return java.sql.Types.VARBINARY;
+				case 96: return java.sql.Types.CHAR;
+				case 112: return java.sql.Types.CLOB;
+				case 113: return java.sql.Types.BLOB;
+				case 180: return java.sql.Types.TIMESTAMP;
+			}
+			return java.sql.Types.VARCHAR;
+		}
+
+		/// <summary>An int kept as its high and low halves in two shorts.</summary>
+		private static int Int(short[] values, int at)
+		{
+			return ((values[at] & 0xffff) << 16) | (values[at + 1] & 0xffff);
+		}
+
+		/// <summary>Reads a field of a Java object, as a native method does.</summary>
+		private static object GetField(object target, string name)
+		{
+			FieldInfo field = null;
+			for (Type t = target.GetType(); t != null && field == null; t = t.BaseType)
+			{
+				field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+			}
+			return field.GetValue(target);
+		}
+	}
+}
