@@ -56,33 +56,41 @@ namespace Backend.Tests
 		}
 
 		[Fact]
-		public void NativeClientBindsPreparedQueryAndBatchInsert()
+		public void NativeClientBindsBatchesAndWritesAClobByLocator()
 		{
 			java.sql.Connection conn = db.Connect(Url, "tiger");
-			conn.createStatement().executeUpdate("CREATE TABLE OCI26 (ID NUMBER, NOTE VARCHAR2(10), D DATE)");
-			java.sql.PreparedStatement insert = conn.prepareStatement("INSERT INTO OCI26 VALUES (?, ?, ?)");
+			conn.createStatement().executeUpdate("CREATE TABLE OCI26 (ID NUMBER, NOTE VARCHAR2(10), D DATE, C CLOB)");
+			java.sql.PreparedStatement insert = conn.prepareStatement("INSERT INTO OCI26 VALUES (?, ?, ?, ?)");
 			insert.setInt(1, 1);
 			insert.setString(2, "one");
 			insert.setDate(3, java.sql.Date.valueOf("2024-05-06"));
+			insert.setString(4, "hello world");
 			insert.addBatch();
 			insert.setInt(1, 2);
 			insert.setNull(2, java.sql.Types.VARCHAR);
 			insert.setNull(3, java.sql.Types.DATE);
+			insert.setNull(4, java.sql.Types.CLOB);
 			insert.addBatch();
 			Assert.Equal(new[] { -2, -2 }, insert.executeBatch());
 			Assert.Equal(2, insert.getUpdateCount());
-			java.sql.PreparedStatement query = conn.prepareStatement("SELECT NOTE, D FROM OCI26 WHERE ID = ?");
+			java.sql.PreparedStatement query = conn.prepareStatement("SELECT NOTE, D, C FROM OCI26 WHERE ID = ? FOR UPDATE");
 			query.setInt(1, 1);
 			java.sql.ResultSet rs = query.executeQuery();
 			Assert.True(rs.next());
 			Assert.Equal("one", rs.getString(1));
 			Assert.Equal(java.sql.Date.valueOf("2024-05-06"), rs.getDate(2));
+			java.sql.Clob clob = rs.getClob(3);
+			Assert.Equal("world", clob.getSubString(7, 5));
+			Assert.Equal(5, clob.setString(7, "there"));
 			Assert.False(rs.next());
 			query.setInt(1, 2);
 			rs = query.executeQuery();
 			Assert.True(rs.next());
 			Assert.Null(rs.getString(1));
 			Assert.Null(rs.getDate(2));
+			rs = conn.createStatement().executeQuery("SELECT C FROM OCI26 WHERE ID = 1");
+			Assert.True(rs.next());
+			Assert.Equal("hello there", rs.getString(1));
 			conn.close();
 		}
 

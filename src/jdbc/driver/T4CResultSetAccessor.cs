@@ -13,6 +13,8 @@ namespace oracle.jdbc.driver
 		{
 			this.mare = mare;
 			meta = new int[1];
+			newstmt = new OracleStatement[1];
+			empty = new byte[] { 0 };
 		}
 
 		[IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
@@ -20,6 +22,8 @@ namespace oracle.jdbc.driver
 		{
 			this.mare = mare;
 			meta = new int[1];
+			newstmt = new OracleStatement[1];
+			empty = new byte[] { 0 };
 			this.definedColumnType = definedColumnType;
 			this.definedColumnSize = definedColumnSize;
 		}
