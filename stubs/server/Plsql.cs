@@ -1,11 +1,13 @@
 // Database server stand-in: stored functions and procedures and the anonymous blocks that call
 // them. CREATE [OR REPLACE] FUNCTION/PROCEDURE keeps the definition (parameters with their IN /
 // OUT / IN OUT modes, local variables, body statements); a block (BEGIN ... END; with an optional
-// DECLARE part) runs its statements one by one: assignments (target := expression), calls of the
-// stored procedures, RETURN in a function, NULL, and SQL (SELECT ... INTO, DML) run in SQLite with
-// the variables as parameters. Expressions are evaluated by SQLite (SELECT expression), a call of
-// a stored function by running its body. Bind variables a block assigns (directly or through OUT
-// parameters) are its out values, sent back in bind order.
+// DECLARE part, whose variables may have initial values) runs its statements one by one:
+// assignments (target := expression), calls of the stored procedures, RETURN in a function, NULL,
+// IF condition THEN ... [ELSE ...] END IF, a nested BEGIN ... [EXCEPTION WHEN NO_DATA_FOUND THEN
+// ...] END, OPEN cursor FOR query (Plsql.RefCursor.cs), and SQL (SELECT ... INTO, DML) run in
+// SQLite with the variables as parameters. Expressions and conditions are evaluated by SQLite
+// (SELECT expression), a call of a stored function by running its body. Bind variables a block
+// assigns (directly or through OUT parameters) are its out values, sent back in bind order.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -54,6 +56,22 @@ namespace ServerStandIn
 			@"^\s*CREATE\s+(?:OR\s+REPLACE\s+)?(FUNCTION|PROCEDURE)\s+(?:\w+\.)?(\w+)\s*(?:\((.*?)\))?\s*(?:RETURN\s+(?<ret>[\w.%]+)\s+)?(?:IS|AS)\b(.*?)\bBEGIN\b(.*)\bEND\b\s*\w*\s*;?\s*$", Options);
 
 		private static readonly Regex Block = new Regex(@"^\s*(?:DECLARE\b(.*?))?\bBEGIN\b(.*)\bEND\b\s*\w*\s*;?\s*$", Options);
+
+		/// <summary>
+		/// A word that opens or closes a compound statement, at the start of a statement's text:
+		/// IF condition THEN, ELSE, END [IF], BEGIN, EXCEPTION WHEN name THEN.
+		/// </summary>
+		private static readonly Regex ControlWord = new Regex(
+			@"^(?:(?<word>IF)\b(?<text>.*?)\bTHEN|(?<word>EXCEPTION)\s+WHEN\s+(?<text>\w+)\s+THEN|(?<word>END)(?:\s+IF)?|(?<word>ELSE|BEGIN))\b\s*", Options);
+
+		/// <summary>IF condition THEN First ELSE Second END IF, or BEGIN First EXCEPTION WHEN Handler THEN Second END.</summary>
+		private sealed class Compound
+		{
+			public string Condition;
+			public string Handler = "";
+			public List<object> First;
+			public List<object> Second = new List<object>();
+		}
 
 		/// <summary>The variables of one block or routine run: name (or :bind) to value.</summary>
 		private sealed class Scope
@@ -164,11 +182,96 @@ namespace ServerStandIn
 			}
 		}
 
+		/// <summary>Runs a body: its statements parsed first, IF and nested blocks whole.</summary>
 		private void Run(string body, Scope scope)
 		{
+			List<string> words = new List<string>();
 			foreach (string s in SplitTopLevel(body, ';'))
 			{
-				Statement(s.Trim(), scope);
+				string text = s.Trim();
+				for (Match m = ControlWord.Match(text); m.Success; m = ControlWord.Match(text))
+				{
+					words.Add(text.Substring(0, m.Length));
+					text = text.Substring(m.Length).Trim();
+				}
+				if (text.Length > 0)
+				{
+					words.Add(text);
+				}
+			}
+			int i = 0;
+			List<object> statements = Parse(words, ref i);
+			if (i < words.Count)
+			{
+				throw new OraException(6550, "PLS-00103: Encountered an unexpected symbol");
+			}
+			Run(statements, scope);
+		}
+
+		/// <summary>
+		/// The statements from words[i] up to the word that closes them (ELSE, EXCEPTION, END [IF], or
+		/// the body's end), where i is left: a statement as its text, IF and BEGIN as a Compound.
+		/// </summary>
+		private static List<object> Parse(List<string> words, ref int i)
+		{
+			List<object> statements = new List<object>();
+			for (; i < words.Count; i++)
+			{
+				Match m = ControlWord.Match(words[i]);
+				string word = m.Groups["word"].Value.ToUpperInvariant();
+				if (word != "IF" && word != "BEGIN")
+				{
+					if (m.Success)
+					{
+						break;
+					}
+					statements.Add(words[i]);
+					continue;
+				}
+				Compound c = new Compound { Condition = word == "IF" ? m.Groups["text"].Value : null };
+				i++;
+				c.First = Parse(words, ref i);
+				m = ControlWord.Match(i < words.Count ? words[i] : "");
+				if (m.Groups["word"].Value.Equals(word == "IF" ? "ELSE" : "EXCEPTION", StringComparison.OrdinalIgnoreCase))
+				{
+					c.Handler = m.Groups["text"].Value;
+					i++;
+					c.Second = Parse(words, ref i);
+					m = ControlWord.Match(i < words.Count ? words[i] : "");
+				}
+				if (!m.Groups["word"].Value.Equals("END", StringComparison.OrdinalIgnoreCase))
+				{
+					throw new OraException(6550, "PLS-00103: Encountered an unexpected symbol");
+				}
+				statements.Add(c);
+			}
+			return statements;
+		}
+
+		private void Run(List<object> statements, Scope scope)
+		{
+			foreach (object s in statements)
+			{
+				Compound c = s as Compound;
+				if (c == null)
+				{
+					Statement((string)s, scope);
+				}
+				else if (c.Condition != null)
+				{
+					Run(1L.Equals(Evaluate("CASE WHEN " + c.Condition + " THEN 1 ELSE 0 END", scope)) ? c.First : c.Second, scope);
+				}
+				else
+				{
+					try
+					{
+						Run(c.First, scope);
+					}
+					catch (OraException e) when (e.Code == 1403 && c.Handler.Equals("NO_DATA_FOUND", StringComparison.OrdinalIgnoreCase))
+					{
+						Run(c.Second, scope);
+					}
+				}
 				if (scope.Returned)
 				{
 					return;
@@ -178,7 +281,7 @@ namespace ServerStandIn
 
 		private void Statement(string text, Scope scope)
 		{
-			if (text.Length == 0 || text.Equals("NULL", StringComparison.OrdinalIgnoreCase) || LobProcedure(text, scope) || RefProcedure(text, scope))
+			if (text.Length == 0 || text.Equals("NULL", StringComparison.OrdinalIgnoreCase) || LobProcedure(text, scope) || RefProcedure(text, scope) || OpenCursor(text, scope))
 			{
 				return;
 			}
@@ -264,10 +367,14 @@ namespace ServerStandIn
 			return inner.Result;
 		}
 
-		/// <summary>An expression's value: a stored function's call runs its body, anything else SQLite evaluates.</summary>
+		/// <summary>An expression's value: a cursor variable's is its cursor, a stored function's call runs its body, anything else SQLite evaluates.</summary>
 		private object Evaluate(string expression, Scope scope)
 		{
 			string text = expression.Trim();
+			if (scope.Values.TryGetValue(text, out object variable) && variable is Cursor)
+			{
+				return variable;
+			}
 			Match m = Regex.Match(text, @"^(\w+)\s*\((.*)\)$", Options);
 			if (m.Success && database.Routines.TryGetValue(m.Groups[1].Value, out Routine r) && r.IsFunction)
 			{
@@ -279,6 +386,7 @@ namespace ServerStandIn
 		/// <summary>The first row of a query with the variables as parameters; no row is ORA-01403.</summary>
 		private object[] QueryRow(string sql, Scope scope, int width)
 		{
+			RefreshDictionary(sql);
 			using (SqliteCommand cmd = WithVariables(sql, scope))
 			using (SqliteDataReader reader = cmd.ExecuteReader())
 			{
@@ -298,7 +406,13 @@ namespace ServerStandIn
 		/// <summary>The statement in SQLite's terms with each variable and bind of the scope as a parameter.</summary>
 		private SqliteCommand WithVariables(string sql, Scope scope)
 		{
-			SqliteCommand cmd = connection.CreateCommand();
+			List<object> values = new List<object>();
+			return Command(Translate(Variables(sql, scope, values)), values);
+		}
+
+		/// <summary>The statement with each variable and bind of the scope as a parameter :vN, its value added to values.</summary>
+		private static string Variables(string sql, Scope scope, List<object> values)
+		{
 			StringBuilder sb = new StringBuilder();
 			int i = 0;
 			while (i < sql.Length)
@@ -322,9 +436,8 @@ namespace ServerStandIn
 					bool qualified = sb.ToString().TrimEnd().EndsWith(".");
 					if (!qualified && scope.Values.TryGetValue(word, out object value))
 					{
-						string name = "$v" + cmd.Parameters.Count;
-						cmd.Parameters.AddWithValue(name, value ?? DBNull.Value);
-						sb.Append(name);
+						sb.Append(":v").Append(values.Count);
+						values.Add(value);
 					}
 					else
 					{
@@ -338,8 +451,7 @@ namespace ServerStandIn
 					i++;
 				}
 			}
-			cmd.CommandText = Translate(sb.ToString());
-			return cmd;
+			return sb.ToString();
 		}
 
 		/// <summary>The parts of a text between the separators that stand outside quotes and parentheses.</summary>
@@ -385,7 +497,8 @@ namespace ServerStandIn
 	{
 		/// <summary>
 		/// The out values of a block: RXD (7), then for each bind the block assigned its value
-		/// in the bind's wire type as CLR (0 for NULL) and an SB2 indicator (0, -1 for NULL).
+		/// in the bind's wire type as CLR (0 for NULL) and an SB2 indicator (0, -1 for NULL); a
+		/// REF CURSOR as Plsql.RefCursor.cs tells.
 		/// </summary>
 		private void OutBinds(Cursor c)
 		{
@@ -402,6 +515,11 @@ namespace ServerStandIn
 				}
 				int type = c.BindTypes != null && i < c.BindTypes.Length ? c.BindTypes[i] : Column.Varchar2;
 				bool national = c.NationalBinds != null && i < c.NationalBinds.Length && c.NationalBinds[i];
+				if (type == Column.RefCursor)
+				{
+					OutCursor(c.OutValues[i] as Cursor);
+					continue;
+				}
 				if (type == Column.Clob || type == Column.Blob || type == Column.Bfile)
 				{
 					// A LOB goes as a row's LOB does: UB4 locator length, the locator as CLR.

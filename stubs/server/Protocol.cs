@@ -34,7 +34,8 @@
 //   (cursor SB4, rows SB4), 98 ODNY (describe only; RPA: UB2 count, columns), 14 OCOMMIT, 15 OROLLBACK, 9 OLOGOFF; piggy-backed 105 OCCA and 120
 //   OCANA (pointer, UB4 count, UB4 cursor ids). A fetch that reaches the end ends with error 1403.
 //   A PL/SQL block (BEGIN/DECLARE, Plsql.cs) answers its out values before the RPA: RXD (7), then
-//   for each bind it assigned the value in the bind's type as CLR and an SB2 indicator.
+//   for each bind it assigned the value in the bind's type as CLR and an SB2 indicator (a REF CURSOR:
+//   its description, number and indicator, see Plsql.RefCursor.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -692,10 +693,13 @@ namespace ServerStandIn
 			return count > 0 && sent < count;
 		}
 
-		/// <summary>The column descriptions of a query (the driver's T4CTTIdcb and T4C8TTIuds).</summary>
-		private void Dcb(Cursor c)
+		/// <summary>The column descriptions of a query (the driver's T4CTTIdcb and T4C8TTIuds); a REF CURSOR value's go without the code.</summary>
+		private void Dcb(Cursor c, bool code = true)
 		{
-			ttc.UB1(16);
+			if (code)
+			{
+				ttc.UB1(16);
+			}
 			ttc.UB1(0);
 			ttc.UB4(0);
 			ttc.UB4(c.Columns.Count);
