@@ -7,7 +7,7 @@
 // stored routines before a query that names it. The tables of the shared database belong to the
 // session's own schema (every session resolves them unqualified); DUAL belongs to SYS. Also
 // DECODE, ANALYZE TABLE t COMPUTE STATISTICS, a number written against a following AS
-// ("91as data_type") and the column f.deferrable.
+// ("91as data_type"), the column f.deferrable and (+) outer joins.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -48,6 +48,9 @@ namespace ServerStandIn
 		private static readonly Regex Analyze = new Regex(@"^\s*ANALYZE\s+TABLE\s+([\w$#.""]+)\s+COMPUTE\s+STATISTICS\s*$", RegexOptions.IgnoreCase);
 
 		private static readonly Regex NumberBeforeAs = new Regex(@"(?<![\w$#.])(\d+)(AS)\b", RegexOptions.IgnoreCase);
+
+		/// <summary>AND a.x (+) = b.y, AND b.y = a.x (+): an outer join condition of the (+) side's alias.</summary>
+		private static readonly Regex OuterJoinCondition = new Regex(@"\s+AND\s+(([\w$#]+)\.[\w$#]+\s*\(\+\)\s*=\s*[\w$#.]+|[\w$#.]+\s*=\s*([\w$#]+)\.[\w$#]+\s*\(\+\))", RegexOptions.IgnoreCase);
 
 		/// <summary>A qualified column DEFERRABLE, a keyword to SQLite.</summary>
 		private static readonly Regex DeferrableColumn = new Regex(@"\.DEFERRABLE\b", RegexOptions.IgnoreCase);
@@ -95,7 +98,26 @@ namespace ServerStandIn
 				string table = m.Groups[1].Value;
 				return "ANALYZE " + table.Substring(table.LastIndexOf('.') + 1);
 			}
-			return DeferrableColumn.Replace(NumberBeforeAs.Replace(sql, "$1 $2"), ".\"DEFERRABLE\"");
+			return DeferrableColumn.Replace(NumberBeforeAs.Replace(OuterJoinSql(sql), "$1 $2"), ".\"DEFERRABLE\"");
+		}
+
+		/// <summary>(+) outer joins: the table of the (+) side's alias leaves the FROM list's commas for LEFT JOIN ... ON its conditions.</summary>
+		private static string OuterJoinSql(string sql)
+		{
+			Dictionary<string, string> on = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			sql = OuterJoinCondition.Replace(sql, m =>
+			{
+				string alias = m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value;
+				string condition = m.Groups[1].Value.Replace("(+)", "");
+				on[alias] = on.TryGetValue(alias, out string before) ? before + " AND " + condition : condition;
+				return "";
+			});
+			foreach (KeyValuePair<string, string> join in on)
+			{
+				sql = new Regex(@"(?<=\bFROM\s[^()]*),\s*([\w$#.]+\s+" + Regex.Escape(join.Key) + @")\b", RegexOptions.IgnoreCase)
+					.Replace(sql, m => " LEFT JOIN " + m.Groups[1].Value + " ON " + join.Value, 1);
+			}
+			return sql;
 		}
 
 		/// <summary>Fills again the dictionary views the statement names.</summary>

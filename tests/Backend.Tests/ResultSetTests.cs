@@ -177,6 +177,9 @@ namespace Backend.Tests
 			Assert.Contains("VARCHAR2", Column(md.getTypeInfo(), "TYPE_NAME"));
 			Assert.Contains("SCOTT", Column(md.getSchemas(), "TABLE_SCHEM"));
 			Assert.Equal(17074, Assert.ThrowsAny<java.sql.SQLException>(() => md.getProcedures(null, null, "")).getErrorCode());
+			((oracle.jdbc.OracleConnection)conn).setIncludeSynonyms(true); // a schema and table without wildcards go through the driver's PL/SQL block
+			Assert.Equal("DEPTNO DNAME LOC", Column(md.getColumns(null, "SCOTT", "DEPT10", "%"), "COLUMN_NAME"));
+			Assert.Equal("", Column(md.getColumns(null, "SCOTT", "NODEPT10", "%"), "COLUMN_NAME"));
 			conn.close();
 		}
 	}

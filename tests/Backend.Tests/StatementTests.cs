@@ -195,6 +195,18 @@ namespace Backend.Tests
 			java.sql.ResultSet rs = stmt.executeQuery("SELECT COUNT(*) FROM T7 WHERE NAME = 'davis'");
 			Assert.True(rs.next());
 			Assert.Equal(2, rs.getInt(1));
+
+			stmt.executeUpdate("CREATE PROCEDURE P7C (N IN NUMBER, C OUT SYS_REFCURSOR) IS BEGIN OPEN C FOR SELECT ID, NAME FROM T7 WHERE ID >= N ORDER BY ID; END;");
+			cs = conn.prepareCall("{call P7C(?, ?)}");
+			cs.setInt(1, 2);
+			cs.registerOutParameter(2, -10); // CURSOR
+			cs.execute();
+			rs = ((oracle.jdbc.OracleCallableStatement)cs).getCursor(2);
+			Assert.True(rs.next());
+			Assert.Equal("2 davis", rs.getInt(1) + " " + rs.getString(2));
+			Assert.True(rs.next());
+			Assert.Equal(3, rs.getInt(1));
+			Assert.False(rs.next());
 			conn.close();
 		}
 
