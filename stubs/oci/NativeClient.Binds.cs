@@ -10,8 +10,12 @@
 // side's LOB of those locator bytes), the row counts added up. The positions the T2C statement
 // has out bind accessors for are OUT (IN OUT when a value is bound too): they run as a callable
 // statement's and their values go back into the same buffers, as fetched values go into the
-// define buffers.
+// define buffers. The positions it has return accessors for (type 994: a DML statement's
+// RETURNING ... INTO, also that of generated keys) are registered as the thin statement's return
+// parameters; the rows they return go into the storage the T2C statement lays out for its return
+// accessors (allocateDmlReturnStorage), with their count, where its return result set reads them.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 
 namespace OciStandIn
@@ -32,6 +36,8 @@ namespace OciStandIn
 			short[] indicators = (short[])args[at + 3];
 			int sub = Convert.ToInt32(args[at + 4]);
 			Array outs = (Array)GetField(cursor.javaStatement, "outBindAccessors");
+			Array returns = (Array)GetField(cursor.javaStatement, "returnParamAccessors");
+			List<object[]> returned = new List<object[]>();
 			java.sql.Connection connection = cursor.session.connection;
 			java.sql.PreparedStatement ps = outs == null ? connection.prepareStatement(cursor.sql) : connection.prepareCall(cursor.sql);
 			cursor.statement = ps;
@@ -48,6 +54,11 @@ namespace OciStandIn
 			{
 				for (int i = 0; i < positions; i++)
 				{
+					if (returns != null && returns.GetValue(i) != null)
+					{
+						((oracle.jdbc.OraclePreparedStatement)ps).registerReturnParameter(i + 1, JdbcType(Convert.ToInt32(GetField(returns.GetValue(i), "internalType"))));
+						continue;
+					}
 					SetBind(ps, i + 1, layouts[i], row, bytes, chars, indicators);
 					if (outs != null && outs.GetValue(i) != null)
 					{
@@ -62,6 +73,10 @@ namespace OciStandIn
 				{
 					counts[COUNT_ROWS_PROCESSED] += ps.getUpdateCount();
 				}
+				if (returns != null)
+				{
+					ReadReturned((oracle.jdbc.OracleResultSet)((oracle.jdbc.OraclePreparedStatement)ps).getReturnResultSet(), returns, returned);
+				}
 				for (int i = 0; outs != null && i < positions; i++)
 				{
 					if (outs.GetValue(i) != null)
@@ -71,6 +86,61 @@ namespace OciStandIn
 						WriteValue(() => cs.getString(position), () => cs.getOracleObject(position), layouts[i], 0, row, bytes, chars, indicators);
 					}
 				}
+			}
+			if (returns != null)
+			{
+				WriteReturned(cursor.javaStatement, returns, returned);
+			}
+		}
+
+		/// <summary>
+		/// Adds the rows that the thin statement's RETURNING gave, one value for each return accessor: as
+		/// text when the accessor has a char length, else as the Datum.
+		/// </summary>
+		private static void ReadReturned(oracle.jdbc.OracleResultSet rs, Array returns, List<object[]> returned)
+		{
+			while (rs.next())
+			{
+				List<object> values = new List<object>();
+				foreach (object acc in returns)
+				{
+					if (acc != null)
+					{
+						int column = values.Count + 1;
+						values.Add(Convert.ToInt32(GetField(acc, "charLength")) > 0 ? rs.getString(column) : rs.getOracleObject(column));
+					}
+				}
+				returned.Add(values.ToArray());
+			}
+		}
+
+		/// <summary>
+		/// Hands the returned rows to the T2C statement: their count as its rowsDmlReturned, the
+		/// storage its allocateDmlReturnStorage lays out for the return accessors filled as the
+		/// define buffers are, and returnParamsFetched set.
+		/// </summary>
+		private static void WriteReturned(object statement, Array returns, List<object[]> returned)
+		{
+			SetField(statement, "rowsDmlReturned", returned.Count);
+			statement.GetType().GetMethod("allocateDmlReturnStorage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(statement, null);
+			SetField(statement, "returnParamsFetched", true);
+			byte[] bytes = (byte[])GetField(statement, "returnParamBytes");
+			char[] chars = (char[])GetField(statement, "returnParamChars");
+			short[] indicators = (short[])GetField(statement, "returnParamIndicators");
+			int column = 0;
+			foreach (object acc in returns)
+			{
+				if (acc == null)
+				{
+					continue;
+				}
+				int[] layout = Array.ConvertAll(new[] { "internalType", "columnIndex", "byteLength", "charLength", "indicatorIndex", "lengthIndex", "formOfUse" }, name => Convert.ToInt32(GetField(acc, name)));
+				for (int row = 0; row < returned.Count; row++)
+				{
+					object value = returned[row][column];
+					WriteValue(() => (string)value, () => (oracle.sql.Datum)value, layout, 0, row, bytes, chars, indicators);
+				}
+				column++;
 			}
 		}
 

@@ -83,6 +83,10 @@ namespace Backend.Tests
 			Assert.True(rs.next());
 			Assert.Null(rs.getString(1));
 			Assert.Null(rs.getDate(2));
+			java.sql.PreparedStatement keyed = conn.prepareStatement("INSERT INTO OCI26 VALUES (42, 'x', NULL)", new[] { "ID" });
+			keyed.executeUpdate();
+			rs = keyed.getGeneratedKeys();
+			Assert.True(rs.next() && rs.getInt(1) == 42);
 			conn.close();
 		}
 
