@@ -91,6 +91,11 @@ namespace Backend.Tests
 			rs = conn.createStatement().executeQuery("SELECT C FROM OCI26 WHERE ID = 1");
 			Assert.True(rs.next());
 			Assert.Equal("hello there", rs.getString(1));
+			java.sql.PreparedStatement keyed = conn.prepareStatement("INSERT INTO OCI26 VALUES (42, 'x', NULL, NULL)", new[] { "ID" });
+			keyed.executeUpdate();
+			rs = keyed.getGeneratedKeys();
+			Assert.True(rs.next());
+			Assert.Equal(42, rs.getInt(1));
 			conn.close();
 		}
 
