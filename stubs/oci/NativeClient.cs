@@ -5,8 +5,8 @@
 // auto-commit), a connection pool's creation and a user's logon through it (and the alias logon
 // to a pooled session by its connection id), a user's password change, a statement's
 // create, describe, execute (with its bind values: NativeClient.Binds.cs), fetch and close, the
-// error of the last failed call, and logoff. A
-// native state is a session on the database reached through the driver's thin side
+// error of the last failed call, logoff, the LOB calls (NativeClient.Lobs.cs) and the session
+// calls (NativeClient.Session.cs). A native state is a session on the database reached through the driver's thin side
 // ("jdbc:oracle:thin:@" + the database string), which is where the rows and the errors come
 // from; results go back as the native library gives them: return codes
 // (0 success, 1 warning, -1 error, -3 metadata buffers too small), fields set on the Java
