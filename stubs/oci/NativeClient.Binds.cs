@@ -10,10 +10,12 @@
 // side's LOB of those locator bytes), the row counts added up. The positions the T2C statement
 // has out bind accessors for are OUT (IN OUT when a value is bound too): they run as a callable
 // statement's and their values go back into the same buffers, as fetched values go into the
-// define buffers. The positions it has return accessors for (type 994: a DML statement's
-// RETURNING ... INTO, also that of generated keys) are registered as the thin statement's return
-// parameters; the rows they return go into the storage the T2C statement lays out for its return
-// accessors (allocateDmlReturnStorage), with their count, where its return result set reads them.
+// define buffers; a REF CURSOR out value (type 116, no IN value) becomes a cursor of the session
+// whose handle goes into the bind bytes. The positions it has return accessors for (type 994: a
+// DML statement's RETURNING ... INTO, also that of generated keys) are registered as the thin
+// statement's return parameters; the rows they return go into the storage the T2C statement lays
+// out for its return accessors (allocateDmlReturnStorage), with their count, where its return
+// result set reads them.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -59,7 +61,10 @@ namespace OciStandIn
 						((oracle.jdbc.OraclePreparedStatement)ps).registerReturnParameter(i + 1, JdbcType(Convert.ToInt32(GetField(returns.GetValue(i), "internalType"))));
 						continue;
 					}
-					SetBind(ps, i + 1, layouts[i], row, bytes, chars, indicators);
+					if (layouts[i][0] != 116)  // a REF CURSOR has no IN value
+					{
+						SetBind(ps, i + 1, layouts[i], row, bytes, chars, indicators);
+					}
 					if (outs != null && outs.GetValue(i) != null)
 					{
 						((java.sql.CallableStatement)ps).registerOutParameter(i + 1, JdbcType(layouts[i][0]));
@@ -83,6 +88,11 @@ namespace OciStandIn
 					{
 						oracle.jdbc.OracleCallableStatement cs = (oracle.jdbc.OracleCallableStatement)ps;
 						int position = i + 1;
+						if (layouts[i][0] == 116)
+						{
+							WriteCursor(cursor.session, cs.getCursor(position), layouts[i], row, bytes, indicators);
+							continue;
+						}
 						WriteValue(() => cs.getString(position), () => cs.getOracleObject(position), layouts[i], 0, row, bytes, chars, indicators);
 					}
 				}
@@ -144,6 +154,28 @@ namespace OciStandIn
 			}
 		}
 
+		/// <summary>
+		/// A REF CURSOR out value: the thin side's result set becomes a cursor of the session, whose
+		/// handle goes into the bind bytes as a pointer (8 bytes at the byte-aligned offset, where
+		/// T2CResultSetAccessor reads it); t2cCreateStatement with its ref-cursor flag takes it back.
+		/// </summary>
+		private static void WriteCursor(Session session, java.sql.ResultSet rs, int[] layout, int row, byte[] bytes, short[] indicators)
+		{
+			Cursor cursor = new Cursor();
+			cursor.session = session;
+			cursor.resultSet = rs;
+			int id;
+			lock (Lock)
+			{
+				id = ++nextCursor;
+				Cursors[id] = cursor;
+			}
+			int at = ((layout[1] + IntPtr.Size - 1) & -IntPtr.Size) + sizeof(long) * row;
+			BitConverter.TryWriteBytes(new Span<byte>(bytes, at, sizeof(long)), (long)id);
+			indicators[layout[4] + row] = 0;
+			indicators[layout[5] + row] = sizeof(long);
+		}
+
 		/// <summary>Sets the value of a bind position for a row (b: its layout, as ExecuteBound makes it).</summary>
 		private static void SetBind(java.sql.PreparedStatement ps, int position, int[] b, int row, byte[] bytes, char[] chars, short[] indicators)
 		{
@@ -177,6 +209,7 @@ namespace OciStandIn
 				case 96: return java.sql.Types.CHAR;
 				case 112: return java.sql.Types.CLOB;
 				case 113: return java.sql.Types.BLOB;
+				case 116: return -10;  // REF CURSOR
 				case 180: return java.sql.Types.TIMESTAMP;
 			}
 			return java.sql.Types.VARCHAR;

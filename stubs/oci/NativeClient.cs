@@ -4,8 +4,8 @@
 // them). Only the calls of these paths are here: logon (with its session time zone and
 // auto-commit), a connection pool's creation and a user's logon through it (and the alias logon
 // to a pooled session by its connection id), a user's password change, a statement's
-// create, describe, execute (with its bind values: NativeClient.Binds.cs), fetch and close, the
-// error of the last failed call, and logoff. A
+// create (also on a REF CURSOR out value), describe, execute (with its bind values:
+// NativeClient.Binds.cs), fetch and close, the error of the last failed call, and logoff. A
 // native state is a session on the database reached through the driver's thin side
 // ("jdbc:oracle:thin:@" + the database string), which is where the rows and the errors come
 // from; results go back as the native library gives them: return codes
@@ -432,7 +432,9 @@ namespace OciStandIn
 			Session session = SessionOf(args[0]);
 			if ((bool)args[5])
 			{
-				return Unsupported(session, "ref cursor statements");
+				// a REF CURSOR out value: the bytes hold the handle WriteCursor gave it
+				SetField(args[4], "c_state", (int)BitConverter.ToInt64((byte[])args[2], 0));
+				return SUCCESS;
 			}
 			Cursor cursor = new Cursor();
 			cursor.session = session;
@@ -602,6 +604,13 @@ namespace OciStandIn
 				cursor.statement = null;
 				cursor.resultSet = null;
 				statement.close();
+			}
+			else if (cursor.resultSet != null)
+			{
+				// a REF CURSOR out value's: the thin side's result set is the cursor
+				java.sql.ResultSet resultSet = cursor.resultSet;
+				cursor.resultSet = null;
+				resultSet.close();
 			}
 		}
 

@@ -91,6 +91,12 @@ namespace Backend.Tests
 			rs = conn.createStatement().executeQuery("SELECT C FROM OCI26 WHERE ID = 1");
 			Assert.True(rs.next());
 			Assert.Equal("hello there", rs.getString(1));
+			conn.createStatement().executeUpdate("CREATE PROCEDURE P26C (C OUT SYS_REFCURSOR) IS BEGIN OPEN C FOR SELECT NOTE FROM OCI26 ORDER BY ID; END;");
+			oracle.jdbc.OracleCallableStatement call = (oracle.jdbc.OracleCallableStatement)conn.prepareCall("{call P26C(?)}");
+			call.registerOutParameter(1, -10); // CURSOR
+			call.execute();
+			rs = call.getCursor(1);
+			Assert.True(rs.next() && rs.getString(1) == "one");
 			java.sql.PreparedStatement keyed = conn.prepareStatement("INSERT INTO OCI26 VALUES (42, 'x', NULL, NULL)", new[] { "ID" });
 			keyed.executeUpdate();
 			rs = keyed.getGeneratedKeys();
