@@ -96,7 +96,8 @@ namespace Backend.Tests
 			call.registerOutParameter(1, -10); // CURSOR
 			call.execute();
 			rs = call.getCursor(1);
-			Assert.True(rs.next() && rs.getString(1) == "one");
+			Assert.True(rs.next());
+			Assert.Equal("one", rs.getString(1));
 			java.sql.PreparedStatement keyed = conn.prepareStatement("INSERT INTO OCI26 VALUES (42, 'x', NULL, NULL)", new[] { "ID" });
 			keyed.executeUpdate();
 			rs = keyed.getGeneratedKeys();
