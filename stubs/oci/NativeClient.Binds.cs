@@ -161,15 +161,7 @@ namespace OciStandIn
 		/// </summary>
 		private static void WriteCursor(Session session, java.sql.ResultSet rs, int[] layout, int row, byte[] bytes, short[] indicators)
 		{
-			Cursor cursor = new Cursor();
-			cursor.session = session;
-			cursor.resultSet = rs;
-			int id;
-			lock (Lock)
-			{
-				id = ++nextCursor;
-				Cursors[id] = cursor;
-			}
+			int id = Register(new Cursor { session = session, resultSet = rs });
 			int at = ((layout[1] + IntPtr.Size - 1) & -IntPtr.Size) + sizeof(long) * row;
 			BitConverter.TryWriteBytes(new Span<byte>(bytes, at, sizeof(long)), (long)id);
 			indicators[layout[4] + row] = 0;
@@ -219,17 +211,6 @@ namespace OciStandIn
 		private static int Int(short[] values, int at)
 		{
 			return ((values[at] & 0xffff) << 16) | (values[at + 1] & 0xffff);
-		}
-
-		/// <summary>Reads a field of a Java object, as a native method does.</summary>
-		private static object GetField(object target, string name)
-		{
-			FieldInfo field = null;
-			for (Type t = target.GetType(); t != null && field == null; t = t.BaseType)
-			{
-				field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-			}
-			return field.GetValue(target);
 		}
 	}
 }

@@ -277,7 +277,7 @@ namespace OciStandIn
 
 		// ---- LOB helpers ----
 
-		/// <summary>Runs a LOB call on the session of the native state: its result, or ERROR with the session's error set.</summary>
+		/// <summary>Runs a call (a LOB call, a session call through OnThin) on the session of the native state: its result, or ERROR with the session's error set.</summary>
 		private static int OnLob(object state, Func<Session, int> call)
 		{
 			Session session = SessionOf(state);

@@ -99,16 +99,11 @@ namespace OciStandIn
 		/// <summary>Runs the call on the session's thin connection: SUCCESS, or ERROR with the session's error set.</summary>
 		private static int OnThin(object state, Action<oracle.jdbc.@internal.OracleConnection> call)
 		{
-			Session session = SessionOf(state);
-			try
+			return OnLob(state, session =>
 			{
 				call((oracle.jdbc.@internal.OracleConnection)session.connection);
 				return SUCCESS;
-			}
-			catch (java.sql.SQLException e)
-			{
-				return Failed(session, e);
-			}
+			});
 		}
 
 		private static void PutText(java.util.Properties properties, string key, object bytes, object length)

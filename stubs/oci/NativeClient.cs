@@ -441,14 +441,18 @@ namespace OciStandIn
 			cursor.session = session;
 			cursor.sql = Text(args[2], args[3]);
 			cursor.javaStatement = args[4];
-			int id;
+			SetField(args[4], "c_state", Register(cursor));
+			return SUCCESS;
+		}
+
+		/// <summary>Keeps a cursor of the session under a new handle, which it gives back.</summary>
+		private static int Register(Cursor cursor)
+		{
 			lock (Lock)
 			{
-				id = ++nextCursor;
-				Cursors[id] = cursor;
+				Cursors[++nextCursor] = cursor;
+				return nextCursor;
 			}
-			SetField(args[4], "c_state", id);
-			return SUCCESS;
 		}
 
 		/// <summary>
@@ -846,12 +850,24 @@ namespace OciStandIn
 		/// <summary>Sets a field of a Java object, as a native method does.</summary>
 		private static void SetField(object target, string name, object value)
 		{
+			Field(target, name).SetValue(target, value);
+		}
+
+		/// <summary>Reads a field of a Java object, as a native method does.</summary>
+		private static object GetField(object target, string name)
+		{
+			return Field(target, name).GetValue(target);
+		}
+
+		/// <summary>The field of that name of the object's class or the nearest class above it.</summary>
+		private static FieldInfo Field(object target, string name)
+		{
 			FieldInfo field = null;
 			for (Type t = target.GetType(); t != null && field == null; t = t.BaseType)
 			{
 				field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
 			}
-			field.SetValue(target, value);
+			return field;
 		}
 	}
 }
