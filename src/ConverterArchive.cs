@@ -54,15 +54,15 @@ public class ConverterArchive : javalang.Object {
         javautilzip.ZipEntry entry = new javautilzip.ZipEntry(str);
         try{
             this.m_izStream.putNextEntry(entry);
-            // Closing the ObjectOutputStream also closes the wrapped zip stream, so after the
-            // first insertObj the later putNextEntry and closeEntry calls hit a closed stream and
-            // the IOException is swallowed.
+            // The ObjectOutputStream is flushed, not closed, so the wrapped zip stream stays open
+            // for later putNextEntry and closeEntry calls.
             javaio.ObjectOutputStream objectOutputStream = new javaio.ObjectOutputStream((javaio.OutputStream)this.m_izStream);
             objectOutputStream.writeObject(obj);
-            objectOutputStream.close();
+            objectOutputStream.flush();
             this.m_izStream.closeEntry();
         }
         catch(javaio.IOException){
+            throw;
         }
     }
     
