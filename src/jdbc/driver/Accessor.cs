@@ -898,9 +898,8 @@ namespace oracle.jdbc.driver
 		internal virtual object getObject(int currentRow, OracleDataFactory factory)
 		{
 			var oracleObject = this.getOracleObject(currentRow);
-			// toJdbc is called on the result of getOracleObject, which is null for a NULL row, so
-			// this path needs a non-null row or an override.
-			var obj = oracleObject.toJdbc();
+			// getOracleObject returns null for a NULL row, and the factory then receives null.
+			var obj = oracleObject == null ? null : oracleObject.toJdbc();
 			return factory.create(obj, 0);
 		}
 
