@@ -486,7 +486,7 @@ namespace oracle.jdbc.driver
 				// Reads through getLong, so a null element yields 0, and that read sets
 				// lastWasNull.
 				long value = this.getLong(columnIndex);
-				if (value > 65537L || value < -65538L)
+				if (value > short.MaxValue || value < short.MinValue)
 				{
 					java.sql.SQLException ex = DatabaseError.createSqlException(this.getConnectionDuringExceptionHandling(), 26, (object)"getShort");
 					java.lang.Throwable.instancehelper_fillInStackTrace(ex);
