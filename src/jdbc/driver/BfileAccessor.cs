@@ -209,6 +209,16 @@ namespace oracle.jdbc.driver
 				sqlException.fillInStackTrace();
 				throw sqlException;
 			}
+			finally
+			{
+				try
+				{
+					stream.close();
+				}
+				catch (global::java.io.IOException)
+				{
+				}
+			}
 			return output.toByteArray();
 		}
 
