@@ -268,7 +268,7 @@ namespace oracle.jdbc.driver
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal override object getObject(int paramInt, Map paramMap)
 		{
-			return new Double(getDouble(paramInt));
+			return getObject(paramInt);
 		}
 
 		[LineNumberTable(258)]
