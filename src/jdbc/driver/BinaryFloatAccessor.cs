@@ -416,9 +416,10 @@ namespace oracle.jdbc.driver
 			if (this.rowSpaceIndicator[this.indicatorIndex + index] != -1)
 			{
 				BigInteger.__n3f1040d18b54b1c2cd1e4b5e();
-				// This parses the Float.toString text. Text with a fraction or exponent, such as
-				// "1.0", makes the BigInteger constructor throw.
-				return new BigInteger(this.getString(index));
+				BigDecimal.__n3f1040d18b54b1c2cd1e4b5e();
+				// This parses the Float.toString text as a decimal, such as "1.0", and drops any
+				// fraction to give the integer part.
+				return new BigDecimal(this.getString(index)).toBigInteger();
 			}
 			return null;
 		}
