@@ -67,13 +67,9 @@ namespace oracle.jdbc.driver
 				this.internalTypeMaxLength = this.internalMaxLengthOlder;
 			}
 			
-			// A maxLength of 0 sets the limit to 0. A positive maxLength only ever narrows the
-			// server limit and never widens it. A negative maxLength keeps the server limit.
-			if (maxLength == 0)
-			{
-				this.internalTypeMaxLength = 0;
-			}
-			else if (maxLength > 0 && maxLength < this.internalTypeMaxLength)
+			// A positive maxLength only ever narrows the server limit and never widens it. A
+			// maxLength of 0 or less keeps the server limit.
+			if (maxLength > 0 && maxLength < this.internalTypeMaxLength)
 			{
 				this.internalTypeMaxLength = maxLength;
 			}
