@@ -244,7 +244,7 @@ namespace oracle.jdbc.driver
 			{
 				throw new EOFException();
 			}
-			if (num > 0)
+			if (num >= 0)
 			{
 				((Buffer)this.inBuffer).flip();
 			}
