@@ -213,12 +213,12 @@ namespace oracle.jdbc.driver
 						maxBytes = convbuf.Length;
 					else
 						// convert a restricted number of bytes
-						maxBytes = java.lang.Math.min(maxSize - totalSize, convbuf.Length);
+						maxBytes = java.lang.Math.min(maxSize - totalSize + numUnconvertedBytes, convbuf.Length);
 					
 					int read = 0;
 					// The size limit has been reached; leftover bytes of a partial character at
 					// this point mean the data ended mid-character.
-					if (maxBytes <= 0)
+					if (maxBytes <= numUnconvertedBytes)
 					{
 						endOfStream = true;
 						istream.close();
@@ -242,10 +242,9 @@ namespace oracle.jdbc.driver
 					}
 					else
 					{
-						// Leftover bytes count toward totalSize again each time they are carried
-						// over.
-						read += numUnconvertedBytes;
+						// Leftover bytes were counted toward totalSize when first read.
 						totalSize += read;
+						read += numUnconvertedBytes;
 					}
 					
 					// we really read something
