@@ -483,9 +483,9 @@ namespace oracle.jdbc.driver
 			{
 				if ((object)array[i] == (object)text)
 				{
-					// The type and scale arguments are not passed on here, so named binds use only
-					// the value itself.
-					setObjectInternal(i + 1, paramObject);
+					// The type and scale arguments are passed on with the value to each matching
+					// position.
+					setObjectInternal(i + 1, paramObject, paramInt1, paramInt2);
 					num = 1;
 				}
 			}
