@@ -342,7 +342,7 @@ namespace oracle.jdbc.driver
 				}
 				setStringForClobCritical(a, b);
 			}
-			else if (num > maxVcsCharsSql)
+			else if (num > maxVcsNCharsSql)
 			{
 				setStringForClobCritical(a, b);
 			}
