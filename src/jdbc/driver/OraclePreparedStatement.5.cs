@@ -686,7 +686,7 @@ namespace oracle.jdbc.driver {
 			
 			{
 				// Create a temporary blob to house value we want to set
-				oracle.sql.BLOB blobValue = oracle.sql.BLOB.createTemporary(connection, true, BIND_METADATA_PER_POSITION_SIZE);
+				oracle.sql.BLOB blobValue = oracle.sql.BLOB.createTemporary(connection, true, oracle.sql.BLOB.DURATION_SESSION);
 				
 				// Offsets in the large object start at 1, so the whole array is written from its
 				// start.
