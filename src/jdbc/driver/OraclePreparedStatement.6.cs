@@ -912,11 +912,11 @@ namespace oracle.jdbc.driver
 			{
 				throw DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), ex);
 			}
-			// The char array keeps the declared length, so with length 5 and 3 bytes read, the
-			// string has 5 chars and the last 2 are never filled.
+			// The char array keeps the declared length, but only the chars actually read are
+			// bound, so with length 5 and 3 bytes read, the string has 3 chars.
 			char[] array2 = new char[length];
 			DBConversion.asciiBytesToJavaChars(array, total, array2);
-			this.basicBindString(originalIndex, java.lang.String.newhelper(array2));
+			this.basicBindString(originalIndex, java.lang.String.newhelper(array2, 0, total));
 		}
 	}
 }
