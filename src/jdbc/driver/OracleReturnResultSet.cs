@@ -2298,7 +2298,7 @@ namespace oracle.jdbc.driver
 				sqlException.fillInStackTrace();
 				throw sqlException;
 			}
-			return !this.isEmptyResultSet() && this.closed;
+			return !this.isEmptyResultSet() && this.statement.currentRow >= this.statement.rowsDmlReturned;
 		}
 
 		/// <summary>
