@@ -261,12 +261,12 @@ namespace oracle.jdbc.driver
 			try
 			{
 				// The map is expected to hold Class values here. If the class cannot be
-				// instantiated, the error is printed and null is returned; an unmapped name is not
-				// guarded before the instance is created.
+				// instantiated, the error is printed and null is returned; an unmapped name also
+				// returns null.
 				if (sqlName != null && this.map != null)
 				{
 					Class @class = (Class)this.map.get(sqlName);
-					javaObject = @class.newInstance(we());
+					javaObject = (@class == null) ? null : @class.newInstance(we());
 				}
 			}
 			catch (IllegalAccessException exception)
