@@ -197,9 +197,9 @@ namespace oracle.jdbc.driver
 		})]
 		public override int NCHARBytesToJavaChars(byte[] array, int n, char[] array2)
 		{
-			// The count array stays 0 here and n is never passed on, unlike the CHAR variant, so
-			// the conversion is not told how many bytes to read from n.
+			// As in the CHAR variant, the byte count n is passed in a one-element array.
 			int[] array3 = new int[1];
+			array3[0] = n;
 			return conversion.NCHARBytesToJavaChars(array, 0, array2, 0, array3, array2.Length);
 		}
 
@@ -595,8 +595,8 @@ namespace oracle.jdbc.driver
 		})]
 		public override oracle.sql.DATE createDATE(global::java.sql.Date value, global::java.util.Calendar calendar)
 		{
-			// The calendar is not used; the result matches the overload without a calendar.
-			return new oracle.sql.DATE(value);
+			// The calendar supplies the time zone used to compute the stored date.
+			return new oracle.sql.DATE(value, calendar);
 		}
 
 		[LineNumberTable(9072)]
@@ -607,8 +607,8 @@ namespace oracle.jdbc.driver
 		})]
 		public override oracle.sql.DATE createDATE(global::java.sql.Time value, global::java.util.Calendar calendar)
 		{
-			// The calendar is not used; the result matches the overload without a calendar.
-			return new oracle.sql.DATE(value);
+			// The calendar supplies the time zone used to compute the stored date.
+			return new oracle.sql.DATE(value, calendar);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -619,8 +619,8 @@ namespace oracle.jdbc.driver
 		})]
 		public override oracle.sql.DATE createDATE(global::java.sql.Timestamp value, global::java.util.Calendar calendar)
 		{
-			// The calendar is not used; the result matches the overload without a calendar.
-			return new oracle.sql.DATE(value);
+			// The calendar supplies the time zone used to compute the stored date.
+			return new oracle.sql.DATE(value, calendar);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
