@@ -76,6 +76,9 @@ namespace oracle.jdbc.driver
 			if (currentStmt != null && currentStmt.cursorId == oracleStatement.cursorId &&
 			    currentStmt.currentResultSet != null)
 			{
+				// The extra statement shares the reused cursor, so it is closed without the cursor.
+				oracleStatement.isOpen = false;
+				oracleStatement.close();
 				return currentStmt.currentResultSet;
 			}
 			// The new statement must be described and given accessors before rows can be fetched;
