@@ -277,7 +277,7 @@ internal class SQLStateMapping : java.lang.Object
 			case 5:
 				if (text.Equals(">"))
 				{
-					num = 1;
+					num = 0;
 					break;
 				}
 				string cause3 = new StringBuilder().append("Unexpected token \"").append(text).append("\" at line ").append(tok.lineno)
