@@ -634,9 +634,12 @@ namespace oracle.jdbc.driver
 						}
 					}
 
-					this.conversion = new oracle.jdbc.driver.DBConversion(array0[0], (short)this.m_clientCharacterSet, array0[1]);
-					this.byteAlign = (byte)((sbyte)(array0[2] & 255));
-					this.timeZoneVersionNumber = ((int)array0[3] << 16) + ((int)array0[4] & 65535);
+					if ((object)ociConnectionPoolLogonMode != (object)"connection_pool")
+					{
+						this.conversion = new oracle.jdbc.driver.DBConversion(array0[0], (short)this.m_clientCharacterSet, array0[1]);
+						this.byteAlign = (byte)((sbyte)(array0[2] & 255));
+						this.timeZoneVersionNumber = ((int)array0[3] << 16) + ((int)array0[4] & 65535);
+					}
 				}
 			}
 		}
