@@ -265,7 +265,10 @@ namespace oracle.jdbc.driver
 							byte[] array3 = new byte[num6];
 							this.meg.getNBytes(array3, 0, num6);
 							int num7 = java.lang.Math.min(outBuffer.Length - num5, num6);
-							Array.Copy(array3, 0, outBuffer, num5, num7);
+							if (num7 > 0)
+							{
+								Array.Copy(array3, 0, outBuffer, num5, num7);
+							}
 						}
 						num2 += num6;
 						num5 += num6;
