@@ -509,10 +509,17 @@ namespace oracle.jdbc.driver
 			{
 				switch (definedColumnType)
 				{
-					// Only 2004 is accepted as a defined type here; any other type raises error 4.
+					// 2004 and the raw binary types are accepted as defined types here; any other
+					// type raises error 4.
 					case 2004:
 					{
 						return (this.getBLOB(rowOffset));
+					}
+					case -4:
+					case -3:
+					case -2:
+					{
+						return (this.getBytes(rowOffset));
 					}
 					default:
 					{
