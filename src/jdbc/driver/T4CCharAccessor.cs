@@ -696,9 +696,9 @@ namespace oracle.jdbc.driver
 			}
 			else
 			{
-				// Unlike the other numeric getters, this has no null check, so a null value makes
-				// getNUMBER return null before booleanValue is called.
-				num = (getNUMBER(i).booleanValue() ? 1 : 0);
+				// As in the other numeric getters, a null value from getNUMBER gives false.
+				global::oracle.sql.NUMBER nUMBER = getNUMBER(i);
+				num = ((nUMBER != null && nUMBER.booleanValue()) ? 1 : 0);
 			}
 			return num != 0;
 		}
