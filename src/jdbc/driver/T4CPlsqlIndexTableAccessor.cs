@@ -195,7 +195,7 @@ namespace oracle.jdbc.driver
 					}
 					else
 					{
-						ibtBindIndicators[this.ibtLengthIndex + i] = (short)(this.meta[0] * 2);
+						ibtBindIndicators[this.ibtLengthIndex + i] = (short)(charCount * 2);
 						ibtBindIndicators[this.ibtIndicatorIndex + i] = 0;
 					}
 				}
