@@ -512,7 +512,7 @@ namespace oracle.jdbc.driver
 				
 				default: 
 					paramArrayOfAccessor[paramInt] = null;
-					break;
+					throw DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 4, (object)n);
 				}
 			
 
