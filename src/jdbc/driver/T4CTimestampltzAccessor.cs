@@ -277,10 +277,10 @@ namespace oracle.jdbc.driver
                         if (chars[i + 1] == 'F' || chars[i + 1] == 'f')
                         {
                             // A negative nanos value is printed as 0. A non-negative value is
-                            // printed without leading-zero padding.
+                            // zero-padded to nine digits.
                             if (nanos >= 0)
                             {
-                                buffer.append(nanos);
+                                buffer.append(nanos.ToString("D9"));
                             }
                             else
                             {
