@@ -245,10 +245,10 @@ namespace oracle.jdbc.driver
 					case 'f':
 						if ((format[i + 1] == 'F' || format[i + 1] == 'f'))
 						{
-							// Nanoseconds are printed with no zero padding, and a negative value
+							// Nanoseconds are padded with zeros to nine digits, and a negative value
 							// is printed as 0.
 							if (nano >= 0)
-								buf.Append(nano);
+								buf.Append(nano.ToString("D9"));
 							else buf.Append(0);
 							i += 1;
 						}
@@ -303,7 +303,7 @@ namespace oracle.jdbc.driver
 					case 'p': 
 						if ((format[i + 1] == 'M' || format[i + 1] == 'm'))
 						{
-							// The AM/PM marker depends on the era flag and not on the hour.
+							// The flag passed as bc is the caller's is-AM flag, so a clear flag gives PM.
 							if (bce == 0)
 								buf.Append("PM");
 							else
