@@ -461,13 +461,13 @@ namespace oracle.jdbc.driver
 							break;
 						case 6:
 							num8 = java.lang.Integer.parseInt(java.lang.String.instancehelper_substring(s, num16, num5));
-							// RR: a two-digit value below 50 has 2000 added. Any other value has
-							// 1900 added.
+							// RR: a two-digit value below 50 has 2000 added. Any other two-digit
+							// value has 1900 added.
 							if (num15 == 2 && num8 < 50)
 							{
 								num8 += 2000;
 							}
-							else
+							else if (num15 == 2)
 							{
 								num8 += 1900;
 							}
@@ -1041,7 +1041,7 @@ namespace oracle.jdbc.driver
 			}
 			else
 			{
-				result = (getNUMBER(column_index).booleanValue() ? 1 : 0);
+				result = (getNUMBER(column_index)?.booleanValue() == true ? 1 : 0);
 			}
 			return result != 0;
 		}
@@ -1308,7 +1308,7 @@ namespace oracle.jdbc.driver
 							continue;
 						}
 
-						var num8 = tmpByteArray.Length - num5;
+						var num8 = Math.Min(num4, tmpByteArray.Length - num5);
 						ByteCodeHelper.arraycopy_primitive_1(array2, 0, tmpByteArray, num5, num8);
 						num5 += num8;
 					}
