@@ -117,12 +117,12 @@ namespace oracle.jdbc.driver
 				source.add(11, offset / ONE_HOUR);
 				source.add(12, offset % ONE_HOUR / ONE_MINUTE);
 			}
-			// This second pass runs even when the first block was skipped because the ids matched.
+			// This second pass runs only when the first block was skipped because the ids matched.
 			// When both zones are "Custom", or both are "GMT"-prefixed custom ids, it shifts by
 			// the raw-offset difference. The net shift always equals target raw offset minus
 			// source raw offset. For example, source +02:00 and target +05:00 move the wall clock
 			// forward three hours.
-			if (global::java.lang.String.instancehelper_equals(targetZoneId, (object)"Custom") && global::java.lang.String.instancehelper_equals(sourceZoneId, (object)"Custom") || global::java.lang.String.instancehelper_startsWith(targetZoneId, "GMT") && global::java.lang.String.instancehelper_length(targetZoneId) > 3 && global::java.lang.String.instancehelper_startsWith(sourceZoneId, "GMT") && global::java.lang.String.instancehelper_length(sourceZoneId) > 3)
+			else if (global::java.lang.String.instancehelper_equals(targetZoneId, (object)"Custom") && global::java.lang.String.instancehelper_equals(sourceZoneId, (object)"Custom") || global::java.lang.String.instancehelper_startsWith(targetZoneId, "GMT") && global::java.lang.String.instancehelper_length(targetZoneId) > 3 && global::java.lang.String.instancehelper_startsWith(sourceZoneId, "GMT") && global::java.lang.String.instancehelper_length(sourceZoneId) > 3)
 			{
 				int sourceRawOffset = source.getTimeZone().getRawOffset();
 				int targetRawOffset = target.getTimeZone().getRawOffset();
@@ -586,6 +586,10 @@ namespace oracle.jdbc.driver
 			// Conversion goes through the zoned value so that the database and session zones are
 			// applied before the zone is dropped.
 			global::oracle.sql.TIMESTAMPTZ value = this.getTIMESTAMPTZ(row);
+			if (value == null)
+			{
+				return null;
+			}
 			return global::oracle.sql.TIMESTAMPTZ.toTIMESTAMP(this.statement.connection, value.getBytes());
 		}
 
@@ -595,6 +599,10 @@ namespace oracle.jdbc.driver
 		internal override global::oracle.sql.DATE getDATE(int row)
 		{
 			global::oracle.sql.TIMESTAMPTZ value = this.getTIMESTAMPTZ(row);
+			if (value == null)
+			{
+				return null;
+			}
 			return global::oracle.sql.TIMESTAMPTZ.toDATE(this.statement.connection, value.getBytes());
 		}
 	}
