@@ -969,11 +969,14 @@ namespace oracle.jdbc.driver
 				return warnings;
 			}
 			java.sql.SQLWarning sQLWarning = sqlWarning;
-			while (sQLWarning.getNextWarning() != null)
+			while (sQLWarning != warnings && sQLWarning.getNextWarning() != null && sQLWarning.getNextWarning() != warnings)
 			{
 				sQLWarning = sQLWarning.getNextWarning();
 			}
-			sQLWarning.setNextWarning(warnings);
+			if (sQLWarning != warnings)
+			{
+				sQLWarning.setNextWarning(warnings);
+			}
 			return sqlWarning;
 		}
 
