@@ -391,7 +391,7 @@ namespace oracle.jdbc.driver
 				else
 				{
 					this.setIsNull(4);
-					bigDecimal = this.resultSet.getBigDecimal(columnIndex + 1);
+					bigDecimal = this.resultSet.getBigDecimal(columnIndex + 1, scale);
 				}
 				return bigDecimal;
 			}
