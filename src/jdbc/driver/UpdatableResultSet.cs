@@ -355,10 +355,9 @@ namespace oracle.jdbc.driver
 				global::oracle.sql.Datum result2;
 				if (isOnInsertRow() || (isUpdatingRow() && isRowBufferUpdatedAt(columnIndex)))
 				{
-					// result is always null here, so this always records 1 (null) before the
-					// buffer is read.
-					setIsNull(result == null);
+					// The null state is recorded from the value read from the buffer.
 					result2 = getRowBufferDatumAt(columnIndex);
+					setIsNull(result2 == null);
 				}
 				else
 				{
