@@ -210,13 +210,13 @@ namespace oracle.jdbc.driver
 			// Row 0 copies from the values the statement kept from its last bound row; any later
 			// row copies from the row before it in this buffer, so rows are filled in ascending
 			// order.
-			byte[][] sourceDatum = (rankInBuffer != 0) ? statement.@parameterDatum[(rankInBuffer - 1)] : statement.@lastBoundTypeBytes;
-			oracle.jdbc.oracore.OracleType[] sourceOtypes = (rankInBuffer != 0) ? statement.@parameterOtype[(rankInBuffer - 1)] : statement.@lastBoundTypeOtypes;
-			byte[][] targetDatum = statement.@parameterDatum[rankInBuffer];
+			byte[][] sourceDatum = (rankInBuffer != 0) ? statement.@parameterDatum[(rank - 1)] : statement.@lastBoundTypeBytes;
+			oracle.jdbc.oracore.OracleType[] sourceOtypes = (rankInBuffer != 0) ? statement.@parameterOtype[(rank - 1)] : statement.@lastBoundTypeOtypes;
+			byte[][] targetDatum = statement.@parameterDatum[rank];
 			// Only the reference is copied, so this row and its source share one byte array and
 			// one type entry.
 			targetDatum[offset] = sourceDatum[offset];
-			oracle.jdbc.oracore.OracleType[] targetOtypes = statement.@parameterOtype[rankInBuffer];
+			oracle.jdbc.oracore.OracleType[] targetOtypes = statement.@parameterOtype[rank];
 			targetOtypes[offset] = sourceOtypes[offset];
 		}
 	}
