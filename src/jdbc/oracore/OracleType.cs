@@ -209,13 +209,12 @@ namespace oracle.jdbc.oracore
 
 					// The offset is one-based: element offset-1 of tempArray is the first one
 					// converted. With 10 elements, offset 3 and arraySize 5, len is min(10-3+1, 5)
-					// = 5 and indexes 2..6 are used. An arraySize of -1 means the whole array, and
-					// then the offset is not subtracted, so with an offset above 1 the loop runs
-					// past the end.
+					// = 5 and indexes 2..6 are used. An arraySize of -1 means the rest of the
+					// array from the offset onwards.
 					if (arraySize != - 1)
 						len = (int) java.lang.Math.min(tempArray.Length - offset + 1, (long) arraySize);
 					else
-						len = tempArray.Length;
+						len = (int) (tempArray.Length - offset + 1);
 
 					elems = new oracle.sql.Datum[len];
 					
