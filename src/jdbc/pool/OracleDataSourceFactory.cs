@@ -118,7 +118,7 @@ namespace oracle.jdbc.pool
 				string noWait = null;
 				string distributed = null;
 				// Each pool setting stays null when its address is absent, and the put calls below
-				// pass that value on unchanged.
+				// then leave that setting out.
 				global::javax.naming.StringRefAddr poolRefAddr = (global::javax.naming.StringRefAddr)reference.get("connpool_min_limit");
 				if (poolRefAddr != null)
 				{
@@ -159,12 +159,12 @@ namespace oracle.jdbc.pool
 				{
 					distributed = (string)poolRefAddr.getContent();
 				}
-				properties.put("connpool_min_limit", minLimit);
-				properties.put("connpool_max_limit", maxLimit);
-				properties.put("connpool_increment", increment);
-				properties.put("connpool_active_size", activeSize);
-				properties.put("connpool_pool_size", poolSize);
-				properties.put("connpool_timeout", timeout);
+				if (minLimit != null) properties.put("connpool_min_limit", minLimit);
+				if (maxLimit != null) properties.put("connpool_max_limit", maxLimit);
+				if (increment != null) properties.put("connpool_increment", increment);
+				if (activeSize != null) properties.put("connpool_active_size", activeSize);
+				if (poolSize != null) properties.put("connpool_pool_size", poolSize);
+				if (timeout != null) properties.put("connpool_timeout", timeout);
 				// The nowait and distributed flags are stored only when set to "true". Any other
 				// value is left out rather than stored as false.
 				if (noWait == "true")
@@ -240,7 +240,7 @@ namespace oracle.jdbc.pool
 					}
 					// The pool config is applied only when "connpool_is_poolcreated" is exactly
 					// "true". A null value compares unequal, so nothing is applied.
-					if (global::java.lang.String.instancehelper_equals(poolCreated, global::java.lang.String.valueOf("true")))
+					if (global::java.lang.String.instancehelper_equals(global::java.lang.String.valueOf("true"), poolCreated))
 					{
 						((OracleOCIConnectionPool)oracleDataSource).setPoolConfig(properties);
 					}
@@ -322,7 +322,7 @@ namespace oracle.jdbc.pool
 				{
 					// When the weights come first, skipping closeIndex + 2 drops the "}" and the
 					// following ",". Any space left behind is absorbed by the tokenizer.
-					strProps = global::java.lang.String.instancehelper_substring(strProps, closeIndex + 2, global::java.lang.String.instancehelper_length(strProps));
+					strProps = global::java.lang.String.instancehelper_substring(strProps, global::java.lang.Math.min(closeIndex + 2, global::java.lang.String.instancehelper_length(strProps)), global::java.lang.String.instancehelper_length(strProps));
 				}
 			}
 			global::java.util.StringTokenizer propTokenizer = new global::java.util.StringTokenizer(strProps, ", ");
