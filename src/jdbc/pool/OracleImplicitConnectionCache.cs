@@ -278,9 +278,9 @@ namespace oracle.jdbc.pool
                 setConnectionCacheProperties(prop);
                 if (cacheInitialLimit > oldCacheInitialLimit)
                     gap = cacheInitialLimit - oldCacheInitialLimit;
-                // Shrinking happens only when a finite old max was lowered and idle connections
+                // Shrinking happens only when the max was lowered and idle connections
                 // exceed the new max. Checked-out connections were already closed above.
-                if (oldCacheMaxLimit != DEFAULT_MAX_LIMIT && cacheMaxLimit < oldCacheMaxLimit && cacheSize > cacheMaxLimit)
+                if (cacheMaxLimit < oldCacheMaxLimit && cacheSize > cacheMaxLimit)
                 {
                     connectionsToRemove = (cacheSize - cacheMaxLimit);
                     doForEveryCachedConnection(CLOSE_AND_REMOVE_N_CONNECTIONS);
