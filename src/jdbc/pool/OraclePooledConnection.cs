@@ -1103,8 +1103,9 @@ namespace oracle.jdbc.pool
 				// properties.
 				this.physicalConn.close();
 			}
-			catch (global::java.sql.SQLException)
+			catch (global::java.sql.SQLException ex)
 			{
+				throw new global::java.io.IOException(ex.getMessage(), ex);
 			}
 		}
 
@@ -1186,12 +1187,10 @@ namespace oracle.jdbc.pool
 					((global::oracle.jdbc.@internal.OracleConnection)connection).setTypeMap(map);
 				}
 				property = properties.getProperty(global::oracle.jdbc.pool.OraclePooledConnection.transaction_isolation);
-				// Integer.parseInt throws on a missing or non-numeric value; that exception is
-				// caught below and skips every later restore step, including cache settings and
-				// auto-commit.
+				// Integer.parseInt throws on a missing or non-numeric value, and the restore fails.
 				connection.setTransactionIsolation(global::java.lang.Integer.parseInt(property));
 				property = properties.getProperty(global::oracle.jdbc.pool.OraclePooledConnection.statement_cache_size);
-				int cacheSize = global::java.lang.Integer.parseInt(property);
+				int cacheSize = property == null ? -1 : global::java.lang.Integer.parseInt(property);
 				// A cache size of -1 means no cache setting was saved, so both caching flags are
 				// left as the new connection sets them.
 				if (cacheSize != -1)
@@ -1223,14 +1222,11 @@ namespace oracle.jdbc.pool
 				// handles.
 				this.physicalConn.setAutoCommit(global::java.lang.String.instancehelper_equals((string)((global::java.util.Hashtable)properties).get(global::oracle.jdbc.pool.OraclePooledConnection.connect_auto_commit_string), "true"));
 			}
-			catch (global::System.Exception ex)
+			catch (global::System.Exception)
 			{
-				// Java exceptions are swallowed, so the object can come back only partly restored
-				// or with no connection; only non-Java throwables such as errors are rethrown.
-				if (!(global::ikvm.runtime.Util.mapException(ex) is global::java.lang.Exception))
-				{
-					throw;
-				}
+				// Every failure, Java exception or not, is rethrown so the caller learns that the
+				// restore did not complete.
+				throw;
 			}
 		}
 
