@@ -232,6 +232,7 @@ namespace oracle.jdbc.replay {
             // Only the first connection reads the server session info. Later connections reuse the
             // delay and retry values already stored in the fields.
             if (this.isFirstConnection.get()) {
+                try {
                 // The cast needs the vendor's internal connection type. It holds because the
                 // connection comes straight from the vendor data source, before any proxy is
                 // applied.
@@ -280,6 +281,13 @@ namespace oracle.jdbc.replay {
                 }
                 // The flag is cleared only after the values are read and the version check passes.
                 this.isFirstConnection.set(false);
+                } catch (global::System.Exception) {
+                    try {
+                        connection.close();
+                    } catch (global::java.sql.SQLException) {
+                    }
+                    throw;
+                }
             }
             if (proxied != 0) {
                 // The proxy is built from the replay classes registered in the static constructor.
