@@ -521,6 +521,7 @@ namespace oracle.jdbc.replay.driver
 			if (requestStartTime + replayInitiationTimeout * 1000 < replayStartTime)
 			{
 				MNGR_REPLAY_LOGGER.log(Level.WARNING, "ReplayInitiationTimeout exceeded");
+				closePhysicalConnection((Connection)newConnection);
 				disableReplayAndThrowException(null, 377, "Replay disabled because ReplayInitiationTimeout is exceeded", originalException);
 			}
 			// The delegate is swapped before the callback runs, so the callback and every replayed
