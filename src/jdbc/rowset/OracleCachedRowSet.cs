@@ -450,10 +450,9 @@ namespace oracle.jdbc.rowset {
       oracleCachedRowSet.setEscapeProcessing(this.getEscapeProcessing());
       oracleCachedRowSet.setConcurrency(this.getConcurrency());
       oracleCachedRowSet.setReadOnly(this.readOnly);
-      // These two assignments write to this instance, not to the new one, so the shared row set
-      // keeps its constructor defaults for type and fetch direction.
-      this.rowsetType = this.getType();
-      this.fetchDirection = this.getFetchDirection();
+      // The shared row set takes this row set's type and fetch direction.
+      oracleCachedRowSet.rowsetType = this.getType();
+      oracleCachedRowSet.fetchDirection = this.getFetchDirection();
       oracleCachedRowSet.setCommand(this.getCommand());
       oracleCachedRowSet.setTransactionIsolation(this.getTransactionIsolation());
       oracleCachedRowSet.presentRow = this.presentRow;
