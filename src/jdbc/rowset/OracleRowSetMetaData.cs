@@ -225,8 +225,8 @@ namespace oracle.jdbc.rowset
         [Throws(new string[] { "java.sql.SQLException" })]
         public virtual int getColumnCount()
         {
-            // Returns the stored count, which setColumnCount can change without resizing the
-            // arrays.
+            // Returns the stored count, which setColumnCount can change; the arrays grow to match
+            // but never shrink.
             return columnCount;
         }
 
@@ -423,10 +423,33 @@ namespace oracle.jdbc.rowset
             catalogName[i - 1] = str;
         }
 
-        // Stores only the count. The per-column arrays keep their original length.
+        // Stores the count. The per-column arrays grow to hold it but never shrink.
         [Throws(new string[] { "java.sql.SQLException" })]
         public virtual void setColumnCount(int i)
         {
+            if (i > nullable.Length)
+            {
+                System.Array.Resize(ref searchable, i);
+                System.Array.Resize(ref caseSensitive, i);
+                System.Array.Resize(ref readOnly, i);
+                System.Array.Resize(ref nullable, i);
+                System.Array.Resize(ref signed, i);
+                System.Array.Resize(ref columnDisplaySize, i);
+                System.Array.Resize(ref columnType, i);
+                System.Array.Resize(ref columnLabel, i);
+                System.Array.Resize(ref columnName, i);
+                System.Array.Resize(ref schemaName, i);
+                System.Array.Resize(ref precision, i);
+                System.Array.Resize(ref scale, i);
+                System.Array.Resize(ref tableName, i);
+                System.Array.Resize(ref columnTypeName, i);
+                System.Array.Resize(ref writable, i);
+                System.Array.Resize(ref definatelyWritable, i);
+                System.Array.Resize(ref currency, i);
+                System.Array.Resize(ref autoIncrement, i);
+                System.Array.Resize(ref catalogName, i);
+                System.Array.Resize(ref columnClassName, i);
+            }
             columnCount = i;
         }
 
