@@ -67,9 +67,8 @@ namespace oracle.jdbc.rowset
                         break;
 						
                     case DATA_STATE: 
-                        // Data text goes through setDataValue at once, so an updateValue is queued
-                        // per characters() call; text split into pieces would queue one entry per
-                        // piece.
+                        // Data text goes through setDataValue, which appends each piece to the
+                        // value of the open columnValue or updateValue element.
                         setDataValue(value_Renamed);
                         break;
 										
@@ -557,15 +556,11 @@ namespace oracle.jdbc.rowset
                     break;
 					
                 case DATA_COLUMNVALUE_TAG: 
-
-                    this.columnValue = value_Renamed;
-                    break;
-					
                 case DATA_UPDATEVALUE_TAG: 
 
-                    // The update takes the index of the last columnValue read, so an updateValue
-                    // applies to the column it follows.
-                    this.updatesToRowSet.add(new object[] {java.lang.Integer.valueOf(this.columnIndex), value_Renamed});
+                    // Text may arrive in several pieces; they are joined and used when the
+                    // element ends.
+                    this.columnValue = this.columnValue + value_Renamed;
                     break;
 					
             }
@@ -815,6 +810,16 @@ namespace oracle.jdbc.rowset
                             {
                                 throw new org.xml.sax.SAXException("Error inserting column values: " + e.getMessage());
                             }
+                            break;
+							
+                        case DATA_UPDATEVALUE_TAG: 
+
+                            // The update takes the index of the last columnValue read, so an
+                            // updateValue applies to the column it follows.
+                            this.updatesToRowSet.add(new object[] {java.lang.Integer.valueOf(this.columnIndex), getNullValue() ? null : this.columnValue});
+                            this.columnValue = "";
+                            setNullValue(false);
+                            setTag(NO_TAG);
                             break;
 							
                         // A row element ends after all its columns. The row built in the insert
