@@ -114,9 +114,8 @@ namespace oracle.jdbc.xa
 
 		internal bool isSameXid(global::javax.transaction.xa.Xid a, global::javax.transaction.xa.Xid b)
 		{
-			// Compares references only. xidHash lookups use equals/hashCode, so an equal but
-			// distinct Xid is found in the table yet does not clear activeXid or lastActiveXid.
-			return object.ReferenceEquals(a, b);
+			// Compares with equals, matching the equals/hashCode lookups of xidHash.
+			return object.ReferenceEquals(a, b) || (a != null && b != null && global::java.lang.Object.instancehelper_equals(a, b));
 		}
 
 		internal OracleXAResource.XidListEntry getMatchingXidListEntry(global::javax.transaction.xa.Xid a)
