@@ -495,10 +495,18 @@ namespace oracle.jdbc.xa.client {
 					}
 				}
 				try {
-					doRollback(x);
+					try {
+						doRollback(x);
+					}
+					catch (java.sql.SQLException sqlException) {
+						checkError(sqlException, javax.transaction.xa.XAException.XAER_RMERR);
+					}
 				}
-				catch (java.sql.SQLException sqlException) {
-					checkError(sqlException, javax.transaction.xa.XAException.XAER_RMERR);
+				catch (javax.transaction.xa.XAException) {
+					if (needStackingForCommitRollbackPrepare) {
+						resumeStacked(suspendedXid);
+					}
+					throw;
 				}
 				if (needStackingForCommitRollbackPrepare) {
 					resumeStacked(suspendedXid);
