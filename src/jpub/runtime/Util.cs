@@ -7,9 +7,8 @@ namespace oracle.jpub.runtime
 	public class Util : java.lang.Object
 	{
 		/// <summary>
-		/// Single-entry cache of the last character set, shared by all callers without locking. The
-		/// id and the set are assigned in two steps, so concurrent conversions can see them
-		/// mismatched.
+		/// Single-entry cache of the last character set, shared by all callers. The id and the set
+		/// are read and assigned together under a lock on the Util type.
 		/// </summary>
 		internal static short lastCsId;
 
@@ -198,13 +197,18 @@ namespace oracle.jpub.runtime
 				{
 					num11 = ((oracle.jdbc.@internal.OracleConnection)c).getNCharSet();
 				}
-				if (num11 != Util.lastCsId)
+				oracle.sql.CharacterSet cs;
+				lock (typeof(Util))
 				{
-					Util.lastCsId = (short)num11;
-					Util.lastCS = oracle.sql.CharacterSet.make(Util.lastCsId);
+					if (num11 != Util.lastCsId)
+					{
+						Util.lastCsId = (short)num11;
+						Util.lastCS = oracle.sql.CharacterSet.make(Util.lastCsId);
+					}
+					cs = Util.lastCS;
 				}
 				oracle.sql.CHAR.bes();
-				return new oracle.sql.CHAR((string)obj, Util.lastCS);
+				return new oracle.sql.CHAR((string)obj, cs);
 			}
 			// A Character always uses the database character set, even when the flag is set.
 			if (obj is java.lang.Character)
@@ -218,13 +222,18 @@ namespace oracle.jpub.runtime
 				{
 					num12 = ((oracle.jdbc.@internal.OracleConnection)c).getDbCsId();
 				}
-				if (num12 != Util.lastCsId)
+				oracle.sql.CharacterSet cs;
+				lock (typeof(Util))
 				{
-					Util.lastCsId = (short)num12;
-					Util.lastCS = oracle.sql.CharacterSet.make(Util.lastCsId);
+					if (num12 != Util.lastCsId)
+					{
+						Util.lastCsId = (short)num12;
+						Util.lastCS = oracle.sql.CharacterSet.make(Util.lastCsId);
+					}
+					cs = Util.lastCS;
 				}
 				oracle.sql.CHAR.bes();
-				return new oracle.sql.CHAR(((java.lang.Character)obj).toString(), Util.lastCS);
+				return new oracle.sql.CHAR(((java.lang.Character)obj).toString(), cs);
 			}
 			if (obj is java.math.BigDecimal)
 			{
@@ -264,7 +273,7 @@ namespace oracle.jpub.runtime
 			if (obj is java.lang.Byte)
 			{
 				oracle.sql.NUMBER.bim();
-				return new oracle.sql.NUMBER((byte)((java.lang.Byte)obj).byteValue());
+				return new oracle.sql.NUMBER((sbyte)((java.lang.Byte)obj).byteValue());
 			}
 			if (obj is java.lang.Long)
 			{
