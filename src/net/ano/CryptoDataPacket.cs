@@ -154,6 +154,7 @@ namespace oracle.net.ano
 				return;
 			}
 			sAttsano = sAtts.ano;
+			checksumLength = 0;
 			if (sAttsano.encryption != null)
 			{
 				encryption = sAttsano.encryption;
