@@ -46,7 +46,7 @@ namespace oracle.net.nt
 				if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "TCP.NODELAY"))
 				{
 					num = 1;
-					string text2 = global::java.lang.String.instancehelper_toUpperCase(p.getProperty("TCP.NODELAY"));
+					string text2 = global::java.lang.String.instancehelper_toUpperCase(p.getProperty(text));
 					// Any value other than NO, in any case, turns no-delay on; for example "false"
 					// gives YES.
 					if (global::java.lang.String.instancehelper_equals(text2, "NO"))
@@ -60,87 +60,87 @@ namespace oracle.net.nt
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.READ_TIMEOUT"))
 				{
-					string text2 = p.getProperty("oracle.net.READ_TIMEOUT");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(3), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.CONNECT_TIMEOUT"))
 				{
-					string text2 = p.getProperty("oracle.net.CONNECT_TIMEOUT");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(2), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.ssl_server_dn_match"))
 				{
-					string text2 = p.getProperty("oracle.net.ssl_server_dn_match");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(4), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.wallet_location"))
 				{
-					string text2 = p.getProperty("oracle.net.wallet_location");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(5), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.wallet_password"))
 				{
-					string text2 = p.getProperty("oracle.net.wallet_password");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(16), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.ssl_version"))
 				{
-					string text2 = p.getProperty("oracle.net.ssl_version");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(6), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.ssl_cipher_suites"))
 				{
-					string text2 = p.getProperty("oracle.net.ssl_cipher_suites");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(7), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.keyStore"))
 				{
-					string text2 = p.getProperty("javax.net.ssl.keyStore");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(8), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.keyStoreType"))
 				{
-					string text2 = p.getProperty("javax.net.ssl.keyStoreType");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(9), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.keyStorePassword"))
 				{
-					string text2 = p.getProperty("javax.net.ssl.keyStorePassword");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(10), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.trustStore"))
 				{
-					string text2 = p.getProperty("javax.net.ssl.trustStore");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(11), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.trustStoreType"))
 				{
-					string text2 = p.getProperty("javax.net.ssl.trustStoreType");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(12), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "javax.net.ssl.trustStorePassword"))
 				{
-					string text2 = p.getProperty("javax.net.ssl.trustStorePassword");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(13), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "ssl.keyManagerFactory.algorithm"))
 				{
-					string text2 = p.getProperty("ssl.keyManagerFactory.algorithm");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(14), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "FORCE_DNS_LOAD_BALANCING"))
 				{
-					string text2 = p.getProperty("FORCE_DNS_LOAD_BALANCING");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(18), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.SDP"))
 				{
-					string text2 = p.getProperty("oracle.net.SDP");
+					string text2 = p.getProperty(text);
 					((global::java.util.Hashtable)this.socketOptions).put(Integer.valueOf(19), text2);
 				}
 				else if (global::java.lang.String.instancehelper_equalsIgnoreCase(text, "oracle.net.keepAlive"))
 				{
-					string text2 = p.getProperty("oracle.net.keepAlive");
+					string text2 = p.getProperty(text);
 					// Boolean.parseBoolean is true only for "true" in any case; anything else,
 					// including "yes", stores NO.
 					if (global::java.lang.Boolean.parseBoolean(text2))
