@@ -124,6 +124,7 @@ namespace oracle.net.nt
                 {
                     NVPair nVPair = new NVFactory().createNVPair(str);
                     string atom = nVPair.getAtom();
+                    num = _VALID_SSL_VERSION_STRINGS.Length;
                     for (int num2 = 0; num2 < _VALID_SSL_VERSION_STRINGS.Length; num2++)
                     {
                         if (atom.Equals(VALID_SSL_VERSION_STRINGS[num2], StringComparison.OrdinalIgnoreCase))
