@@ -38,7 +38,7 @@ namespace oracle.net.resolver {
                 // settings, and nested lists recurse.
                 activeChildren = global::oracle.net.resolver.NavDescriptionList.setActiveChildren(children, failover, loadBalance);
                 for (int index = 0; index < activeChildren.size(); index++) {
-                    if (getChildrenType(index) == 1) {
+                    if (((global::oracle.net.resolver.NavSchemaObject)activeChildren.elementAt(index)).isA() == 1) {
                         hasNestedList = true;
                         ((global::oracle.net.resolver.NavAddressList)activeChildren.elementAt(index)).navigate2(cs, buffer, depth);
                     } else {
