@@ -17,7 +17,7 @@ namespace oracle.security.o3logon
 		private static long seedTime;
 
 		/// <summary>
-		/// Shared by all instances. It is incremented on every failure, and no reset appears here.
+		/// Shared by all instances. It is incremented on every failure and reset on a successful authentication.
 		/// </summary>
 		private static int failedAttempts;
 
@@ -73,7 +73,7 @@ namespace oracle.security.o3logon
 			// A verifier of a different length can never match, so it counts as a failure at once.
 			if (this.verifier.Length != computedVerifier.Length)
 			{
-				O3LoginProtocolHelper.failedAttempts = O3LoginProtocolHelper.failedAttempts + 1;
+				global::System.Threading.Interlocked.Increment(ref O3LoginProtocolHelper.failedAttempts);
 				return false;
 			}
 
@@ -81,11 +81,12 @@ namespace oracle.security.o3logon
 			{
 				if (computedVerifier[i] != this.verifier[i])
 				{
-					O3LoginProtocolHelper.failedAttempts = O3LoginProtocolHelper.failedAttempts + 1;
+					global::System.Threading.Interlocked.Increment(ref O3LoginProtocolHelper.failedAttempts);
 					return false;
 				}
 			}
 
+			global::System.Threading.Interlocked.Exchange(ref O3LoginProtocolHelper.failedAttempts, 0);
 			return true;
 		}
 
