@@ -1121,20 +1121,21 @@ namespace oracle.sql
 				byte[] array2;
 				// With character set id 1, each char is narrowed to a byte by keeping its low 8
 				// bits. Any other set is re-encoded through set 1 with replacement.
+				int num2 = (int)(offset - 1L);
 				if (this.dilGetCharSetId() == 1)
 				{
-					array2 = new byte[array.Length];
+					array2 = new byte[array.Length - num2];
 					int num = 0;
-					while (num < array.Length)
+					while (num < array2.Length)
 					{
-						array2[num] = (byte)array[num];
+						array2[num] = (byte)array[num + num2];
 						num++;
 					}
 				}
 				else
 				{
 					CharacterSet asciiCharacterSet = CharacterSet.make(1);
-					array2 = asciiCharacterSet.convertWithReplacement(new string(array));
+					array2 = asciiCharacterSet.convertWithReplacement(new string(array, num2, array.Length - num2));
 				}
 				result = new ByteArrayInputStream(array2);
 			}
