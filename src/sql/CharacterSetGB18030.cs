@@ -108,6 +108,10 @@ namespace oracle.sql
                     throw c;
                 }
             }
+            else
+            {
+                a.next++;
+            }
 
             return b;
         }
