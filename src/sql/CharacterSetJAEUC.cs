@@ -43,14 +43,13 @@ internal class CharacterSetJAEUC : CharacterSetWithConverter {
             if(ch == 143) {
                 for(int i = 0; i < 2; ++i)
                     if(walker.bytes.Length > walker.next) {
-                        // Trailing bytes are sign-extended through sbyte, so a byte of 0x80 or
-                        // above sets every higher bit of ch; for 0xA4 0xA2 the result is negative,
-                        // not 0xA4A2.
-                        ch = ch << 8 | (int)(sbyte)walker.bytes[walker.next];
+                        // Trailing bytes are read as unsigned, so each one fills only the low
+                        // octet of ch; for 0xA4 0xA2 the trailing bytes give 0xA4A2.
+                        ch = ch << 8 | (int)walker.bytes[walker.next];
                         ++walker.next;
                     }
             } else if(walker.bytes.Length > walker.next) {
-                ch = ch << 8 | (int)(sbyte)walker.bytes[walker.next];
+                ch = ch << 8 | (int)walker.bytes[walker.next];
                 ++walker.next;
             }
 
@@ -63,9 +62,9 @@ internal class CharacterSetJAEUC : CharacterSetWithConverter {
     internal override void encode(CharacterBuffer buffer, int ch) {
         int shift = 0;
         int count = 1;
-        // Counts one byte per non-zero octet plus one, so shift ends one octet above the top byte;
-        // for 0xA4A2 shift becomes 16 and count 3, and a zero byte is written first.
-        while(ch >> shift != 0) {
+        // Counts one byte per octet up to the top non-zero octet, so shift ends at the top byte;
+        // for 0xA4A2 shift becomes 8 and count 2.
+        while(ch >> shift > 255) {
             shift = (int)((short)(shift + 8));
             count = (int)((short)(count + 1));
         }
