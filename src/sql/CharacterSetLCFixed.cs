@@ -42,17 +42,15 @@ internal class CharacterSetLCFixed : CharacterSetWithConverter {
         // cannot form one.
         if(walker.bytes.Length - walker.next < 4)
             throw oracle.jdbc.driver.DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 182, (object)"destination too small");
-		// The first two bytes are sign-extended before combining, so a first byte of 0x80 or above
-		// yields a negative value that can only match a leading code if it compares equal as a
-		// char.
-		int leadingCode = ((int)(sbyte)walker.bytes[walker.next] << 8 | (int)(sbyte)walker.bytes[walker.next + 1]);
+		// The first two bytes are combined as unsigned values to form the leading code.
+		int leadingCode = (((int)(sbyte)walker.bytes[walker.next] & 255) << 8 | ((int)(sbyte)walker.bytes[walker.next + 1] & 255));
         for(int i = 0; i < m_leadingCodes.Length; ++i)
             if(leadingCode == m_leadingCodes[i]) {
                 int ch = 0;
                 // The leading code bytes are kept as the top half of the returned value, so encode
                 // can recover them with ch >> 16.
                 for(int j = 0; j < 4; ++j) {
-                    ch = ch << 8 | (int)(sbyte)walker.bytes[walker.next++];
+                    ch = ch << 8 | ((int)(sbyte)walker.bytes[walker.next++] & 255);
                 }
 
                 return ch;
