@@ -46,7 +46,7 @@ internal class CharacterSetSJIS : CharacterSetWithConverter {
         // A lead byte at the very end of the input is an error here, unlike the EUC decoder which
         // returns the lone byte.
         if(walker.bytes.Length > walker.next)
-            return ch << 8 | (int)(sbyte)walker.bytes[walker.next++];
+            return ch << 8 | (int)walker.bytes[walker.next++];
         else
             throw oracle.jdbc.driver.DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 182, (object)"destination too small");
     }
