@@ -44,7 +44,7 @@ internal class CharacterSetShift : CharacterSetWithConverter {
         if(ch <= 223 && (ch <= 127 || ch >= 161))
             return ch;
         if(walker.bytes.Length > walker.next)
-            return ch << 8 | (int)(sbyte)walker.bytes[walker.next++];
+            return ch << 8 | (int)walker.bytes[walker.next++];
         else
             throw oracle.jdbc.driver.DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 182, (object)"destination too small");
     }
@@ -53,13 +53,15 @@ internal class CharacterSetShift : CharacterSetWithConverter {
     [Throws(new string[] { "java.sql.SQLException" })]
     [LineNumberTable(new byte[] { 89, 103, 130, 132, 140, 130, 162, 140, 130, 194, 98, 130, 136, 101, 167, 164, 119, 104, 200, 99, 131, 135, 99, 165, 135, 99, 165, 135, 132, 191, 2, 132, 191, 2, 132, 127, 13, 167 })]
     internal override void encode(CharacterBuffer buffer, int ch) {
-		// The shift state is guessed from the byte at the current write position, not the last
-		// byte written; with nothing written yet the state defaults to shifted in.
+		// The shift state is taken from the last shift byte written; with none written yet the
+		// state defaults to shifted in.
 		int position = buffer.next;
+        while(position > 0 && buffer.bytes[position - 1] != 15 && buffer.bytes[position - 1] != 14)
+            --position;
         int shiftedIn;
-        if(position > 0 && buffer.bytes[position] == 15) {
+        if(position > 0 && buffer.bytes[position - 1] == 15) {
             shiftedIn = 1;
-        } else if(position > 0 && buffer.bytes[position] == 14) {
+        } else if(position > 0 && buffer.bytes[position - 1] == 14) {
             shiftedIn = 0;
         } else {
             shiftedIn = 1;
@@ -67,14 +69,14 @@ internal class CharacterSetShift : CharacterSetWithConverter {
 
         int shift = 0;
         int count;
-        // After this loop count is one more than the number of significant bytes, so count above 2
-        // means the character needs more than one byte.
-        for(count = 1; ch >> shift != 0; count = (int)((short)(count + 1))) {
+        // After this loop count is the number of significant bytes, so count above 2
+        // means the character needs more than two bytes.
+        for(count = 0; ch >> shift != 0; count = (int)((short)(count + 1))) {
             shift = (int)((short)(shift + 8));
         }
 
-        // Only single-byte characters can be encoded; a two-byte value makes count 3 and is
-        // rejected.
+        // Single-byte and two-byte characters can be encoded; a three-byte value makes count 3
+        // and is rejected.
         if(count > 2)
             throw oracle.jdbc.driver.DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 182, (object)"Character invalid,too many bytes");
         int needShiftIn = 0;
@@ -86,8 +88,8 @@ internal class CharacterSetShift : CharacterSetWithConverter {
             ++count;
         }
 
-        // When count is already 2 from the shift-in step and the state is shifted in, a SHIFT_OUT
-        // byte is also added.
+        // A two-byte character written while shifted in is preceded by SHIFT_OUT (14), which
+        // takes one extra byte.
         if(count == 2 && shiftedIn != 0) {
             needShiftOut = 1;
             ++count;
@@ -103,7 +105,7 @@ internal class CharacterSetShift : CharacterSetWithConverter {
             buffer.bytes[buffer.next++] = (byte)14;
         }
 
-        // Starting at shift - 8 skips the extra octet counted above, so only the significant bytes
+        // Starting at shift - 8 begins with the most significant byte, so only the significant bytes
         // are emitted.
         for(int bit = shift - 8; bit >= 0; bit = (int)((short)(bit - 8))) {
             buffer.bytes[buffer.next++] = (byte)(ch >> bit & 255);
