@@ -944,7 +944,7 @@ namespace oracle.sql
                     212,
                     213,
                     214,
-                    88,
+                    91,
                     215,
                     216
                 },
@@ -985,7 +985,7 @@ namespace oracle.sql
                     237
                 },
                 new byte[] {
-                    13,
+                    125,
                     74,
                     75,
                     76,
