@@ -64,9 +64,9 @@ namespace oracle.sql
 			int num;
 			if (cw.next + 1 < cw.bytes.Length)
 			{
-				// The bytes are widened as signed values, so a high byte sign-extends, and the
-				// comparison with a leading code depends on that widening.
-				num = (int)((sbyte)cw.bytes[cw.next] << 8 | (sbyte)cw.bytes[cw.next + 1]);
+				// The bytes are widened as unsigned values, so the prefix compares directly
+				// with a leading code.
+				num = (int)(cw.bytes[cw.next] << 8 | cw.bytes[cw.next + 1]);
 				for (int i = 0; i < m_leadingCodes.Length; i++)
 				{
 					if (num == (int)m_leadingCodes[i])
@@ -85,7 +85,7 @@ namespace oracle.sql
 						{
 							// Packs the four bytes big-endian and advances next by four; note that
 							// the bounds are checked against the array length, not against end.
-							i3 = (int)(i3 << 8 | (sbyte)cw.bytes[cw.next++]);
+							i3 = (int)(i3 << 8 | cw.bytes[cw.next++]);
 						}
 
 						return i3;
@@ -101,7 +101,7 @@ namespace oracle.sql
 			{
 				if (cw.bytes.Length > cw.next)
 				{
-					num = (int)(num << 8 | (sbyte)cw.bytes[cw.next]);
+					num = (int)(num << 8 | cw.bytes[cw.next]);
 					cw.next++;
 				}
 				else
@@ -127,7 +127,7 @@ namespace oracle.sql
 		{
 			// The upper 16 bits of the value must be a leading code; only four-byte characters can
 			// be encoded here, and any other value fails with error 181.
-			int i = num >> 16;
+			int i = (int)((uint)num >> 16);
 			for (int j = 0; j < m_leadingCodes.Length; j++)
 			{
 				if (i == (int)m_leadingCodes[j])
@@ -136,10 +136,10 @@ namespace oracle.sql
 					CharacterSet.need(cb, 4);
 					for (int k = 0; k < 4; k++)
 					{
-						// Writes the least significant byte first, which is the reverse of the
-						// big-endian order that decode reads.
-						cb.bytes[cb.next++] = (byte)num;
-						num >>= 8;
+						// Writes the most significant byte first, matching the big-endian order
+						// that decode reads.
+						cb.bytes[cb.next++] = (byte)(num >> 24);
+						num <<= 8;
 					}
 
 					return ;
