@@ -239,13 +239,13 @@ namespace oracle.sql {
                             litFlag = 1;
                             while (pos != length) {
                                 pos++;
-                                if (fmt[pos] == '"') {
+                                if (pos == length || fmt[pos] == '"') {
                                     break;
                                 }
                                 litChars[litIndex++] = fmt[pos];
                                 litLen++;
                             }
-                            if (fmt[pos] == '"') {
+                            if (pos < length && fmt[pos] == '"') {
                                 pos++;
                             }
                         }
@@ -279,7 +279,6 @@ namespace oracle.sql {
                             if (litLen == 0) {
                                 continue;
                             }
-                            pos += wsCount + 1;
                             litIndex = wsEnd;
                         }
                         else {
@@ -290,7 +289,7 @@ namespace oracle.sql {
                         }
                         buffer[outLen++] = (byte)(45 + litLen);
                         buffer[outLen++] = (byte) litFlag;
-                        byte[] litBytes = java.lang.String.instancehelper_getBytes(new string(litChars, 0, litLen));
+                        byte[] litBytes = java.lang.String.instancehelper_getBytes(new string(litChars, litIndex, litLen));
                         Array.Copy(litBytes, 0, buffer, outLen, litBytes.Length);
                         outLen += litBytes.Length;
                     }
