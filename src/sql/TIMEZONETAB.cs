@@ -44,7 +44,7 @@ namespace oracle.sql
 		/// </summary>
 		virtual public void  freeInstance()
 		{
-			lock (this)
+			lock (ikvm.@internal.ClassLiteral<oracle.sql.TIMEZONETAB>.Value)
 			{
 				instanceCount--;
 				if (instanceCount < 1)
@@ -59,7 +59,7 @@ namespace oracle.sql
 		/// </summary>
 		private TIMEZONETAB returnInstance()
 		{
-			lock (this)
+			lock (ikvm.@internal.ClassLiteral<oracle.sql.TIMEZONETAB>.Value)
 			{
 				instanceCount++;
 				instanceCache.put(global::java.lang.Integer.valueOf((int) versionNumber), (TIMEZONETAB) this);
@@ -69,7 +69,7 @@ namespace oracle.sql
 		
 		/// <summary>
 		/// Double-checked creation of the cache and of the instance for a version; the count is
-		/// raised after the class lock is released, under the instance's own lock.
+		/// raised while the class lock is still held.
 		/// </summary>
 		public static TIMEZONETAB getInstance(int version)
 		{
@@ -85,6 +85,8 @@ namespace oracle.sql
 				}
 			}
             TIMEZONETAB timezonetab;
+            lock (ikvm.@internal.ClassLiteral<oracle.sql.TIMEZONETAB>.Value)
+            {
             if ((timezonetab = (TIMEZONETAB)instanceCache.get(global::java.lang.Integer.valueOf(version))) == null)
             {
                 global::java.lang.Class cacheLock;
@@ -97,6 +99,7 @@ namespace oracle.sql
                 }
             }
 			return timezonetab.returnInstance();
+            }
 		}
 		
 		public virtual bool checkID(int id)
