@@ -213,7 +213,7 @@ namespace oracle.sql.converter
                     {
                         ((char[])obj)[0] = (char)num2;
                     }
-                    if ((int)((char[])obj)[0] < num2)
+                    if ((int)((char[])obj)[1] < num2)
                     {
                         ((char[])obj)[1] = (char)num2;
                     }
@@ -240,7 +240,7 @@ namespace oracle.sql.converter
                     {
                         ((char[])obj)[0] = (char)num3;
                     }
-                    if ((int)((char[])obj)[0] < num3)
+                    if ((int)((char[])obj)[1] < num3)
                     {
                         ((char[])obj)[1] = (char)num3;
                     }
@@ -269,7 +269,7 @@ namespace oracle.sql.converter
                 {
                     ((char[])obj2)[0] = (char)num4;
                 }
-                if ((int)((char[])obj2)[0] < num4)
+                if ((int)((char[])obj2)[1] < num4)
                 {
                     ((char[])obj2)[1] = (char)num4;
                 }
