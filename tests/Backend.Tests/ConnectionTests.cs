@@ -89,6 +89,39 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void NullColumnGoesToTheFactoryAsNull()
+		{
+			java.sql.Connection conn = db.Connect();
+			conn.createStatement().executeUpdate("CREATE TABLE NULL5 (NAME VARCHAR2(20))");
+			conn.createStatement().executeUpdate("INSERT INTO NULL5 VALUES (NULL)");
+			oracle.jdbc.OracleResultSet rs = (oracle.jdbc.OracleResultSet)conn.createStatement().executeQuery("SELECT NAME FROM NULL5");
+			Assert.True(rs.next());
+			Assert.Null(((Held)rs.getObject(1, new Held(null))).Value);
+			conn.close();
+		}
+
+		/// <summary>A class of the application that holds the value its factory was given.</summary>
+		private sealed class Held : oracle.jdbc.OracleData, oracle.jdbc.OracleDataFactory
+		{
+			internal readonly object Value;
+
+			internal Held(object value)
+			{
+				Value = value;
+			}
+
+			public object toJDBCObject(java.sql.Connection c)
+			{
+				return Value;
+			}
+
+			public oracle.jdbc.OracleData create(object value, int sqlType)
+			{
+				return new Held(value);
+			}
+		}
+
+		[Fact]
 		public void TransactionsCommitRollBackAndKeepSavepoints()
 		{
 			java.sql.Connection conn = db.Connect();
