@@ -122,6 +122,18 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void NullBinaryDoubleReadsAsNullWithATypeMap()
+		{
+			java.sql.Connection conn = db.Connect();
+			conn.createStatement().executeUpdate("CREATE TABLE NULLD5 (D BINARY_DOUBLE)");
+			conn.createStatement().executeUpdate("INSERT INTO NULLD5 VALUES (NULL)");
+			java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT D FROM NULLD5");
+			Assert.True(rs.next());
+			Assert.Null(rs.getObject(1, new java.util.HashMap()));
+			conn.close();
+		}
+
+		[Fact]
 		public void TransactionsCommitRollBackAndKeepSavepoints()
 		{
 			java.sql.Connection conn = db.Connect();
