@@ -253,11 +253,11 @@ namespace oracle.jdbc.driver
 				case 'f':
 					if (chars[pos + 1] == 'F' || chars[pos + 1] == 'f')
 					{
-						// Nanos print unpadded, so 5000000 nanos prints as "5000000" and negative
-						// nanos print as "0".
+						// Nanos are zero-padded to nine digits, so 5000000 nanos prints as "005000000",
+						// and negative nanos print as "0".
 						if (nanos >= 0)
 						{
-							buffer.append(nanos);
+							buffer.append(nanos.ToString("D9"));
 						}
 						else
 						{
