@@ -244,14 +244,14 @@ namespace oracle.jdbc.driver
 			TIMESTAMPTZ timestamptz = tstzConverter.getTIMESTAMPTZ(currentRow);
 			// The conversion goes through the raw 13-byte form so the connection can apply its
 			// zone handling.
-			return oracle.sql.TIMESTAMPTZ.toDATE(statement.connection, timestamptz.getBytes());
+			return timestamptz == null ? null : oracle.sql.TIMESTAMPTZ.toDATE(statement.connection, timestamptz.getBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal override TIMESTAMP getTIMESTAMP(int currentRow)
 		{
 			TIMESTAMPTZ timestamptz = tstzConverter.getTIMESTAMPTZ(currentRow);
-			return oracle.sql.TIMESTAMPTZ.toTIMESTAMP(statement.connection, timestamptz.getBytes());
+			return timestamptz == null ? null : oracle.sql.TIMESTAMPTZ.toTIMESTAMP(statement.connection, timestamptz.getBytes());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
