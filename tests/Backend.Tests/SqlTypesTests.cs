@@ -210,6 +210,22 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void NullZonedTimestampsReadAsNull()
+		{
+			java.sql.Connection conn = db.Connect();
+			java.sql.Statement stmt = conn.createStatement();
+			stmt.executeUpdate("CREATE TABLE T12N (TZ TIMESTAMP WITH TIME ZONE, LTZ TIMESTAMP WITH LOCAL TIME ZONE)");
+			stmt.executeUpdate("INSERT INTO T12N VALUES (NULL, NULL)");
+			oracle.jdbc.OracleResultSet rs = (oracle.jdbc.OracleResultSet)stmt.executeQuery("SELECT TZ, LTZ FROM T12N");
+			Assert.True(rs.next());
+			Assert.Null(rs.getTIMESTAMP(1));
+			Assert.Null(rs.getDATE(1));
+			Assert.Null(rs.getTIMESTAMP(2));
+			Assert.Null(rs.getDATE(2));
+			conn.close();
+		}
+
+		[Fact]
 		public void DatesBeforeTheCommonEra()
 		{
 			// BC years are stored negative, with no year 0: 44 BC is century -0 + 100, year -44 + 100
