@@ -134,6 +134,20 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void DefinedColumnReadsNullAsFalse()
+		{
+			java.sql.Connection conn = db.Connect();
+			conn.createStatement().executeUpdate("CREATE TABLE FLAG5 (F VARCHAR2(5))");
+			conn.createStatement().executeUpdate("INSERT INTO FLAG5 VALUES (NULL)");
+			oracle.jdbc.OraclePreparedStatement ps = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("SELECT F FROM FLAG5");
+			ps.defineColumnType(1, java.sql.Types.VARCHAR);
+			java.sql.ResultSet rs = ps.executeQuery();
+			Assert.True(rs.next());
+			Assert.False(rs.getBoolean(1));
+			conn.close();
+		}
+
+		[Fact]
 		public void TransactionsCommitRollBackAndKeepSavepoints()
 		{
 			java.sql.Connection conn = db.Connect();
