@@ -59,6 +59,13 @@ namespace Backend.Tests
 			Assert.True(keys.next());
 			Assert.Equal(6, keys.getInt(1));
 			ps.close();
+			ps = conn.prepareStatement("INSERT INTO T6 (ID, NAME) VALUES (7, ?)");
+			ps.setAsciiStream(1, new java.io.ByteArrayInputStream(new byte[] { 65, 66, 67 }), 5); // the stream ends before the length given
+			ps.executeUpdate();
+			java.sql.ResultSet ascii = conn.createStatement().executeQuery("SELECT NAME FROM T6 WHERE ID = 7");
+			Assert.True(ascii.next());
+			Assert.Equal("ABC", ascii.getString(1));
+			ps.close();
 			oracle.jdbc.OraclePreparedStatement ret = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("UPDATE T6 SET NAME = ? WHERE ID = ? RETURNING NAME INTO ?");
 			ret.setString(1, "NONE");
 			ret.setInt(2, 99);
