@@ -59,6 +59,8 @@ namespace Backend.Tests
 			rs.moveToInsertRow();
 			rs.updateInt(1, 6);
 			rs.updateString("NAME", "SIX");
+			Assert.Equal("SIX", ((oracle.jdbc.OracleResultSet)rs).getOracleObject(2).stringValue());
+			Assert.False(rs.wasNull());
 			rs.insertRow();
 			rs.moveToCurrentRow();
 			plain.executeUpdate("UPDATE EMP9 SET NAME = 'FOUR' WHERE ID = 4");
