@@ -108,7 +108,7 @@ namespace oracle.jdbc.oracore
 					// l is a 1-based start index and i a count, where -1 means no limit. Example:
 					// 10 strings with l = 3 and i = 5 give min(8, 5) = 5 entries, taken from
 					// chars[2] to chars[6].
-					int count = (int) (i != - 1 ? java.lang.Math.min(chars.Length - l + 1L, (long) i) : chars.Length);
+					int count = (int) (i != - 1 ? java.lang.Math.min(chars.Length - l + 1L, (long) i) : chars.Length - l + 1L);
 					array = new Datum[count];
 					int index = 0;
 					
