@@ -141,6 +141,13 @@ namespace Backend.Tests
 			}
 		}
 
+		[Fact]
+		public void NegativeByteAttributeBecomesANegativeNumber()
+		{
+			oracle.sql.NUMBER n = (oracle.sql.NUMBER)oracle.jpub.runtime.Util.convertToOracle(java.lang.Byte.valueOf("-1"), null);
+			Assert.Equal(-1, n.intValue());
+		}
+
 		/// <summary>A class of the application for POINT_T, made by its factory from the STRUCT.</summary>
 		private sealed class Point : oracle.sql.ORAData, oracle.sql.ORADataFactory, oracle.sql.CustomDatum, oracle.sql.CustomDatumFactory
 		{
