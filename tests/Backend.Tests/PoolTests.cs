@@ -170,5 +170,18 @@ namespace Backend.Tests
 			Assert.Equal("SCOTT", User(c));
 			c.close();
 		}
+
+		[Fact]
+		public void ReferenceWithOnlyAttributeWeightsRebuildsDataSource()
+		{
+			oracle.jdbc.pool.OracleDataSource ds = DataSource();
+			java.util.Properties weights = new java.util.Properties();
+			weights.setProperty("NLS_LANG", "1");
+			java.util.Properties cache = new java.util.Properties();
+			cache.put("AttributeWeights", weights);
+			ds.setConnectionCacheProperties(cache);
+			oracle.jdbc.pool.OracleDataSource back = (oracle.jdbc.pool.OracleDataSource)new oracle.jdbc.pool.OracleDataSourceFactory().getObjectInstance(ds.getReference(), null, null, null);
+			Assert.Equal("1", ((java.util.Properties)back.getConnectionCacheProperties().get("AttributeWeights")).getProperty("NLS_LANG"));
+		}
 	}
 }
