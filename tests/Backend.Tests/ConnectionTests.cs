@@ -46,6 +46,18 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void ConnectsThroughALoadBalancedListHoldingANestedList()
+		{
+			string address = "(ADDRESS=(PROTOCOL=tcp)(HOST=127.0.0.1)(PORT=" + db.Server.Port + "))";
+			string url = "jdbc:oracle:thin:@(DESCRIPTION=(ADDRESS_LIST=(LOAD_BALANCE=on)(ADDRESS_LIST=" + address + ")" + address + ")(CONNECT_DATA=(SERVICE_NAME=XE)))";
+			// The two children are shuffled on every connect, so a few tries meet both orders.
+			for (int i = 0; i < 12; i++)
+			{
+				db.Connect(url, "tiger").close();
+			}
+		}
+
+		[Fact]
 		public void RunsSqlAndReadsResults()
 		{
 			java.sql.Connection conn = db.Connect();
