@@ -65,7 +65,7 @@ internal class CharacterSetLCFixed : CharacterSetWithConverter {
     internal override void encode(CharacterBuffer buffer, int ch) {
         // The upper 16 bits of ch hold the leading code; characters whose leading code is not in
         // the configured list are rejected.
-        int leadingCode = ch >> 16;
+        int leadingCode = (int)((uint)ch >> 16);
         for(int i = 0; i < m_leadingCodes.Length; ++i)
             if(leadingCode == m_leadingCodes[i]) {
                 CharacterSet.need(buffer, 4);
