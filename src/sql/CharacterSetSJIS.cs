@@ -57,9 +57,9 @@ internal class CharacterSetSJIS : CharacterSetWithConverter {
     internal override void encode(CharacterBuffer buffer, int ch) {
         int shift = 0;
         int count = 1;
-        // Same sizing as the EUC encoder: count is one more than the number of significant bytes,
-        // so a leading zero byte is also written.
-        while(ch >> shift != 0) {
+        // Same sizing as the EUC encoder: count is the number of bytes up to the top non-zero
+        // octet, so no leading zero byte is written.
+        while(ch >> shift > 255) {
             shift = (int)((short)(shift + 8));
             count = (int)((short)(count + 1));
         }
