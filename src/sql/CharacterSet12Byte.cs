@@ -55,10 +55,10 @@ namespace oracle.sql
         {
             // Each pass moves the shift i up by 8 and adds one to the byte count j, so need()
             // reserves exactly as many bytes as the loop below writes. For example, 0x41 gives i =
-            // 8 and j = 2, and the loop writes 0x00 and then 0x41.
+            // 0 and j = 1, and the loop writes 0x41 alone.
             int i = 0;
             int j = 1;
-            while (paramInt >> i != 0)
+            while (paramInt >> i > 255)
             {
                 i = (short)(i + 8);
                 j = (short)(j + 1);
