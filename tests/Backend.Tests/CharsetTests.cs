@@ -27,6 +27,16 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void WalkerStepsOverSingleBytesOfGb18030()
+		{
+			// GB18030 (854): 'a' is one byte, then a two-byte code
+			CharacterWalker walker = new CharacterWalker(CharacterSet.make(854), B(0x61, 0xB0, 0xA1), 0, 3);
+			Assert.Equal(0x61, walker.nextCharacter());
+			Assert.Equal(0xB0A1, walker.nextCharacter());
+			Assert.False(walker.hasMoreCharacters());
+		}
+
+		[Fact]
 		public void FixedWidthSetsReplaceWithACodeOfTheirWidth()
 		{
 			// KO16KSC5601FIXED (1840) has two-byte codes only, ZHT32EUCFIXED (1860) four-byte ones only:
