@@ -37,6 +37,22 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void CodesReadByAWalkerAppendToTheSameBytes()
+		{
+			// JA16EUC (830): one-, three- and two-byte codes
+			CharacterSet jaEuc = CharacterSet.make(830);
+			byte[] wire = B(0x61, 0x8F, 0xB0, 0xA1, 0xC6, 0xFC);
+			CharacterWalker walker = new CharacterWalker(jaEuc, wire, 0, wire.Length);
+			CharacterBuffer buffer = new CharacterBuffer(jaEuc);
+			foreach (int code in new[] { 0x61, 0x8FB0A1, 0xC6FC })
+			{
+				Assert.Equal(code, walker.nextCharacter());
+				buffer.append(code);
+			}
+			Assert.Equal(wire, buffer.getBytes());
+		}
+
+		[Fact]
 		public void FixedWidthSetsReplaceWithACodeOfTheirWidth()
 		{
 			// KO16KSC5601FIXED (1840) has two-byte codes only, ZHT32EUCFIXED (1860) four-byte ones only:
