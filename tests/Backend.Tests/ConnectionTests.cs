@@ -101,14 +101,18 @@ namespace Backend.Tests
 		}
 
 		[Fact]
-		public void NullColumnGoesToTheFactoryAsNull()
+		public void NullColumnsReadAsNullThroughAFactoryATypeMapAndADefine()
 		{
 			java.sql.Connection conn = db.Connect();
-			conn.createStatement().executeUpdate("CREATE TABLE NULL5 (NAME VARCHAR2(20))");
-			conn.createStatement().executeUpdate("INSERT INTO NULL5 VALUES (NULL)");
-			oracle.jdbc.OracleResultSet rs = (oracle.jdbc.OracleResultSet)conn.createStatement().executeQuery("SELECT NAME FROM NULL5");
+			conn.createStatement().executeUpdate("CREATE TABLE NULL5 (NAME VARCHAR2(20), D BINARY_DOUBLE)");
+			conn.createStatement().executeUpdate("INSERT INTO NULL5 VALUES (NULL, NULL)");
+			oracle.jdbc.OraclePreparedStatement ps = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("SELECT NAME, D FROM NULL5");
+			ps.defineColumnType(1, java.sql.Types.VARCHAR);
+			oracle.jdbc.OracleResultSet rs = (oracle.jdbc.OracleResultSet)ps.executeQuery();
 			Assert.True(rs.next());
 			Assert.Null(((Held)rs.getObject(1, new Held(null))).Value);
+			Assert.Null(rs.getObject(2, new java.util.HashMap()));
+			Assert.False(rs.getBoolean(1));
 			conn.close();
 		}
 
@@ -131,32 +135,6 @@ namespace Backend.Tests
 			{
 				return new Held(value);
 			}
-		}
-
-		[Fact]
-		public void NullBinaryDoubleReadsAsNullWithATypeMap()
-		{
-			java.sql.Connection conn = db.Connect();
-			conn.createStatement().executeUpdate("CREATE TABLE NULLD5 (D BINARY_DOUBLE)");
-			conn.createStatement().executeUpdate("INSERT INTO NULLD5 VALUES (NULL)");
-			java.sql.ResultSet rs = conn.createStatement().executeQuery("SELECT D FROM NULLD5");
-			Assert.True(rs.next());
-			Assert.Null(rs.getObject(1, new java.util.HashMap()));
-			conn.close();
-		}
-
-		[Fact]
-		public void DefinedColumnReadsNullAsFalse()
-		{
-			java.sql.Connection conn = db.Connect();
-			conn.createStatement().executeUpdate("CREATE TABLE FLAG5 (F VARCHAR2(5))");
-			conn.createStatement().executeUpdate("INSERT INTO FLAG5 VALUES (NULL)");
-			oracle.jdbc.OraclePreparedStatement ps = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("SELECT F FROM FLAG5");
-			ps.defineColumnType(1, java.sql.Types.VARCHAR);
-			java.sql.ResultSet rs = ps.executeQuery();
-			Assert.True(rs.next());
-			Assert.False(rs.getBoolean(1));
-			conn.close();
 		}
 
 		[Fact]
