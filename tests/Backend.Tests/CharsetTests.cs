@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 12: CHAR in the character sets whose codes begin with a leading code or have a fixed width.</summary>
+	/// <summary>CHAR in the character sets whose codes begin with a leading code or have a fixed width.</summary>
 	public class CharsetTests
 	{
 		private static byte[] B(params int[] v) => v.Select(x => (byte)x).ToArray();

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Jobs 4, 5 and 8 against the database server stand-in.</summary>
+	/// <summary>Connecting, running SQL and reading results, and transactions against the database server stand-in.</summary>
 	public class ConnectionTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 11: BLOB, CLOB, NCLOB and BFILE against the database server stand-in.</summary>
+	/// <summary>BLOB, CLOB, NCLOB and BFILE against the database server stand-in.</summary>
 	public class LobTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

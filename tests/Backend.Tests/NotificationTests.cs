@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Jobs 18 and 19: advanced queuing and change notification against the database server stand-in.</summary>
+	/// <summary>Advanced queuing and change notification against the database server stand-in.</summary>
 	public class NotificationTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 13: REFs to the rows of an object table, read, followed and written through.</summary>
+	/// <summary>REFs to the rows of an object table, read, followed and written through.</summary>
 	public class ObjectRefTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

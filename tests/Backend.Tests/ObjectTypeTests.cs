@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 13: object types and collections against the database server stand-in.</summary>
+	/// <summary>Object types and collections against the database server stand-in.</summary>
 	public class ObjectTypeTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 21: native client connections, through the native client library stand-in (stubs/oci).</summary>
+	/// <summary>Native client connections, through the native client library stand-in (stubs/oci).</summary>
 	public class OciTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

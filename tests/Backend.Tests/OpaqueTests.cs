@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 13: values of an opaque type (SYS.ANYDATA) against the database server stand-in.</summary>
+	/// <summary>Values of an opaque type (SYS.ANYDATA) against the database server stand-in.</summary>
 	public class OpaqueTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 15: data sources, the implicit connection cache, pooled connections and their events, the JNDI reference.</summary>
+	/// <summary>Data sources, the implicit connection cache, pooled connections and their events, the JNDI reference.</summary>
 	public class PoolTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;
@@ -157,7 +157,7 @@ namespace Backend.Tests
 			ds.setServiceName("XE");
 			ds.setUser("scott");
 			ds.setPassword("tiger");
-			ds.setDescription("job 15");
+			ds.setDescription("pooled connections");
 			javax.naming.Reference r = ds.getReference();
 			Assert.Equal("oracle.jdbc.pool.OracleDataSource", r.getClassName());
 			oracle.jdbc.pool.OracleDataSource back = (oracle.jdbc.pool.OracleDataSource)new oracle.jdbc.pool.OracleDataSourceFactory().getObjectInstance(r, null, null, null);
@@ -165,7 +165,7 @@ namespace Backend.Tests
 			Assert.Equal("scott", back.getUser());
 			Assert.Equal(db.Server.Port, back.getPortNumber());
 			Assert.Equal("XE", back.getServiceName());
-			Assert.Equal("job 15", back.getDescription());
+			Assert.Equal("pooled connections", back.getDescription());
 			java.sql.Connection c = back.getConnection();
 			Assert.Equal("SCOTT", User(c));
 			c.close();

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 20: the replay driver's connections against the database server stand-in.</summary>
+	/// <summary>The replay driver's connections against the database server stand-in.</summary>
 	public class ReplayTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Jobs 9 and 10 against the database server stand-in.</summary>
+	/// <summary>Scrollable and updatable result sets and database metadata against the database server stand-in.</summary>
 	public class ResultSetTests : IClassFixture<ServerFixture>
 	{
 		// java.sql.ResultSet's type and concurrency codes

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 17: cached, JDBC, filtered, joinable and web rowsets against the database server stand-in.</summary>
+	/// <summary>Cached, JDBC, filtered, joinable and web rowsets against the database server stand-in.</summary>
 	public class RowSetTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

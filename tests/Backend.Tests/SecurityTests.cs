@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 22: TLS and native network encryption against the database server stand-in.</summary>
+	/// <summary>TLS and native network encryption against the database server stand-in.</summary>
 	public class SecurityTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 23: session features against the database server stand-in.</summary>
+	/// <summary>Session features against the database server stand-in.</summary>
 	public class SessionTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

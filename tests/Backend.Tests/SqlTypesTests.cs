@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 12: the oracle.sql value classes to and from their wire bytes, and through the server stand-in.</summary>
+	/// <summary>The oracle.sql value classes to and from their wire bytes, and through the server stand-in.</summary>
 	public class SqlTypesTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

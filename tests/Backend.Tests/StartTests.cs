@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>The jobs that run from the program's start (jobs 1 to 3).</summary>
+	/// <summary>What runs from the program's start: the version banner, the SQLSTATE mapping table and the character set self-test.</summary>
 	public class StartTests
 	{
 		private static string Run(params string[] args)

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Jobs 6, 7 and 14 against the database server stand-in.</summary>
+	/// <summary>Prepared and callable statements and statement caching against the database server stand-in.</summary>
 	public class StatementTests : IClassFixture<ServerFixture>
 	{
 		private readonly ServerFixture db;

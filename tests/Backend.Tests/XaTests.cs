@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-	/// <summary>Job 16: XA branches through the thin XA resource against the database server stand-in.</summary>
+	/// <summary>XA branches through the thin XA resource against the database server stand-in.</summary>
 	public class XaTests : IClassFixture<ServerFixture>
 	{
 		private const int XAER_NOTA = -4;
