@@ -70,7 +70,7 @@ namespace oracle.sql
 			{
 				return (ARRAY)((CustomDatum)obj).toDatum((oracle.jdbc.driver.OracleConnection)conn.physicalConnectionWithin());
 			}
-			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 59, obj);
+			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 59, obj);
 			java.lang.Throwable.instancehelper_fillInStackTrace(e);
 			throw e;
 		}

@@ -27,7 +27,7 @@ namespace oracle.sql
 			TypeDescriptor td = getTypeDescriptor(name, (oracle.jdbc.OracleConnection)conn);
 			if (!(td is ArrayDescriptor))
 			{
-				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 60, "Unable to resolve type \"" + name + "\"");
+				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 60, "Unable to resolve type \"" + name + "\"");
 				java.lang.Throwable.instancehelper_fillInStackTrace(e);
 				throw e;
 			}

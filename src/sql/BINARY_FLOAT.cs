@@ -129,7 +129,7 @@ namespace oracle.sql
 			{
 			}
 			// Any text that Float.valueOf rejects is reported as database error 59.
-			SQLException ex = DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, (short)59);
+			SQLException ex = DatabaseError.createSqlException(null, 59);
 			Throwable.instancehelper_fillInStackTrace(ex);
 			throw ex;
 		}

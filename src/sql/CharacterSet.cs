@@ -185,14 +185,14 @@ namespace oracle.sql
 
 		internal static void failUTFConversion()
 		{
-			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 55);
+			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 55);
 			java.lang.Throwable.instancehelper_fillInStackTrace(e);
 			throw e;
 		}
 
 		internal static void failCharacterConversion(CharacterSet cs)
 		{
-			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 55);
+			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 55);
 			java.lang.Throwable.instancehelper_fillInStackTrace(e);
 			throw e;
 		}

@@ -95,7 +95,7 @@ namespace oracle.sql
 			{
 				return toBytes((string)obj);
 			}
-			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 59, obj);
+			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 59, obj);
 			java.lang.Throwable.instancehelper_fillInStackTrace(e);
 			throw e;
 		}

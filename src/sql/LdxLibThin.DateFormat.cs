@@ -153,10 +153,10 @@ namespace oracle.sql {
                     case LDX_FX:
                         continue;
                     default:
-                        throw new SQLException(CoreException.getMessage((byte) 1));
+                        throw new SQLException(CoreException.getMessage(1));
                 }
                 if ((flag & LDX_SPL) != 0) {
-                    throw new SQLException(CoreException.getMessage((byte) 1));
+                    throw new SQLException(CoreException.getMessage(1));
                 }
                 if (isNumber && (flag & LDX_NTH) != 0) {
                     text += ordinalSuffix(text);

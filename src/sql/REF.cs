@@ -17,7 +17,7 @@ namespace oracle.sql
 		{
 			if (typeName == null || conn == null)
 			{
-				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 68, "REF");
+				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 68, "REF");
 				java.lang.Throwable.instancehelper_fillInStackTrace(e);
 				throw e;
 			}

@@ -66,7 +66,7 @@ namespace oracle.sql
 			{
 				return (TypeDescriptor)cached;
 			}
-			oracle.jdbc.@internal.OracleConnection internalConn = ((oracle.jdbc.OracleConnection)conn).physicalConnectionWithin();
+			oracle.jdbc.@internal.OracleConnection internalConn = conn.physicalConnectionWithin();
 			oracle.jdbc.oracore.OracleTypeADT type = oracle.jdbc.oracore.OracleTypeADT.lookup(sqlName, internalConn);
 			if (type == null)
 			{

@@ -176,11 +176,11 @@ namespace oracle.jdbc.driver
 			}
 			if (enqueueTime != null)
 			{
-				sb.append("Enqueue time            : ").append((object)enqueueTime).append("\n");
+				sb.append("Enqueue time            : ").append(enqueueTime).append("\n");
 			}
 			if (state != null)
 			{
-				sb.append("State                   : ").append((object)state).append("\n");
+				sb.append("State                   : ").append(state).append("\n");
 			}
 			if (transactionGroup != null)
 			{
@@ -188,7 +188,7 @@ namespace oracle.jdbc.driver
 			}
 			if (deliveryMode != null)
 			{
-				sb.append("Delivery mode           : ").append((object)deliveryMode).append("\n");
+				sb.append("Delivery mode           : ").append(deliveryMode).append("\n");
 			}
 			return sb.toString();
 		}

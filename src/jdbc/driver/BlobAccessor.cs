@@ -49,7 +49,7 @@ namespace oracle.jdbc.driver
 			{
 				return null;
 			}
-			oracle.sql.BLOB blob = new oracle.sql.BLOB((oracle.jdbc.OracleConnection)statement.connection, locator);
+			oracle.sql.BLOB blob = new oracle.sql.BLOB(statement.connection, locator);
 			if (lobPrefetchSizeForThisColumn != -1 && prefetchedLobSize != null)
 			{
 				blob.setLength(prefetchedLobSize[currentRow]);

@@ -50,7 +50,7 @@ namespace oracle.jdbc.driver
 				return null;
 			}
 			// A national-character column gives an NCLOB, which getNClob hands out as java.sql.NClob.
-			oracle.sql.CLOB clob = formOfUse == 2 ? new oracle.sql.NCLOB((oracle.jdbc.OracleConnection)statement.connection, locator) : new oracle.sql.CLOB((oracle.jdbc.OracleConnection)statement.connection, locator, formOfUse);
+			oracle.sql.CLOB clob = formOfUse == 2 ? new oracle.sql.NCLOB(statement.connection, locator) : new oracle.sql.CLOB(statement.connection, locator, formOfUse);
 			if (lobPrefetchSizeForThisColumn != -1 && prefetchedLobSize != null)
 			{
 				clob.setLength(prefetchedLobSize[currentRow]);

@@ -127,7 +127,7 @@ namespace oracle.jdbc.driver
 
 		public static java.sql.SQLException createSqlException(int errNo)
 		{
-			return createSqlException((oracle.jdbc.@internal.OracleConnection)null, errNo, null);
+			return createSqlException(null, errNo, null);
 		}
 
 		public static java.sql.SQLException createSqlException(oracle.jdbc.@internal.OracleConnection conn, int errNo)

@@ -16,7 +16,7 @@ namespace oracle.jdbc.driver
 		internal override void bind(OraclePreparedStatement statement, int bindPosition, int rankInBuffer, int rank, byte[] bindBytes, char[] bindChars, short[] bindIndicators, int bytePitch, int charPitch, int byteOffset, int charOffset, int lengthOffset, int indicatorOffset, bool clearPriorBindValues)
 		{
 			int value = statement.parameterInt[rank][bindPosition];
-			int length = VarnumBinder.setLongInternal(bindBytes, byteOffset + 1, (long)value);
+			int length = VarnumBinder.setLongInternal(bindBytes, byteOffset + 1, value);
 			bindBytes[byteOffset] = (byte)length;
 			bindIndicators[indicatorOffset] = 0;
 			bindIndicators[lengthOffset] = (short)(length + 1);

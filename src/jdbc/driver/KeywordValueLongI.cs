@@ -20,7 +20,7 @@ namespace oracle.jdbc.driver
 		{
 			if (textValue != null && binaryValue != null)
 			{
-				java.sql.SQLException ex = DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 68, "KeywordValueLong takes either a text or a binary value");
+				java.sql.SQLException ex = DatabaseError.createSqlException(null, 68, "KeywordValueLong takes either a text or a binary value");
 				ex.fillInStackTrace();
 				throw ex;
 			}

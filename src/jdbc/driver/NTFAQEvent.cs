@@ -138,10 +138,10 @@ namespace oracle.jdbc.driver
 		{
 			java.lang.StringBuffer sb = new java.lang.StringBuffer();
 			sb.append("Connection information  : ").append(conn.connectionDescription).append("\n");
-			sb.append("Event type              : ").append((object)eventType).append("\n");
+			sb.append("Event type              : ").append(eventType).append("\n");
 			if (additionalEventType != oracle.jdbc.aq.AQNotificationEvent.AdditionalEventType.NONE)
 			{
-				sb.append("Additional event type   : ").append((object)additionalEventType).append("\n");
+				sb.append("Additional event type   : ").append(additionalEventType).append("\n");
 			}
 			sb.append("Queue name              : ").append(getQueueName()).append("\n");
 			sb.append("Consumer name           : ").append(getConsumerName()).append("\n");

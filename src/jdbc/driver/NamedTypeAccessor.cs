@@ -40,17 +40,17 @@ namespace oracle.jdbc.driver
 		{
 			if (!outBind)
 			{
-				return oracle.sql.TypeDescriptor.getTypeDescriptor(typeName, (oracle.jdbc.OracleConnection)statement.connection).getPickler();
+				return oracle.sql.TypeDescriptor.getTypeDescriptor(typeName, statement.connection).getPickler();
 			}
 			if (externalType == 2003)
 			{
-				return oracle.sql.ArrayDescriptor.createDescriptor(typeName, (java.sql.Connection)statement.connection).getOracleTypeCOLLECTION();
+				return oracle.sql.ArrayDescriptor.createDescriptor(typeName, statement.connection).getOracleTypeCOLLECTION();
 			}
 			if (externalType == 2007)
 			{
-				return oracle.sql.OpaqueDescriptor.createDescriptor(typeName, (java.sql.Connection)statement.connection).getPickler();
+				return oracle.sql.OpaqueDescriptor.createDescriptor(typeName, statement.connection).getPickler();
 			}
-			return oracle.sql.StructDescriptor.createDescriptor(typeName, (java.sql.Connection)statement.connection).getOracleTypeADT();
+			return oracle.sql.StructDescriptor.createDescriptor(typeName, statement.connection).getOracleTypeADT();
 		}
 
 		[Throws(new string[] { "java.sql.SQLException" })]

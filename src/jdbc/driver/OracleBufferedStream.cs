@@ -111,7 +111,7 @@ namespace oracle.jdbc.driver
 			long skipped = 0L;
 			while (skipped < n && needBytes())
 			{
-				int step = (int)System.Math.Min((long)(count - pos), n - skipped);
+				int step = (int)System.Math.Min(count - pos, n - skipped);
 				pos += step;
 				skipped += step;
 			}

@@ -163,7 +163,7 @@ namespace oracle.jdbc.driver
 					}
 					catch (System.Exception ex)
 					{
-						java.sql.SQLException sqlEx = DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, ex);
+						java.sql.SQLException sqlEx = DatabaseError.createSqlException(null, ex);
 						sqlEx.fillInStackTrace();
 						throw sqlEx;
 					}
@@ -181,7 +181,7 @@ namespace oracle.jdbc.driver
 		{
 			if (url == null)
 			{
-				java.sql.SQLException ex = DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 67);
+				java.sql.SQLException ex = DatabaseError.createSqlException(null, 67);
 				ex.fillInStackTrace();
 				throw ex;
 			}
@@ -193,7 +193,7 @@ namespace oracle.jdbc.driver
 			OracleDriverExtension extension = protocol == null ? null : getDriverExtension(protocol);
 			if (extension == null)
 			{
-				java.sql.SQLException ex = DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 67, url);
+				java.sql.SQLException ex = DatabaseError.createSqlException(null, 67, url);
 				ex.fillInStackTrace();
 				throw ex;
 			}

@@ -530,7 +530,7 @@ namespace oracle.jdbc.driver
 			}
 			if (found == 0)
 			{
-				throw DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 147, (object)name);
+				throw DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 147, name);
 			}
 			int[] result = new int[found];
 			System.Array.Copy(positions, result, found);

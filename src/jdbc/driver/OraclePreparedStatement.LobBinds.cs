@@ -136,7 +136,7 @@ internal void setJdbcBatchStyle()
     int formOfUse = (int) type;
     int num = (int) maxLength;
     byte[] bytes = new byte[length];
-    ByteCodeHelper.arraycopy_primitive_1((System.Array) val, offset, (System.Array) bytes, 0, length);
+    ByteCodeHelper.arraycopy_primitive_1(val, offset, bytes, 0, length);
     return new oracle.jdbc.driver.CopiedByteBinder((short) formOfUse, length, bytes, (short) num);
   }
 
@@ -161,7 +161,7 @@ internal void setJdbcBatchStyle()
     int num1 = (int) maxLength;
     int num2 = (int) formOfUse;
     char[] dest = new char[length];
-    ByteCodeHelper.arraycopy_primitive_2((System.Array) val, offset, (System.Array) dest, 0, length);
+    ByteCodeHelper.arraycopy_primitive_2(val, offset, dest, 0, length);
     return new oracle.jdbc.driver.CopiedCharBinder((short) formOfUse1, dest, (short) num1, (short) num2);
   }
 

@@ -22,7 +22,7 @@ namespace oracle.jdbc.driver
 
 		internal virtual void print()
 		{
-			java.lang.System.@out.println(new java.lang.StringBuilder().append("  Cache entry ").append(this.hashCode()).append(": ").append(onImplicit ? "implicit" : "explicit").append(", sql=").append(sql).append(", type=").append(statementType).append(", scroll type=").append(scrollType).append(", statement=").append((object)statement).toString());
+			java.lang.System.@out.println(new java.lang.StringBuilder().append("  Cache entry ").append(this.hashCode()).append(": ").append(onImplicit ? "implicit" : "explicit").append(", sql=").append(sql).append(", type=").append(statementType).append(", scroll type=").append(scrollType).append(", statement=").append(statement).toString());
 		}
 	}
 }

@@ -36,7 +36,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.RetainV9LongBindBehavior", null);
+				value = getSystemProperty("oracle.jdbc.RetainV9LongBindBehavior", null);
 			}
 			if (value == null)
 			{
@@ -66,7 +66,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.user", null);
+				value = getSystemProperty("oracle.jdbc.user", null);
 			}
 			// No default is set here, so the user name may stay null until the URL is consulted
 			// below.
@@ -82,7 +82,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.database", null);
+				value = getSystemProperty("oracle.jdbc.database", null);
 			}
 			this.database = value;
 			value = null;
@@ -96,7 +96,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.autoCommit", null);
+				value = getSystemProperty("oracle.jdbc.autoCommit", null);
 			}
 			if (value == null)
 			{
@@ -124,7 +124,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.protocol", null);
+				value = getSystemProperty("oracle.jdbc.protocol", null);
 			}
 			this.protocol = value;
 			value = null;
@@ -134,7 +134,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.StreamChunkSize", null);
+				value = getSystemProperty("oracle.jdbc.StreamChunkSize", null);
 			}
 			if (value == null)
 			{
@@ -164,7 +164,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.SetFloatAndDoubleUseBinary", null);
+				value = getSystemProperty("oracle.jdbc.SetFloatAndDoubleUseBinary", null);
 			}
 			if (value == null)
 			{
@@ -192,7 +192,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.v$session.terminal", null);
+				value = getSystemProperty("oracle.jdbc.v$session.terminal", null);
 			}
 			if (value == null)
 			{
@@ -211,7 +211,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.v$session.machine", null);
+				value = getSystemProperty("oracle.jdbc.v$session.machine", null);
 			}
 			// The machine name has no default and may stay null.
 			this.thinVsessionMachine = value;
@@ -226,7 +226,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.v$session.osuser", null);
+				value = getSystemProperty("oracle.jdbc.v$session.osuser", null);
 			}
 			this.thinVsessionOsuser = value;
 			value = null;
@@ -240,7 +240,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.v$session.program", null);
+				value = getSystemProperty("oracle.jdbc.v$session.program", null);
 			}
 			if (value == null)
 			{
@@ -259,7 +259,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.v$session.process", null);
+				value = getSystemProperty("oracle.jdbc.v$session.process", null);
 			}
 			if (value == null)
 			{
@@ -277,7 +277,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.v$session.iname", null);
+				value = getSystemProperty("oracle.jdbc.v$session.iname", null);
 			}
 			if (value == null)
 			{
@@ -295,7 +295,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.v$session.ename", null);
+				value = getSystemProperty("oracle.jdbc.v$session.ename", null);
 			}
 			this.thinVsessionEname = value;
 			value = null;
@@ -305,7 +305,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.profile", null);
+				value = getSystemProperty("oracle.net.profile", null);
 			}
 			this.thinNetProfile = value;
 			value = null;
@@ -315,7 +315,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.authentication_services", null);
+				value = getSystemProperty("oracle.net.authentication_services", null);
 			}
 			this.thinNetAuthenticationServices = value;
 			value = null;
@@ -325,7 +325,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.kerberos5_mutual_authentication", null);
+				value = getSystemProperty("oracle.net.kerberos5_mutual_authentication", null);
 			}
 			this.thinNetAuthenticationKrb5Mutual = value;
 			value = null;
@@ -335,7 +335,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.kerberos5_cc_name", null);
+				value = getSystemProperty("oracle.net.kerberos5_cc_name", null);
 			}
 			this.thinNetAuthenticationKrb5CcName = value;
 			value = null;
@@ -345,7 +345,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.encryption_client", null);
+				value = getSystemProperty("oracle.net.encryption_client", null);
 			}
 			this.thinNetEncryptionLevel = value;
 			value = null;
@@ -355,7 +355,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.encryption_types_client", null);
+				value = getSystemProperty("oracle.net.encryption_types_client", null);
 			}
 			this.thinNetEncryptionTypes = value;
 			value = null;
@@ -365,7 +365,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.crypto_checksum_client", null);
+				value = getSystemProperty("oracle.net.crypto_checksum_client", null);
 			}
 			this.thinNetChecksumLevel = value;
 			value = null;
@@ -375,7 +375,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.crypto_checksum_types_client", null);
+				value = getSystemProperty("oracle.net.crypto_checksum_types_client", null);
 			}
 			this.thinNetChecksumTypes = value;
 			value = null;
@@ -385,7 +385,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.crypto_seed", null);
+				value = getSystemProperty("oracle.net.crypto_seed", null);
 			}
 			this.thinNetCryptoSeed = value;
 			value = null;
@@ -395,7 +395,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.TcpNoDelay", null);
+				value = getSystemProperty("oracle.jdbc.TcpNoDelay", null);
 			}
 			if (value == null)
 			{
@@ -419,7 +419,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.ReadTimeout", null);
+				value = getSystemProperty("oracle.jdbc.ReadTimeout", null);
 			}
 			// The read timeout is kept as unparsed text; nothing in this method checks its format.
 			this.thinReadTimeout = value;
@@ -430,7 +430,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.CONNECT_TIMEOUT", null);
+				value = getSystemProperty("oracle.net.CONNECT_TIMEOUT", null);
 			}
 			// The connect timeout is also kept as text. It may be replaced further down by a value
 			// derived from the driver-manager login timeout.
@@ -442,7 +442,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.disableOob", null);
+				value = getSystemProperty("oracle.net.disableOob", null);
 			}
 			if (value == null)
 			{
@@ -466,7 +466,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.useZeroCopyIO", null);
+				value = getSystemProperty("oracle.net.useZeroCopyIO", null);
 			}
 			if (value == null)
 			{
@@ -490,7 +490,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.SDP", null);
+				value = getSystemProperty("oracle.net.SDP", null);
 			}
 			if (value == null)
 			{
@@ -514,7 +514,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.use1900AsYearForTime", null);
+				value = getSystemProperty("oracle.jdbc.use1900AsYearForTime", null);
 			}
 			if (value == null)
 			{
@@ -538,7 +538,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.timestampTzInGmt", null);
+				value = getSystemProperty("oracle.jdbc.timestampTzInGmt", null);
 			}
 			if (value == null)
 			{
@@ -562,7 +562,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.timezoneAsRegion", null);
+				value = getSystemProperty("oracle.jdbc.timezoneAsRegion", null);
 			}
 			if (value == null)
 			{
@@ -586,7 +586,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.ssl_server_dn_match", null);
+				value = getSystemProperty("oracle.net.ssl_server_dn_match", null);
 			}
 			this.thinSslServerDnMatch = value;
 			value = null;
@@ -596,7 +596,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.ssl_version", null);
+				value = getSystemProperty("oracle.net.ssl_version", null);
 			}
 			this.thinSslVersion = value;
 			value = null;
@@ -606,7 +606,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.ssl_cipher_suites", null);
+				value = getSystemProperty("oracle.net.ssl_cipher_suites", null);
 			}
 			this.thinSslCipherSuites = value;
 			value = null;
@@ -616,7 +616,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("javax.net.ssl.keyStore", null);
+				value = getSystemProperty("javax.net.ssl.keyStore", null);
 			}
 			this.thinJavaxNetSslKeystore = value;
 			value = null;
@@ -626,7 +626,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("javax.net.ssl.keyStoreType", null);
+				value = getSystemProperty("javax.net.ssl.keyStoreType", null);
 			}
 			this.thinJavaxNetSslKeystoretype = value;
 			value = null;
@@ -636,7 +636,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("javax.net.ssl.keyStorePassword", null);
+				value = getSystemProperty("javax.net.ssl.keyStorePassword", null);
 			}
 			this.thinJavaxNetSslKeystorepassword = value;
 			value = null;
@@ -646,7 +646,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("javax.net.ssl.trustStore", null);
+				value = getSystemProperty("javax.net.ssl.trustStore", null);
 			}
 			this.thinJavaxNetSslTruststore = value;
 			value = null;
@@ -656,7 +656,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("javax.net.ssl.trustStoreType", null);
+				value = getSystemProperty("javax.net.ssl.trustStoreType", null);
 			}
 			this.thinJavaxNetSslTruststoretype = value;
 			value = null;
@@ -666,7 +666,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("javax.net.ssl.trustStorePassword", null);
+				value = getSystemProperty("javax.net.ssl.trustStorePassword", null);
 			}
 			this.thinJavaxNetSslTruststorepassword = value;
 			value = null;
@@ -680,7 +680,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.ssl.keyManagerFactory.algorithm", null);
+				value = getSystemProperty("oracle.jdbc.ssl.keyManagerFactory.algorithm", null);
 			}
 			this.thinSslKeymanagerfactoryAlgorithm = value;
 			value = null;
@@ -694,7 +694,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.ssl.trustManagerFactory.algorithm", null);
+				value = getSystemProperty("oracle.jdbc.ssl.trustManagerFactory.algorithm", null);
 			}
 			this.thinSslTrustmanagerfactoryAlgorithm = value;
 			value = null;
@@ -704,7 +704,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.oldSyntax", null);
+				value = getSystemProperty("oracle.net.oldSyntax", null);
 			}
 			this.thinNetOldsyntax = value;
 			value = null;
@@ -746,7 +746,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.wallet_location", null);
+				value = getSystemProperty("oracle.net.wallet_location", null);
 			}
 			this.walletLocation = value;
 			value = null;
@@ -756,7 +756,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.wallet_password", null);
+				value = getSystemProperty("oracle.net.wallet_password", null);
 			}
 			this.walletPassword = value;
 			value = null;
@@ -766,7 +766,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.proxyClientName", null);
+				value = getSystemProperty("oracle.jdbc.proxyClientName", null);
 			}
 			this.proxyClientName = value;
 			value = null;
@@ -776,7 +776,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.useNio", null);
+				value = getSystemProperty("oracle.jdbc.useNio", null);
 			}
 			if (value == null)
 			{
@@ -804,7 +804,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.JDBCDriverCharSetId", null);
+				value = getSystemProperty("oracle.jdbc.JDBCDriverCharSetId", null);
 			}
 			this.ociDriverCharset = value;
 			value = null;
@@ -814,7 +814,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.editionName", null);
+				value = getSystemProperty("oracle.jdbc.editionName", null);
 			}
 			this.editionName = value;
 			value = null;
@@ -824,7 +824,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.thinLogonCapability", null);
+				value = getSystemProperty("oracle.jdbc.thinLogonCapability", null);
 			}
 			if (value == null)
 			{
@@ -843,7 +843,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.internal_logon", null);
+				value = getSystemProperty("oracle.jdbc.internal_logon", null);
 			}
 			this.internalLogon = value;
 			value = null;
@@ -853,7 +853,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.createDescriptorUseCurrentSchemaForSchemaName", null);
+				value = getSystemProperty("oracle.jdbc.createDescriptorUseCurrentSchemaForSchemaName", null);
 			}
 			if (value == null)
 			{
@@ -881,7 +881,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.OCISvcCtxHandle", null);
+				value = getSystemProperty("oracle.jdbc.OCISvcCtxHandle", null);
 			}
 			if (value == null)
 			{
@@ -910,7 +910,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.OCIEnvHandle", null);
+				value = getSystemProperty("oracle.jdbc.OCIEnvHandle", null);
 			}
 			if (value == null)
 			{
@@ -937,7 +937,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.OCIErrHandle", null);
+				value = getSystemProperty("oracle.jdbc.OCIErrHandle", null);
 			}
 			if (value == null)
 			{
@@ -964,7 +964,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.prelim_auth", null);
+				value = getSystemProperty("oracle.jdbc.prelim_auth", null);
 			}
 			if (value == null)
 			{
@@ -988,7 +988,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.ociNlsLangBackwardCompatible", null);
+				value = getSystemProperty("oracle.jdbc.ociNlsLangBackwardCompatible", null);
 			}
 			if (value == null)
 			{
@@ -1016,7 +1016,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.OCINewPassword", null);
+				value = getSystemProperty("oracle.jdbc.OCINewPassword", null);
 			}
 			this.setNewPassword = value;
 			value = null;
@@ -1026,7 +1026,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.spawnNewThreadToCancel", null);
+				value = getSystemProperty("oracle.jdbc.spawnNewThreadToCancel", null);
 			}
 			if (value == null)
 			{
@@ -1054,7 +1054,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.defaultExecuteBatch", null);
+				value = getSystemProperty("oracle.jdbc.defaultExecuteBatch", null);
 			}
 			if (value == null)
 			{
@@ -1083,7 +1083,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.defaultRowPrefetch", null);
+				value = getSystemProperty("oracle.jdbc.defaultRowPrefetch", null);
 			}
 			if (value == null)
 			{
@@ -1108,7 +1108,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.defaultLobPrefetchSize", null);
+				value = getSystemProperty("oracle.jdbc.defaultLobPrefetchSize", null);
 			}
 			if (value == null)
 			{
@@ -1132,7 +1132,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.enableDataInLocator", null);
+				value = getSystemProperty("oracle.jdbc.enableDataInLocator", null);
 			}
 			if (value == null)
 			{
@@ -1156,7 +1156,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.enableReadDataInLocator", null);
+				value = getSystemProperty("oracle.jdbc.enableReadDataInLocator", null);
 			}
 			if (value == null)
 			{
@@ -1180,7 +1180,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.overrideEnableReadDataInLocator", null);
+				value = getSystemProperty("oracle.jdbc.overrideEnableReadDataInLocator", null);
 			}
 			if (value == null)
 			{
@@ -1208,7 +1208,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.remarksReporting", null);
+				value = getSystemProperty("oracle.jdbc.remarksReporting", null);
 			}
 			if (value == null)
 			{
@@ -1236,7 +1236,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.includeSynonyms", null);
+				value = getSystemProperty("oracle.jdbc.includeSynonyms", null);
 			}
 			if (value == null)
 			{
@@ -1264,7 +1264,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.restrictGetTables", null);
+				value = getSystemProperty("oracle.jdbc.restrictGetTables", null);
 			}
 			if (value == null)
 			{
@@ -1292,7 +1292,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.AccumulateBatchResult", null);
+				value = getSystemProperty("oracle.jdbc.AccumulateBatchResult", null);
 			}
 			if (value == null)
 			{
@@ -1320,7 +1320,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.useFetchSizeWithLongColumn", null);
+				value = getSystemProperty("oracle.jdbc.useFetchSizeWithLongColumn", null);
 			}
 			if (value == null)
 			{
@@ -1348,7 +1348,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.processEscapes", null);
+				value = getSystemProperty("oracle.jdbc.processEscapes", null);
 			}
 			if (value == null)
 			{
@@ -1376,7 +1376,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.fixedString", null);
+				value = getSystemProperty("oracle.jdbc.fixedString", null);
 			}
 			if (value == null)
 			{
@@ -1404,7 +1404,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.defaultNChar", null);
+				value = getSystemProperty("oracle.jdbc.defaultNChar", null);
 			}
 			if (value == null)
 			{
@@ -1428,7 +1428,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.internal.permitBindDateDefineTimestampMismatch", null);
+				value = getSystemProperty("oracle.jdbc.internal.permitBindDateDefineTimestampMismatch", null);
 			}
 			if (value == null)
 			{
@@ -1456,7 +1456,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.RessourceManagerId", null);
+				value = getSystemProperty("oracle.jdbc.RessourceManagerId", null);
 			}
 			if (value == null)
 			{
@@ -1475,7 +1475,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.disableDefineColumnType", null);
+				value = getSystemProperty("oracle.jdbc.disableDefineColumnType", null);
 			}
 			if (value == null)
 			{
@@ -1499,7 +1499,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.convertNcharLiterals", null);
+				value = getSystemProperty("oracle.jdbc.convertNcharLiterals", null);
 			}
 			if (value == null)
 			{
@@ -1523,7 +1523,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.J2EE13Compliant", null);
+				value = getSystemProperty("oracle.jdbc.J2EE13Compliant", null);
 			}
 			if (value == null)
 			{
@@ -1547,7 +1547,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.mapDateToTimestamp", null);
+				value = getSystemProperty("oracle.jdbc.mapDateToTimestamp", null);
 			}
 			if (value == null)
 			{
@@ -1571,7 +1571,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.useThreadLocalBufferCache", null);
+				value = getSystemProperty("oracle.jdbc.useThreadLocalBufferCache", null);
 			}
 			if (value == null)
 			{
@@ -1595,7 +1595,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.driverNameAttribute", null);
+				value = getSystemProperty("oracle.jdbc.driverNameAttribute", null);
 			}
 			this.driverNameAttribute = value;
 			value = null;
@@ -1605,7 +1605,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.maxCachedBufferSize", null);
+				value = getSystemProperty("oracle.jdbc.maxCachedBufferSize", null);
 			}
 			if (value == null)
 			{
@@ -1630,7 +1630,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.implicitStatementCacheSize", null);
+				value = getSystemProperty("oracle.jdbc.implicitStatementCacheSize", null);
 			}
 			if (value == null)
 			{
@@ -1655,7 +1655,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.LobStreamPosStandardCompliant", null);
+				value = getSystemProperty("oracle.jdbc.LobStreamPosStandardCompliant", null);
 			}
 			if (value == null)
 			{
@@ -1679,7 +1679,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.strictASCIIConversion", null);
+				value = getSystemProperty("oracle.jdbc.strictASCIIConversion", null);
 			}
 			if (value == null)
 			{
@@ -1703,7 +1703,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.quickASCIIConversion", null);
+				value = getSystemProperty("oracle.jdbc.quickASCIIConversion", null);
 			}
 			if (value == null)
 			{
@@ -1727,7 +1727,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.thinForceDNSLoadBalancing", null);
+				value = getSystemProperty("oracle.jdbc.thinForceDNSLoadBalancing", null);
 			}
 			if (value == null)
 			{
@@ -1751,7 +1751,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.enableJavaNetFastPath", null);
+				value = getSystemProperty("oracle.jdbc.enableJavaNetFastPath", null);
 			}
 			if (value == null)
 			{
@@ -1775,7 +1775,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.enableTempLobRefCnt", null);
+				value = getSystemProperty("oracle.jdbc.enableTempLobRefCnt", null);
 			}
 			if (value == null)
 			{
@@ -1799,7 +1799,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.plsqlVarcharParameter4KOnly", null);
+				value = getSystemProperty("oracle.jdbc.plsqlVarcharParameter4KOnly", null);
 			}
 			if (value == null)
 			{
@@ -1823,7 +1823,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.net.keepAlive", null);
+				value = getSystemProperty("oracle.net.keepAlive", null);
 			}
 			if (value == null)
 			{
@@ -1847,7 +1847,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.commitOption", null);
+				value = getSystemProperty("oracle.jdbc.commitOption", null);
 			}
 			// The commit option is rebuilt from zero only when a value is present. Otherwise the
 			// field is left untouched.
@@ -1880,7 +1880,7 @@ namespace oracle.jdbc.driver
 			}
 			if (value == null)
 			{
-				value = (string)getSystemProperty("oracle.jdbc.calculateChecksum", null);
+				value = getSystemProperty("oracle.jdbc.calculateChecksum", null);
 			}
 			if (value == null)
 			{
@@ -1900,13 +1900,13 @@ namespace oracle.jdbc.driver
 			// These short legacy keys are read after every long-form option, so when present they
 			// override the values resolved above. Within each pair the later key wins:
 			// "rowPrefetch" beats "prefetch", and "executeBatch" beats "batch".
-			this.includeSynonyms = (bool)parseConnectionProperty_boolean(info, "synonyms", 3, this.includeSynonyms);
-			this.reportRemarks = (bool)parseConnectionProperty_boolean(info, "remarks", 3, this.reportRemarks);
-			this.defaultRowPrefetch = (int)parseConnectionProperty_int(info, "prefetch", 3, this.defaultRowPrefetch);
-			this.defaultRowPrefetch = (int)parseConnectionProperty_int(info, "rowPrefetch", 3, this.defaultRowPrefetch);
-			this.defaultExecuteBatch = (int)parseConnectionProperty_int(info, "batch", 3, this.defaultExecuteBatch);
-			this.defaultExecuteBatch = (int)parseConnectionProperty_int(info, "executeBatch", 3, this.defaultExecuteBatch);
-			this.proxyClientName = (string)parseConnectionProperty_String(info, "PROXY_CLIENT_NAME", 1, this.proxyClientName);
+			this.includeSynonyms = parseConnectionProperty_boolean(info, "synonyms", 3, this.includeSynonyms);
+			this.reportRemarks = parseConnectionProperty_boolean(info, "remarks", 3, this.reportRemarks);
+			this.defaultRowPrefetch = parseConnectionProperty_int(info, "prefetch", 3, this.defaultRowPrefetch);
+			this.defaultRowPrefetch = parseConnectionProperty_int(info, "rowPrefetch", 3, this.defaultRowPrefetch);
+			this.defaultExecuteBatch = parseConnectionProperty_int(info, "batch", 3, this.defaultExecuteBatch);
+			this.defaultExecuteBatch = parseConnectionProperty_int(info, "executeBatch", 3, this.defaultExecuteBatch);
+			this.proxyClientName = parseConnectionProperty_String(info, "PROXY_CLIENT_NAME", 1, this.proxyClientName);
 			// The limits are applied only after the legacy overrides, so they check the final
 			// value whichever key supplied it. For example, a row prefetch of 0 or -5 becomes 10.
 			if (this.defaultRowPrefetch <= 0)
@@ -1943,7 +1943,7 @@ namespace oracle.jdbc.driver
 			// "jdbcuser". The field is therefore never null after this block.
 			if (this.thinVsessionOsuser == null)
 			{
-				this.thinVsessionOsuser = (string)getSystemProperty("user.name", null);
+				this.thinVsessionOsuser = getSystemProperty("user.name", null);
 				if (this.thinVsessionOsuser == null)
 				{
 					this.thinVsessionOsuser = "jdbcuser";

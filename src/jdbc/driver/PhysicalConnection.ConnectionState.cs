@@ -419,7 +419,7 @@ namespace oracle.jdbc.driver
 		/// <summary>A handle on an existing registration (made elsewhere) with the given id, for unregistering it.</summary>
 		public override oracle.jdbc.dcn.DatabaseChangeRegistration getDatabaseChangeRegistration(int regId)
 		{
-			return new NTFDCNRegistration(0, false, instanceName, (long)regId, userName, null, 0, new java.util.Properties(), versionNumber);
+			return new NTFDCNRegistration(0, false, instanceName, regId, userName, null, 0, new java.util.Properties(), versionNumber);
 		}
 
 		public override oracle.jdbc.aq.AQNotificationRegistration[] registerAQNotification(string[] queueNames, java.util.Properties[] options, java.util.Properties globalOptions)

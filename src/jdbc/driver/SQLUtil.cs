@@ -79,7 +79,7 @@ namespace oracle.jdbc.driver
 				return 998;
 			default:
 				{
-					java.sql.SQLException ex = DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 4, "sqlType=" + jdbcType);
+					java.sql.SQLException ex = DatabaseError.createSqlException(null, 4, "sqlType=" + jdbcType);
 					ex.fillInStackTrace();
 					throw ex;
 				}

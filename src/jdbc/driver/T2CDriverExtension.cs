@@ -10,7 +10,7 @@ namespace oracle.jdbc.driver
 		/// <summary>A connection of a native-client connection pool (is_connection_pooling) is an OracleOCIConnection.</summary>
 		internal override java.sql.Connection getConnection(string url, java.util.Properties info)
 		{
-			if ((object)info.getProperty("is_connection_pooling") == (object)"true")
+			if (info.getProperty("is_connection_pooling") == (object)"true")
 			{
 				return new oracle.jdbc.oci.OracleOCIConnection(url, info, this);
 			}

@@ -62,14 +62,14 @@ namespace oracle.jdbc.driver
 			DBConversion conv = meg.conv;
 			meg.marshalUB2(conv.getClientCharSet());
 			meg.marshalUB2(conv.getNCharSetId());
-			meg.marshalUB1((short)meg.types.getFlags());
+			meg.marshalUB1(meg.types.getFlags());
 			marshalCapabilities(jdbcThinCompileTimeCapabilities);
 			marshalCapabilities(jdbcThinRuntimeCapabilities);
 			meg.marshalUB1((short)typeTable.Length);
 			for (int i = 0; i < typeTable.Length; i++)
 			{
-				meg.marshalUB1((short)typeTable[i]);
-				meg.marshalUB1((short)meg.types.getRep(typeTable[i]));
+				meg.marshalUB1(typeTable[i]);
+				meg.marshalUB1(meg.types.getRep(typeTable[i]));
 			}
 		}
 

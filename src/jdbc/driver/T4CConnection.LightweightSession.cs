@@ -233,19 +233,19 @@ namespace oracle.jdbc.driver
 			EnumSet enumSet = EnumSet.noneOf(ClassLiteral<oracle.jdbc.@internal.OracleConnection.TransactionState>.Value);
 			if ((this.eocs & 1) != 0)
 			{
-				((AbstractCollection)enumSet).add(oracle.jdbc.@internal.OracleConnection.TransactionState.TRANSACTION_ENDED);
+				enumSet.add(oracle.jdbc.@internal.OracleConnection.TransactionState.TRANSACTION_ENDED);
 			}
 			if ((this.eocs & 2) != 0)
 			{
-				((AbstractCollection)enumSet).add(oracle.jdbc.@internal.OracleConnection.TransactionState.TRANSACTION_STARTED);
+				enumSet.add(oracle.jdbc.@internal.OracleConnection.TransactionState.TRANSACTION_STARTED);
 			}
 			if ((this.eocs & 4) != 0)
 			{
-				((AbstractCollection)enumSet).add(oracle.jdbc.@internal.OracleConnection.TransactionState.TRANSACTION_READONLY);
+				enumSet.add(oracle.jdbc.@internal.OracleConnection.TransactionState.TRANSACTION_READONLY);
 			}
 			if ((this.eocs & 1024) != 0)
 			{
-				((AbstractCollection)enumSet).add(oracle.jdbc.@internal.OracleConnection.TransactionState.TRANSACTION_INTENTION);
+				enumSet.add(oracle.jdbc.@internal.OracleConnection.TransactionState.TRANSACTION_INTENTION);
 			}
 			return enumSet;
 		}

@@ -821,7 +821,7 @@ namespace oracle.jdbc.driver
 			definedColumnType = (int[])null;
 			definedColumnSize = (int[])null;
 			definedColumnFormOfUse = (int[])null;
-			oacdefSent = (T4CTTIoac[])null;
+			oacdefSent = null;
 		}
 
 		/// <exception cref="java.sql.SQLException"></exception>

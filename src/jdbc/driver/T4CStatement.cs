@@ -216,15 +216,15 @@ namespace oracle.jdbc.driver
 			base.releaseBuffers();
 			tmpByteArray = null;
 			tmpBindsByteArray = null;
-			t4Connection.all8.bindChars = (char[])null;
-			t4Connection.all8.bindBytes = (byte[])null;
-			t4Connection.all8.tmpBindsByteArray = (byte[])null;
+			t4Connection.all8.bindChars = null;
+			t4Connection.all8.bindBytes = null;
+			t4Connection.all8.tmpBindsByteArray = null;
 		}
 
 		/// <exception cref="java.sql.SQLException"></exception>
 		internal override void allocateRowidAccessor()
 		{
-			accessors[0] = new T4CRowidAccessor(this, 128, (short)1, java.sql.Types.ROWID, false, t4Connection.mare);
+			accessors[0] = new T4CRowidAccessor(this, 128, 1, java.sql.Types.ROWID, false, t4Connection.mare);
 		}
 
 		/// <exception cref="java.sql.SQLException"></exception>
@@ -645,7 +645,7 @@ namespace oracle.jdbc.driver
 				if (validRows > 0)
 					calculateCheckSum();
 				else if (rowsProcessed > 0)
-					checkSum = CRC64.updateChecksum(checkSum, (long)rowsProcessed);
+					checkSum = CRC64.updateChecksum(checkSum, rowsProcessed);
 			}
 
 			if (definedColumnType == null)
@@ -817,12 +817,12 @@ namespace oracle.jdbc.driver
 				t4Connection.closeCursor(cursorId);
 			}
 
-			tmpByteArray = (byte[])null;
-			tmpBindsByteArray = (byte[])null;
-			definedColumnType = (int[])null;
-			definedColumnSize = (int[])null;
-			definedColumnFormOfUse = (int[])null;
-			oacdefSent = (T4CTTIoac[])null;
+			tmpByteArray = null;
+			tmpBindsByteArray = null;
+			definedColumnType = null;
+			definedColumnSize = null;
+			definedColumnFormOfUse = null;
+			oacdefSent = null;
 		}
 
 		/// <exception cref="java.sql.SQLException"></exception>

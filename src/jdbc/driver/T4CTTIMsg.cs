@@ -69,7 +69,7 @@ namespace oracle.jdbc.driver
 
 		internal void marshalTTCcode()
 		{
-			meg.marshalUB1((short)ttcCode);
+			meg.marshalUB1(ttcCode);
 		}
 
 		/// <summary>A text as UB4 length (0 for null) and its bytes in the connection's character set.</summary>
@@ -83,7 +83,7 @@ namespace oracle.jdbc.driver
 		{
 			if (bytes != null && bytes.Length > 0)
 			{
-				meg.marshalUB4((long)bytes.Length);
+				meg.marshalUB4(bytes.Length);
 				meg.marshalCLR(bytes, bytes.Length);
 			}
 			else
@@ -120,7 +120,7 @@ namespace oracle.jdbc.driver
 		internal void marshalKeywordValues(oracle.jdbc.@internal.KeywordValueLong[] keyValues)
 		{
 			int count = keyValues == null ? 0 : keyValues.Length;
-			meg.marshalUB4((long)count);
+			meg.marshalUB4(count);
 			for (int i = 0; i < count; i++)
 			{
 				KeywordValueLongI kv = (KeywordValueLongI)keyValues[i];

@@ -52,12 +52,12 @@ namespace oracle.jdbc.driver
 			meg.marshalSWORD(operation);
 			marshalBytes(context);
 			marshalBytes(xid);
-			meg.marshalUB4((long)formatId);
-			meg.marshalUB4((long)gtridLength);
-			meg.marshalUB4((long)bqualLength);
-			meg.marshalUB4((long)timeout);
-			meg.marshalUB4((long)inState);
-			meg.marshalUB4((long)flags);
+			meg.marshalUB4(formatId);
+			meg.marshalUB4(gtridLength);
+			meg.marshalUB4(bqualLength);
+			meg.marshalUB4(timeout);
+			meg.marshalUB4(inState);
+			meg.marshalUB4(flags);
 		}
 
 		internal override void readRPA()

@@ -86,26 +86,26 @@ namespace oracle.jdbc.driver
 		internal override void marshal()
 		{
 			meg.marshalSWORD(operation);
-			meg.marshalUB4((long)listenerFlag);
+			meg.marshalUB4(listenerFlag);
 			marshalText(userName);
 			marshalText(location);
-			meg.marshalUB4((long)count);
+			meg.marshalUB4(count);
 			for (int i = 0; i < count; i++)
 			{
-				meg.marshalUB4((long)intAt(modes, i));
+				meg.marshalUB4(intAt(modes, i));
 				marshalText(names == null ? null : names[i]);
 				marshalBytes(idBytes == null ? null : idBytes[i]);
-				meg.marshalUB4((long)intAt(protocols, i));
-				meg.marshalUB4((long)intAt(qosFlags, i));
-				meg.marshalUB4((long)intAt(timeouts, i));
-				meg.marshalUB4((long)intAt(operationFlags, i));
-				meg.marshalUB4((long)intAt(transactionLags, i));
+				meg.marshalUB4(intAt(protocols, i));
+				meg.marshalUB4(intAt(qosFlags, i));
+				meg.marshalUB4(intAt(timeouts, i));
+				meg.marshalUB4(intAt(operationFlags, i));
+				meg.marshalUB4(intAt(transactionLags, i));
 				meg.marshalSB8(registrationIds == null ? 0L : registrationIds[i]);
 				meg.marshalUB1((short)(groupingClasses == null ? 0 : (groupingClasses[i] & 0xFF)));
-				meg.marshalUB4((long)intAt(groupingValues, i));
+				meg.marshalUB4(intAt(groupingValues, i));
 				meg.marshalUB1((short)(groupingTypes == null ? 0 : (groupingTypes[i] & 0xFF)));
 				marshalText(groupingStartTimes == null || groupingStartTimes[i] == null ? null : groupingStartTimes[i].stringValue());
-				meg.marshalUB4((long)intAt(groupingRepeatCounts, i));
+				meg.marshalUB4(intAt(groupingRepeatCounts, i));
 			}
 		}
 

@@ -27,9 +27,9 @@ namespace oracle.jdbc.driver
 
 		internal override void marshal()
 		{
-			meg.marshalUB4((long)sessionId);
-			meg.marshalUB4((long)serialNumber);
-			meg.marshalUB4((long)mode);
+			meg.marshalUB4(sessionId);
+			meg.marshalUB4(serialNumber);
+			meg.marshalUB4(mode);
 		}
 	}
 }

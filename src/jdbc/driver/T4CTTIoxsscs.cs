@@ -39,7 +39,7 @@ namespace oracle.jdbc.driver
 		{
 			marshalText(userName);
 			marshalKeywordValues(inKeyVal);
-			meg.marshalUB4((long)inFlags);
+			meg.marshalUB4(inFlags);
 		}
 
 		internal override void readRPA()

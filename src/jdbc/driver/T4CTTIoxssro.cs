@@ -37,10 +37,10 @@ namespace oracle.jdbc.driver
 
 		internal override void marshal()
 		{
-			meg.marshalUB4((long)functionId);
+			meg.marshalUB4(functionId);
 			marshalBytes(sessionId);
 			marshalKeywordValues(inKeyVal);
-			meg.marshalUB4((long)inFlags);
+			meg.marshalUB4(inFlags);
 		}
 
 		internal override void readRPA()

@@ -49,10 +49,10 @@ namespace oracle.jdbc.driver
 		{
 			marshalText(queueName);
 			marshalText(options.getConsumerName());
-			meg.marshalUB4((long)options.getDequeueMode().getCode());
-			meg.marshalUB4((long)options.getNavigation().getCode());
-			meg.marshalUB4((long)options.getVisibility().getCode());
-			meg.marshalUB4((long)options.getDeliveryFilter().getCode());
+			meg.marshalUB4(options.getDequeueMode().getCode());
+			meg.marshalUB4(options.getNavigation().getCode());
+			meg.marshalUB4(options.getVisibility().getCode());
+			meg.marshalUB4(options.getDeliveryFilter().getCode());
 			meg.marshalSB4(options.getWait());
 			marshalBytes(options.getDequeueMessageId());
 			marshalText(options.getCorrelation());

@@ -44,10 +44,10 @@ namespace oracle.jdbc.driver
 		internal override void marshal()
 		{
 			marshalText(queueName);
-			meg.marshalUB4((long)options.getVisibility().getCode());
-			meg.marshalUB4((long)options.getSequenceDeviation().getCode());
+			meg.marshalUB4(options.getVisibility().getCode());
+			meg.marshalUB4(options.getSequenceDeviation().getCode());
 			marshalBytes(options.getRelativeMessageId());
-			meg.marshalUB4((long)options.getDeliveryMode().getCode());
+			meg.marshalUB4(options.getDeliveryMode().getCode());
 			meg.marshalUB1((short)(options.getRetrieveMessageId() ? 1 : 0));
 			marshalText(options.getTransformation());
 			meg.marshalSB4(properties.getPriority());
@@ -57,7 +57,7 @@ namespace oracle.jdbc.driver
 			marshalText(properties.getExceptionQueue());
 			oracle.jdbc.aq.AQAgent[] recipients = properties.getRecipientList();
 			int count = recipients == null ? 0 : recipients.Length;
-			meg.marshalUB4((long)count);
+			meg.marshalUB4(count);
 			for (int i = 0; i < count; i++)
 			{
 				marshalAgent(recipients[i]);
@@ -77,7 +77,7 @@ namespace oracle.jdbc.driver
 		{
 			marshalText(agent.getName());
 			marshalText(agent.getAddress());
-			meg.marshalUB4((long)agent.getProtocol());
+			meg.marshalUB4(agent.getProtocol());
 		}
 
 		internal override void readRPA()

@@ -74,7 +74,7 @@ namespace oracle.jdbc.oracore
 		{
 			string typeCode;
 			byte[] typeOid;
-			java.sql.PreparedStatement ps = ((java.sql.Connection)conn).prepareStatement("SELECT TYPECODE, TYPE_OID FROM ALL_TYPES WHERE OWNER = ? AND TYPE_NAME = ?");
+			java.sql.PreparedStatement ps = conn.prepareStatement("SELECT TYPECODE, TYPE_OID FROM ALL_TYPES WHERE OWNER = ? AND TYPE_NAME = ?");
 			try
 			{
 				ps.setString(1, name.getSchema());
@@ -117,7 +117,7 @@ namespace oracle.jdbc.oracore
 			java.util.ArrayList names = new java.util.ArrayList();
 			java.util.ArrayList typeNames = new java.util.ArrayList();
 			java.util.ArrayList types = new java.util.ArrayList();
-			java.sql.PreparedStatement ps = ((java.sql.Connection)connection).prepareStatement("SELECT ATTR_NAME, ATTR_TYPE_OWNER, ATTR_TYPE_NAME, LENGTH, PRECISION, SCALE, ATTR_TYPE_MOD FROM ALL_TYPE_ATTRS WHERE OWNER = ? AND TYPE_NAME = ? ORDER BY ATTR_NO");
+			java.sql.PreparedStatement ps = connection.prepareStatement("SELECT ATTR_NAME, ATTR_TYPE_OWNER, ATTR_TYPE_NAME, LENGTH, PRECISION, SCALE, ATTR_TYPE_MOD FROM ALL_TYPE_ATTRS WHERE OWNER = ? AND TYPE_NAME = ? ORDER BY ATTR_NO");
 			try
 			{
 				ps.setString(1, getSchemaName());
@@ -163,7 +163,7 @@ namespace oracle.jdbc.oracore
 				oracle.sql.TypeDescriptor td = oracle.sql.TypeDescriptor.getTypeDescriptor(owner + "." + typeName, conn.getWrapper());
 				if (td == null)
 				{
-					java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 60, "Unable to resolve type \"" + owner + "." + typeName + "\"");
+					java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 60, "Unable to resolve type \"" + owner + "." + typeName + "\"");
 					java.lang.Throwable.instancehelper_fillInStackTrace(e);
 					throw e;
 				}
@@ -355,7 +355,7 @@ namespace oracle.jdbc.oracore
 			}
 			if (obj is oracle.sql.ORAData)
 			{
-				return ((oracle.sql.ORAData)obj).toDatum((java.sql.Connection)oc);
+				return ((oracle.sql.ORAData)obj).toDatum(oc);
 			}
 			if (obj is oracle.sql.CustomDatum)
 			{
@@ -363,15 +363,15 @@ namespace oracle.jdbc.oracore
 			}
 			if (obj is object[])
 			{
-				return new oracle.sql.STRUCT(getStructDescriptor(), (java.sql.Connection)oc, (object[])obj);
+				return new oracle.sql.STRUCT(getStructDescriptor(), oc, (object[])obj);
 			}
 			if (obj is java.util.Map)
 			{
-				return new oracle.sql.STRUCT(getStructDescriptor(), (java.sql.Connection)oc, (java.util.Map)obj);
+				return new oracle.sql.STRUCT(getStructDescriptor(), oc, (java.util.Map)obj);
 			}
 			if (obj is java.sql.Struct)
 			{
-				return new oracle.sql.STRUCT(getStructDescriptor(), (java.sql.Connection)oc, ((java.sql.Struct)obj).getAttributes());
+				return new oracle.sql.STRUCT(getStructDescriptor(), oc, ((java.sql.Struct)obj).getAttributes());
 			}
 			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 59, obj);
 			java.lang.Throwable.instancehelper_fillInStackTrace(e);

@@ -34,7 +34,7 @@ namespace oracle.jdbc.oracore
 			{
 				return null;
 			}
-			return style == STYLE_RAWBYTE ? (object)barr : new oracle.sql.BFILE(connection.getWrapper(), barr);
+			return style == STYLE_RAWBYTE ? barr : new oracle.sql.BFILE(connection.getWrapper(), barr);
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace oracle.jdbc.oracore
 
 		internal override void initMetadata()
 		{
-			java.sql.PreparedStatement ps = ((java.sql.Connection)connection).prepareStatement("SELECT COLL_TYPE, UPPER_BOUND, ELEM_TYPE_OWNER, ELEM_TYPE_NAME, LENGTH, PRECISION, SCALE, ELEM_TYPE_MOD FROM ALL_COLL_TYPES WHERE OWNER = ? AND TYPE_NAME = ?");
+			java.sql.PreparedStatement ps = connection.prepareStatement("SELECT COLL_TYPE, UPPER_BOUND, ELEM_TYPE_OWNER, ELEM_TYPE_NAME, LENGTH, PRECISION, SCALE, ELEM_TYPE_MOD FROM ALL_COLL_TYPES WHERE OWNER = ? AND TYPE_NAME = ?");
 			try
 			{
 				ps.setString(1, getSchemaName());
@@ -123,13 +123,13 @@ namespace oracle.jdbc.oracore
 			}
 			if (obj is oracle.sql.ORAData)
 			{
-				return ((oracle.sql.ORAData)obj).toDatum((java.sql.Connection)oc);
+				return ((oracle.sql.ORAData)obj).toDatum(oc);
 			}
 			if (obj is oracle.sql.CustomDatum)
 			{
 				return ((oracle.sql.CustomDatum)obj).toDatum((oracle.jdbc.driver.OracleConnection)oc);
 			}
-			return new oracle.sql.ARRAY(getArrayDescriptor(), (java.sql.Connection)oc, obj);
+			return new oracle.sql.ARRAY(getArrayDescriptor(), oc, obj);
 		}
 
 		/// <summary>The Datums of the elements of a Java array (or of a java.sql.Array).</summary>
@@ -156,7 +156,7 @@ namespace oracle.jdbc.oracore
 			for (int i = 0; i < n; i++)
 			{
 				object v = values.GetValue((int)offset - 1 + i);
-				darr[i] = getElementType().toDatum(v is double || v is float ? (object)new oracle.sql.NUMBER(System.Convert.ToDouble(v)) : new oracle.sql.NUMBER(System.Convert.ToInt64(v)), oc);
+				darr[i] = getElementType().toDatum(v is double || v is float ? new oracle.sql.NUMBER(System.Convert.ToDouble(v)) : new oracle.sql.NUMBER(System.Convert.ToInt64(v)), oc);
 			}
 			return darr;
 		}

@@ -74,7 +74,7 @@ namespace oracle.jdbc.oracore
 			}
 			catch (java.sql.SQLException)
 			{
-				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 59, obj);
+				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 59, obj);
 				java.lang.Throwable.instancehelper_fillInStackTrace(e);
 				throw e;
 			}
@@ -93,7 +93,7 @@ namespace oracle.jdbc.oracore
 			System.Array values = obj as System.Array;
 			if (values == null)
 			{
-				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 59, obj);
+				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 59, obj);
 				java.lang.Throwable.instancehelper_fillInStackTrace(e);
 				throw e;
 			}
@@ -151,7 +151,7 @@ namespace oracle.jdbc.oracore
 			case STYLE_SHORT:
 				return java.lang.Short.valueOf(oracle.sql.NUMBER.toShort(barr));
 			default:
-				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 59, (object)barr);
+				java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(null, 59, barr);
 				java.lang.Throwable.instancehelper_fillInStackTrace(e);
 				throw e;
 			}

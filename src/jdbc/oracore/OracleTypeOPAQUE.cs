@@ -56,9 +56,9 @@ namespace oracle.jdbc.oracore
 			}
 			if (obj is oracle.sql.ORAData)
 			{
-				return ((oracle.sql.ORAData)obj).toDatum((java.sql.Connection)oc);
+				return ((oracle.sql.ORAData)obj).toDatum(oc);
 			}
-			return new oracle.sql.OPAQUE((oracle.sql.OpaqueDescriptor)descriptor, (java.sql.Connection)oc, obj);
+			return new oracle.sql.OPAQUE((oracle.sql.OpaqueDescriptor)descriptor, oc, obj);
 		}
 
 		public override byte[] linearize(oracle.sql.Datum d)

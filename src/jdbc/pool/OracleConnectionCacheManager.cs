@@ -49,7 +49,7 @@ namespace oracle.jdbc.pool
 		{
 			if (cacheName == null || caches.containsKey(cacheName))
 			{
-				java.sql.SQLException ex = oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 139, cacheName);
+				java.sql.SQLException ex = oracle.jdbc.driver.DatabaseError.createSqlException(null, 139, cacheName);
 				ex.fillInStackTrace();
 				throw ex;
 			}

@@ -149,7 +149,7 @@ namespace oracle.jdbc.proxy
                 // The driver's ResultSet is passed through proxyFactory.proxyForCache, together
                 // with this statement, proxyCache and the method object, before postForAll sees
                 // it. The caller gets what proxyForCache yields, not the driver's object directly.
-                return (ResultSet)postForAll(methodObject24576, proxyFactory.proxyForCache(((java.sql.Statement)@delegate).getResultSet(), this, proxyCache, methodObject24576));
+                return (ResultSet)postForAll(methodObject24576, proxyFactory.proxyForCache(@delegate.getResultSet(), this, proxyCache, methodObject24576));
             }
             catch (java.sql.SQLException _e)
             {
@@ -211,7 +211,7 @@ namespace oracle.jdbc.proxy
                 preForAll(methodObject24751, this, zeroLengthObjectArray);
                 // The long is boxed into Long for postForAll and unboxed again. The cast and
                 // longValue() need postForAll to yield a non-null Long here.
-                return ((Long)postForAll(methodObject24751, Long.valueOf(((OracleStatement)@delegate).getRegisteredQueryId()))).longValue();
+                return ((Long)postForAll(methodObject24751, Long.valueOf(@delegate.getRegisteredQueryId()))).longValue();
             }
             catch (java.sql.SQLException _e)
             {
@@ -509,7 +509,7 @@ namespace oracle.jdbc.proxy
                 preForAll(methodObject24597, this, zeroLengthObjectArray);
                 // The boolean is boxed for postForAll and unboxed again, so postForAll must yield
                 // a non-null Boolean.
-                return ((Boolean)postForAll(methodObject24597, Boolean.valueOf(((java.sql.Statement)@delegate).getMoreResults()))).booleanValue();
+                return ((Boolean)postForAll(methodObject24597, Boolean.valueOf(@delegate.getMoreResults()))).booleanValue();
             }
             catch (java.sql.SQLException _e)
             {
@@ -532,7 +532,7 @@ namespace oracle.jdbc.proxy
                     Integer.valueOf(arg0)});
                 // The double is boxed for postForAll and unboxed again, so postForAll must yield a
                 // non-null Double here.
-                return ((Double)postForAll(methodObject24448, Double.valueOf(((CallableStatement)@delegate).getDouble(arg0)))).doubleValue();
+                return ((Double)postForAll(methodObject24448, Double.valueOf(@delegate.getDouble(arg0)))).doubleValue();
             }
             catch (java.sql.SQLException _e)
             {

@@ -459,7 +459,7 @@ namespace oracle.jdbc.proxy
 			if (type == typeof(int)) return n.intValue();
 			if (type == typeof(long)) return n.longValue();
 			if (type == typeof(short)) return n.shortValue();
-			if (type == typeof(byte)) return (byte)n.byteValue();
+			if (type == typeof(byte)) return n.byteValue();
 			if (type == typeof(float)) return n.floatValue();
 			if (type == typeof(double)) return n.doubleValue();
 			return value;

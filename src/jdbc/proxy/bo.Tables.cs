@@ -126,7 +126,7 @@ namespace oracle.jdbc.proxy
 				// The ResultSet is not returned directly. It is wrapped through proxyForCache with
 				// this object as its creator, the class-wide proxyCache and this method's key, and
 				// the wrapped value is what postForAll receives and the caller gets.
-				return (java.sql.ResultSet)base.postForAll(oracle.jdbc.proxy.bo.methodObject32410, this.proxyFactory.proxyForCache(((java.sql.DatabaseMetaData)@delegate).getProcedures(arg0, arg1, arg2), this, this.proxyCache, oracle.jdbc.proxy.bo.methodObject32410));
+				return (java.sql.ResultSet)base.postForAll(oracle.jdbc.proxy.bo.methodObject32410, this.proxyFactory.proxyForCache(@delegate.getProcedures(arg0, arg1, arg2), this, this.proxyCache, oracle.jdbc.proxy.bo.methodObject32410));
 			}
 			catch (java.sql.SQLException e)
 			{
@@ -181,7 +181,7 @@ namespace oracle.jdbc.proxy
 				});
 				// This uses the same wrapping as the other ResultSet methods: the cache and the
 				// method key go with the wrapped object, so the result is tied to this call.
-				return (java.sql.ResultSet)base.postForAll(oracle.jdbc.proxy.bo.methodObject32367, this.proxyFactory.proxyForCache(((java.sql.DatabaseMetaData)@delegate).getCrossReference(arg0, arg1, arg2, arg3, arg4, arg5), this, this.proxyCache, oracle.jdbc.proxy.bo.methodObject32367));
+				return (java.sql.ResultSet)base.postForAll(oracle.jdbc.proxy.bo.methodObject32367, this.proxyFactory.proxyForCache(@delegate.getCrossReference(arg0, arg1, arg2, arg3, arg4, arg5), this, this.proxyCache, oracle.jdbc.proxy.bo.methodObject32367));
 			}
 			catch (java.sql.SQLException e)
 			{
@@ -296,7 +296,7 @@ namespace oracle.jdbc.proxy
 				});
 				// Same wrapping as the other ResultSet methods. The array argument is forwarded to
 				// the wrapped object unchanged.
-				return (java.sql.ResultSet)base.postForAll(oracle.jdbc.proxy.bo.methodObject32425, this.proxyFactory.proxyForCache(((java.sql.DatabaseMetaData)@delegate).getTables(arg0, arg1, arg2, arg3), this, this.proxyCache, oracle.jdbc.proxy.bo.methodObject32425));
+				return (java.sql.ResultSet)base.postForAll(oracle.jdbc.proxy.bo.methodObject32425, this.proxyFactory.proxyForCache(@delegate.getTables(arg0, arg1, arg2, arg3), this, this.proxyCache, oracle.jdbc.proxy.bo.methodObject32425));
 			}
 			catch (java.sql.SQLException e)
 			{
@@ -384,7 +384,7 @@ namespace oracle.jdbc.proxy
 					arg1,
 					arg2
 				});
-				return (java.sql.ResultSet)base.postForAll(oracle.jdbc.proxy.bo.methodObject32377, this.proxyFactory.proxyForCache(((java.sql.DatabaseMetaData)@delegate).getExportedKeys(arg0, arg1, arg2), this, this.proxyCache, oracle.jdbc.proxy.bo.methodObject32377));
+				return (java.sql.ResultSet)base.postForAll(oracle.jdbc.proxy.bo.methodObject32377, this.proxyFactory.proxyForCache(@delegate.getExportedKeys(arg0, arg1, arg2), this, this.proxyCache, oracle.jdbc.proxy.bo.methodObject32377));
 			}
 			catch (java.sql.SQLException e)
 			{

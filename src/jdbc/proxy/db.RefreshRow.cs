@@ -23,7 +23,7 @@ namespace oracle.jdbc.proxy
                 // The before-hook receives the method descriptor, this wrapper and the arguments,
                 // and must run before the delegate call so the call can be recorded or checked
                 // first.
-                base.preForAll(methodObject27936, (object)this, new object[]{arg0, arg1});
+                base.preForAll(methodObject27936, this, new object[]{arg0, arg1});
                 @delegate.updateTime(arg0, arg1);
                 // The after-hook runs only when the delegate call succeeds. On failure, control
                 // passes to onErrorVoidForAll instead, so postForAll never sees a failed void
@@ -44,10 +44,10 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27840, (object)this, new object[]{arg0});
+                base.preForAll(methodObject27840, this, new object[]{arg0});
                 // The reference result goes to postForAll, and its return value, not the
                 // delegate's, is what the caller gets, cast back to InputStream.
-                return (global::java.io.InputStream)this.postForAll(methodObject27840, (object)@delegate.getAsciiStream(arg0));
+                return (global::java.io.InputStream)this.postForAll(methodObject27840, @delegate.getAsciiStream(arg0));
             }
             catch (global::java.sql.SQLException e)
             {
@@ -84,7 +84,7 @@ namespace oracle.jdbc.proxy
             {
                 // The byte is boxed with Byte.valueOf because the hook argument array holds only
                 // objects.
-                base.preForAll(methodObject27892, (object)this, new object[]{arg0, java.lang.Byte.valueOf(arg1)});
+                base.preForAll(methodObject27892, this, new object[]{arg0, java.lang.Byte.valueOf(arg1)});
                 @delegate.updateByte(arg0, arg1);
                 this.postForAll(methodObject27892);
             }
@@ -101,11 +101,11 @@ namespace oracle.jdbc.proxy
             try
             {
                 // The column index is boxed for the hook's argument array.
-                base.preForAll(methodObject27760, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                base.preForAll(methodObject27760, this, new object[]{java.lang.Integer.valueOf(arg0)});
                 // The primitive is boxed for postForAll and unboxed from its result. The
                 // after-hook may substitute the value, but it must return a Short. A null or
                 // another type fails at the cast or unboxing.
-                return ((java.lang.Short)this.postForAll(methodObject27760, (object)java.lang.Short.valueOf(@delegate.getShort(arg0)))).shortValue();
+                return ((java.lang.Short)this.postForAll(methodObject27760, java.lang.Short.valueOf(@delegate.getShort(arg0)))).shortValue();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -123,7 +123,7 @@ namespace oracle.jdbc.proxy
             try
             {
                 // The fetch size is boxed for the hook before being forwarded unchanged.
-                base.preForAll(methodObject27878, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                base.preForAll(methodObject27878, this, new object[]{java.lang.Integer.valueOf(arg0)});
                 @delegate.setFetchSize(arg0);
                 this.postForAll(methodObject27878);
             }
@@ -141,7 +141,7 @@ namespace oracle.jdbc.proxy
             {
                 // No-argument methods share zeroLengthObjectArray instead of allocating a new
                 // empty array on each call.
-                base.preForAll(methodObject27871, (object)this, zeroLengthObjectArray);
+                base.preForAll(methodObject27871, this, zeroLengthObjectArray);
                 @delegate.moveToInsertRow();
                 this.postForAll(methodObject27871);
             }
@@ -157,11 +157,11 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27754, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27754, this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 // The returned value is wrapped by the proxy factory, with this result set as
                 // creator and the shared proxy cache, so objects read through getObject are also
                 // routed through hooks. postForAll receives the wrapped value, not the raw one.
-                return this.postForAll(methodObject27754, this.proxyFactory.proxyForCreate((object)@delegate.getObject(arg0, arg1), this, this.proxyCache, methodObject27754));
+                return this.postForAll(methodObject27754, this.proxyFactory.proxyForCreate(@delegate.getObject(arg0, arg1), this, this.proxyCache, methodObject27754));
             }
             catch (global::java.sql.SQLException e)
             {
@@ -196,7 +196,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27926, (object)this, new object[]{arg0, arg1});
+                base.preForAll(methodObject27926, this, new object[]{arg0, arg1});
                 // Proxied Ref values are unwrapped to the underlying driver object before being
                 // handed to the delegate; a plain Ref is passed through unchanged, and null is not
                 // a _Proxy_, so it also goes through as null.
@@ -215,7 +215,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27912, (object)this, new object[]{arg0, arg1});
+                base.preForAll(methodObject27912, this, new object[]{arg0, arg1});
                 // The NClob argument is unwrapped the same way, so the delegate receives the
                 // driver's own object rather than this layer's wrapper.
                 @delegate.updateNClob(arg0, !((object)arg1 is _Proxy_) ? arg1 : (global::java.sql.NClob)((_Proxy_)(object)arg1)._getDelegate_());
@@ -234,7 +234,7 @@ namespace oracle.jdbc.proxy
             try
             {
                 // cancelRowUpdates passes the shared empty argument array to the before-hook.
-                base.preForAll(methodObject27835, (object)this, zeroLengthObjectArray);
+                base.preForAll(methodObject27835, this, zeroLengthObjectArray);
                 @delegate.cancelRowUpdates();
                 this.postForAll(methodObject27835);
             }
@@ -250,10 +250,10 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27857, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27857, this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 // The Time result, and below it a recovered one, is returned as whatever
                 // postForAll yields, cast to Time.
-                return (global::java.sql.Time)this.postForAll(methodObject27857, (object)@delegate.getTime(arg0, arg1));
+                return (global::java.sql.Time)this.postForAll(methodObject27857, @delegate.getTime(arg0, arg1));
             }
             catch (global::java.sql.SQLException e)
             {
@@ -267,10 +267,10 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27849, (object)this, zeroLengthObjectArray);
+                base.preForAll(methodObject27849, this, zeroLengthObjectArray);
                 // The holdability is boxed for the after-hook and unboxed from its result, so the
                 // hook must hand back an Integer.
-                return ((java.lang.Integer)this.postForAll(methodObject27849, (object)java.lang.Integer.valueOf(@delegate.getHoldability()))).intValue();
+                return ((java.lang.Integer)this.postForAll(methodObject27849, java.lang.Integer.valueOf(@delegate.getHoldability()))).intValue();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -285,7 +285,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27911, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27911, this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 // The NClob argument is unwrapped here too; only a _Proxy_ instance is replaced by
                 // its delegate.
                 @delegate.updateNClob(arg0, !((object)arg1 is _Proxy_) ? arg1 : (global::java.sql.NClob)((_Proxy_)(object)arg1)._getDelegate_());
@@ -303,9 +303,9 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27783, (object)this, new object[]{arg0});
+                base.preForAll(methodObject27783, this, new object[]{arg0});
                 // The after-hook may replace the string, and the caller receives its return value.
-                return (string)this.postForAll(methodObject27783, (object)@delegate.getString(arg0));
+                return (string)this.postForAll(methodObject27783, @delegate.getString(arg0));
             }
             catch (global::java.sql.SQLException e)
             {
@@ -319,10 +319,10 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27768, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                base.preForAll(methodObject27768, this, new object[]{java.lang.Integer.valueOf(arg0)});
                 // The double is boxed for the hook and read back with doubleValue, so the hook
                 // must return a Double.
-                return ((java.lang.Double)this.postForAll(methodObject27768, (object)java.lang.Double.valueOf(@delegate.getDouble(arg0)))).doubleValue();
+                return ((java.lang.Double)this.postForAll(methodObject27768, java.lang.Double.valueOf(@delegate.getDouble(arg0)))).doubleValue();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -337,10 +337,10 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27759, (object)this, new object[]{arg0});
+                base.preForAll(methodObject27759, this, new object[]{arg0});
                 // The byte is boxed for the hook and read back with byteValue, so the hook must
                 // return a Byte.
-                return ((java.lang.Byte)this.postForAll(methodObject27759, (object)java.lang.Byte.valueOf(@delegate.getByte(arg0)))).byteValue();
+                return ((java.lang.Byte)this.postForAll(methodObject27759, java.lang.Byte.valueOf(@delegate.getByte(arg0)))).byteValue();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -355,7 +355,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27872, (object)this, zeroLengthObjectArray);
+                base.preForAll(methodObject27872, this, zeroLengthObjectArray);
                 // refreshRow changes the delegate's current row in place. Only success reaches the
                 // after-hook.
                 @delegate.refreshRow();
@@ -375,7 +375,7 @@ namespace oracle.jdbc.proxy
             {
                 // The Reader and its long length are passed to preForAll, not preForUpdateStreams,
                 // unlike the InputStream updates.
-                base.preForAll(methodObject27914, (object)this, new object[]{arg0, arg1, java.lang.Long.valueOf(arg2)});
+                base.preForAll(methodObject27914, this, new object[]{arg0, arg1, java.lang.Long.valueOf(arg2)});
                 @delegate.updateNClob(arg0, arg1, arg2);
                 this.postForAll(methodObject27914);
             }
@@ -391,7 +391,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27901, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27901, this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 @delegate.updateDate(arg0, arg1);
                 this.postForAll(methodObject27901);
             }
@@ -424,7 +424,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27879, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
+                base.preForAll(methodObject27879, this, new object[]{java.lang.Integer.valueOf(arg0), arg1});
                 // The Array argument is unwrapped in the same way before the update reaches the
                 // real result.
                 @delegate.updateArray(arg0, !((object)arg1 is _Proxy_) ? arg1 : (global::java.sql.Array)((_Proxy_)(object)arg1)._getDelegate_());
@@ -442,7 +442,7 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27920, (object)this, new object[]{arg0});
+                base.preForAll(methodObject27920, this, new object[]{arg0});
                 // A null column update is recorded with only the column name as argument.
                 @delegate.updateNull(arg0);
                 this.postForAll(methodObject27920);
@@ -459,10 +459,10 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27764, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
+                base.preForAll(methodObject27764, this, new object[]{java.lang.Integer.valueOf(arg0)});
                 // The long is boxed for the hook and read back with longValue, so the hook must
                 // return a Long.
-                return ((java.lang.Long)this.postForAll(methodObject27764, (object)java.lang.Long.valueOf(@delegate.getLong(arg0)))).longValue();
+                return ((java.lang.Long)this.postForAll(methodObject27764, java.lang.Long.valueOf(@delegate.getLong(arg0)))).longValue();
             }
             catch (global::java.sql.SQLException e)
             {
@@ -497,7 +497,7 @@ namespace oracle.jdbc.proxy
             {
                 // This Reader-based NClob update uses preForAll with the int index and long length
                 // boxed.
-                base.preForAll(methodObject27913, (object)this, new object[]{java.lang.Integer.valueOf(arg0), arg1, java.lang.Long.valueOf(arg2)});
+                base.preForAll(methodObject27913, this, new object[]{java.lang.Integer.valueOf(arg0), arg1, java.lang.Long.valueOf(arg2)});
                 @delegate.updateNClob(arg0, arg1, arg2);
                 this.postForAll(methodObject27913);
             }
@@ -513,8 +513,8 @@ namespace oracle.jdbc.proxy
         {
             try
             {
-                base.preForAll(methodObject27828, (object)this, new object[]{java.lang.Integer.valueOf(arg0)});
-                return (global::java.io.InputStream)this.postForAll(methodObject27828, (object)@delegate.getBinaryStream(arg0));
+                base.preForAll(methodObject27828, this, new object[]{java.lang.Integer.valueOf(arg0)});
+                return (global::java.io.InputStream)this.postForAll(methodObject27828, @delegate.getBinaryStream(arg0));
             }
             catch (global::java.sql.SQLException e)
             {

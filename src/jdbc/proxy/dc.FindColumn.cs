@@ -97,7 +97,7 @@ namespace oracle.jdbc.proxy
                 // The real Array is wrapped through proxyForCreate with this result set, its proxy
                 // cache and the creating method, so later calls on the Array are also recorded and
                 // can be replayed. The caller gets the proxy, never the raw object.
-                return (global::java.sql.Array)postForAll(methodObject28050, (global::java.sql.Array)this.proxyFactory.proxyForCreate((global::System.Object)((global::java.sql.ResultSet)@delegate).getArray(arg0), this, this.proxyCache, methodObject28050));
+                return (global::java.sql.Array)postForAll(methodObject28050, (global::java.sql.Array)this.proxyFactory.proxyForCreate(@delegate.getArray(arg0), this, this.proxyCache, methodObject28050));
             }
             catch(global::java.sql.SQLException _)
             {
@@ -147,7 +147,7 @@ namespace oracle.jdbc.proxy
                 base.preForAll(methodObject28071, this, new object[] {global::java.lang.Integer.valueOf(arg0)});
                 // NClob is wrapped like Array, so work done on the returned NClob stays
                 // replayable.
-                return (global::java.sql.NClob)postForAll(methodObject28071, (global::java.sql.NClob)this.proxyFactory.proxyForCreate((global::System.Object)((global::java.sql.ResultSet)@delegate).getNClob(arg0), this, this.proxyCache, methodObject28071));
+                return (global::java.sql.NClob)postForAll(methodObject28071, (global::java.sql.NClob)this.proxyFactory.proxyForCreate(@delegate.getNClob(arg0), this, this.proxyCache, methodObject28071));
             }
             catch(global::java.sql.SQLException _)
             {
@@ -168,7 +168,7 @@ namespace oracle.jdbc.proxy
                 base.preForAll(methodObject28074, this, new object[] {arg0});
                 // RowId values are wrapped too, tied to this result set and the method that made
                 // them.
-                return (global::java.sql.RowId)postForAll(methodObject28074, (global::java.sql.RowId)this.proxyFactory.proxyForCreate((global::System.Object)((global::java.sql.ResultSet)@delegate).getRowId(arg0), this, this.proxyCache, methodObject28074));
+                return (global::java.sql.RowId)postForAll(methodObject28074, (global::java.sql.RowId)this.proxyFactory.proxyForCreate(@delegate.getRowId(arg0), this, this.proxyCache, methodObject28074));
             }
             catch(global::java.sql.SQLException _)
             {
@@ -368,7 +368,7 @@ namespace oracle.jdbc.proxy
             {
                 base.preForAll(methodObject28049, this, new object[] {global::java.lang.Integer.valueOf(arg0)});
                 // The index form of getArray wraps its result just as the name form does.
-                return (global::java.sql.Array)postForAll(methodObject28049, (global::java.sql.Array)this.proxyFactory.proxyForCreate((global::System.Object)((global::java.sql.ResultSet)@delegate).getArray(arg0), this, this.proxyCache, methodObject28049));
+                return (global::java.sql.Array)postForAll(methodObject28049, (global::java.sql.Array)this.proxyFactory.proxyForCreate(@delegate.getArray(arg0), this, this.proxyCache, methodObject28049));
             }
             catch(global::java.sql.SQLException _)
             {

@@ -24,7 +24,7 @@ namespace oracle.jdbc.proxy
 				});
 				global::oracle.jdbc.proxy.dd dd = this;
 				global::java.lang.reflect.Method methodObject = global::oracle.jdbc.proxy.dd.methodObject28435;
-				((global::java.sql.ResultSet)this.@delegate).updateArray(columnLabel, (value is global::oracle.jdbc.proxy._Proxy_) ? ((global::java.sql.Array)((global::oracle.jdbc.proxy._Proxy_)value)._getDelegate_()) : value);
+				@delegate.updateArray(columnLabel, (value is global::oracle.jdbc.proxy._Proxy_) ? ((global::java.sql.Array)((global::oracle.jdbc.proxy._Proxy_)value)._getDelegate_()) : value);
 				dd.postForAll(methodObject);
 			}
 			catch (global::java.sql.SQLException e)
@@ -86,7 +86,7 @@ namespace oracle.jdbc.proxy
 				});
 				// The driver result goes through postForAll before it is returned, so the post
 				// hook can replace it. The cast assumes the hook gives back a BFILE or null.
-				return (global::oracle.sql.BFILE)this.postForAll(global::oracle.jdbc.proxy.dd.methodObject28227, ((global::oracle.jdbc.OracleResultSet)this.@delegate).getBFILE(columnIndex));
+				return (global::oracle.sql.BFILE)this.postForAll(global::oracle.jdbc.proxy.dd.methodObject28227, @delegate.getBFILE(columnIndex));
 			}
 			catch (global::java.sql.SQLException e)
 			{
@@ -116,7 +116,7 @@ namespace oracle.jdbc.proxy
 				});
 				// The call goes through the driver's OracleResultSet interface, because getORAData
 				// is not part of java.sql.ResultSet.
-				return (global::oracle.sql.ORAData)this.postForAll(global::oracle.jdbc.proxy.dd.methodObject28240, ((global::oracle.jdbc.OracleResultSet)this.@delegate).getORAData(columnLabel, factory));
+				return (global::oracle.sql.ORAData)this.postForAll(global::oracle.jdbc.proxy.dd.methodObject28240, @delegate.getORAData(columnLabel, factory));
 			}
 			catch (global::java.sql.SQLException e)
 			{
@@ -330,7 +330,7 @@ namespace oracle.jdbc.proxy
 				});
 				global::oracle.jdbc.proxy.dd dd = this;
 				global::java.lang.reflect.Method methodObject = global::oracle.jdbc.proxy.dd.methodObject28291;
-				((global::oracle.jdbc.OracleResultSet)this.@delegate).updateTIMESTAMPLTZ(columnIndex, value);
+				@delegate.updateTIMESTAMPLTZ(columnIndex, value);
 				dd.postForAll(methodObject);
 			}
 			catch (global::java.sql.SQLException e)
@@ -357,7 +357,7 @@ namespace oracle.jdbc.proxy
 				});
 				global::oracle.jdbc.proxy.dd dd = this;
 				global::java.lang.reflect.Method methodObject = global::oracle.jdbc.proxy.dd.methodObject28299;
-				((global::oracle.jdbc.OracleResultSet)this.@delegate).updateREF(columnIndex, value);
+				@delegate.updateREF(columnIndex, value);
 				dd.postForAll(methodObject);
 			}
 			catch (global::java.sql.SQLException e)
@@ -408,7 +408,7 @@ namespace oracle.jdbc.proxy
 				});
 				global::oracle.jdbc.proxy.dd dd = this;
 				global::java.lang.reflect.Method methodObject = global::oracle.jdbc.proxy.dd.methodObject28272;
-				((global::oracle.jdbc.OracleResultSet)this.@delegate).updateBLOB(columnLabel, value);
+				@delegate.updateBLOB(columnLabel, value);
 				dd.postForAll(methodObject);
 			}
 			catch (global::java.sql.SQLException e)
@@ -455,7 +455,7 @@ namespace oracle.jdbc.proxy
 				{
 					columnLabel
 				});
-				return (global::oracle.sql.ROWID)this.postForAll(global::oracle.jdbc.proxy.dd.methodObject28252, ((global::oracle.jdbc.OracleResultSet)this.@delegate).getROWID(columnLabel));
+				return (global::oracle.sql.ROWID)this.postForAll(global::oracle.jdbc.proxy.dd.methodObject28252, @delegate.getROWID(columnLabel));
 			}
 			catch (global::java.sql.SQLException e)
 			{
@@ -480,7 +480,7 @@ namespace oracle.jdbc.proxy
 				});
 				global::oracle.jdbc.proxy.dd dd = this;
 				global::java.lang.reflect.Method methodObject = global::oracle.jdbc.proxy.dd.methodObject28285;
-				((global::oracle.jdbc.OracleResultSet)this.@delegate).updateINTERVALDS(columnIndex, value);
+				@delegate.updateINTERVALDS(columnIndex, value);
 				dd.postForAll(methodObject);
 			}
 			catch (global::java.sql.SQLException e)
@@ -589,7 +589,7 @@ namespace oracle.jdbc.proxy
 				});
 				global::oracle.jdbc.proxy.dd dd = this;
 				global::java.lang.reflect.Method methodObject = global::oracle.jdbc.proxy.dd.methodObject28293;
-				((global::oracle.jdbc.OracleResultSet)this.@delegate).updateNUMBER(columnIndex, value);
+				@delegate.updateNUMBER(columnIndex, value);
 				dd.postForAll(methodObject);
 			}
 			catch (global::java.sql.SQLException e)
@@ -613,7 +613,7 @@ namespace oracle.jdbc.proxy
 				{
 					global::java.lang.Integer.valueOf(columnIndex)
 				});
-				return (global::oracle.sql.TIMESTAMPLTZ)this.postForAll(global::oracle.jdbc.proxy.dd.methodObject28263, ((global::oracle.jdbc.OracleResultSet)this.@delegate).getTIMESTAMPLTZ(columnIndex));
+				return (global::oracle.sql.TIMESTAMPLTZ)this.postForAll(global::oracle.jdbc.proxy.dd.methodObject28263, @delegate.getTIMESTAMPLTZ(columnIndex));
 			}
 			catch (global::java.sql.SQLException e)
 			{
@@ -725,7 +725,7 @@ namespace oracle.jdbc.proxy
 				});
 				global::oracle.jdbc.proxy.dd dd = this;
 				global::java.lang.reflect.Method methodObject = global::oracle.jdbc.proxy.dd.methodObject28484;
-				((global::java.sql.ResultSet)this.@delegate).updateSQLXML(columnIndex, (value is global::oracle.jdbc.proxy._Proxy_) ? ((global::java.sql.SQLXML)((global::oracle.jdbc.proxy._Proxy_)value)._getDelegate_()) : value);
+				@delegate.updateSQLXML(columnIndex, (value is global::oracle.jdbc.proxy._Proxy_) ? ((global::java.sql.SQLXML)((global::oracle.jdbc.proxy._Proxy_)value)._getDelegate_()) : value);
 				dd.postForAll(methodObject);
 			}
 			catch (global::java.sql.SQLException e)

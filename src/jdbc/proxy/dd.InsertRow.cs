@@ -490,7 +490,7 @@ namespace oracle.jdbc.proxy
 				// with this result, the shared proxyCache and the method object. This can hand
 				// back a wrapper, so objects the caller gets from the result can be followed for
 				// replay as well. postForAll then sees the wrapped value, not the raw one.
-				result = postForAll(global::oracle.jdbc.proxy.dd.methodObject28308, this.proxyFactory.proxyForCreate(((global::java.sql.ResultSet) @delegate).getObject(arg0), this, this.proxyCache, global::oracle.jdbc.proxy.dd.methodObject28308));
+				result = postForAll(global::oracle.jdbc.proxy.dd.methodObject28308, this.proxyFactory.proxyForCreate(@delegate.getObject(arg0), this, this.proxyCache, global::oracle.jdbc.proxy.dd.methodObject28308));
 			}
 			catch (global::java.sql.SQLException e)
 			{

@@ -22,7 +22,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setROWIDAtName(arg0, arg1);
+				@delegate.setROWIDAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -40,7 +40,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setTimeAtName(arg0, arg1);
+				@delegate.setTimeAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -58,7 +58,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setURLAtName(arg0, arg1);
+				@delegate.setURLAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -103,7 +103,7 @@ namespace oracle.jdbc.proxy
 					global::java.lang.Integer.valueOf(arg0),
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setARRAY(arg0, arg1);
+				@delegate.setARRAY(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -121,7 +121,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setCustomDatumAtName(arg0, arg1);
+				@delegate.setCustomDatumAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -160,7 +160,7 @@ namespace oracle.jdbc.proxy
 					global::java.lang.Integer.valueOf(arg0),
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setBinaryFloat(arg0, arg1);
+				@delegate.setBinaryFloat(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -199,7 +199,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setNStringAtName(arg0, arg1);
+				@delegate.setNStringAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -217,7 +217,7 @@ namespace oracle.jdbc.proxy
 					global::java.lang.Integer.valueOf(arg0),
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setTIMESTAMPLTZ(arg0, arg1);
+				@delegate.setTIMESTAMPLTZ(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -235,7 +235,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setORADataAtName(arg0, arg1);
+				@delegate.setORADataAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -253,7 +253,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setBigDecimalAtName(arg0, arg1);
+				@delegate.setBigDecimalAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -275,7 +275,7 @@ namespace oracle.jdbc.proxy
 					global::java.lang.Integer.valueOf(arg0),
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setCursor(arg0, (!(arg1 is global::oracle.jdbc.proxy._Proxy_)) ? arg1 : ((global::java.sql.ResultSet)((global::oracle.jdbc.proxy._Proxy_)arg1)._getDelegate_()));
+				@delegate.setCursor(arg0, (!(arg1 is global::oracle.jdbc.proxy._Proxy_)) ? arg1 : ((global::java.sql.ResultSet)((global::oracle.jdbc.proxy._Proxy_)arg1)._getDelegate_()));
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -318,7 +318,7 @@ namespace oracle.jdbc.proxy
 					arg1,
 					global::java.lang.Long.valueOf(arg2)
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setBinaryStreamAtName(arg0, arg1, arg2);
+				@delegate.setBinaryStreamAtName(arg0, arg1, arg2);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -362,7 +362,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setBytesForBlobAtName(arg0, arg1);
+				@delegate.setBytesForBlobAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -418,7 +418,7 @@ namespace oracle.jdbc.proxy
 					global::java.lang.Integer.valueOf(arg0),
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setINTERVALDS(arg0, arg1);
+				@delegate.setINTERVALDS(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -473,7 +473,7 @@ namespace oracle.jdbc.proxy
 					arg0,
 					arg1
 				});
-				((global::oracle.jdbc.OraclePreparedStatement)this.@delegate).setINTERVALYMAtName(arg0, arg1);
+				@delegate.setINTERVALYMAtName(arg0, arg1);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -496,7 +496,7 @@ namespace oracle.jdbc.proxy
 					arg1,
 					global::java.lang.Integer.valueOf(arg2)
 				});
-				((global::java.sql.PreparedStatement)this.@delegate).setObject(arg0, (!(arg1 is global::oracle.jdbc.proxy._Proxy_)) ? arg1 : ((global::oracle.jdbc.proxy._Proxy_)arg1)._getDelegate_(), arg2);
+				@delegate.setObject(arg0, (!(arg1 is global::oracle.jdbc.proxy._Proxy_)) ? arg1 : ((global::oracle.jdbc.proxy._Proxy_)arg1)._getDelegate_(), arg2);
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -553,7 +553,7 @@ namespace oracle.jdbc.proxy
 					global::java.lang.Integer.valueOf(arg1),
 					global::java.lang.Integer.valueOf(arg2)
 				});
-				((global::oracle.jdbc.OracleStatement)this.@delegate).defineColumnTypeChars(arg0, arg1, arg2);
+				@delegate.defineColumnTypeChars(arg0, arg1, arg2);
 			}
 			catch (global::java.sql.SQLException ex)
 			{

@@ -11,7 +11,7 @@ namespace oracle.jdbc.rowset
 		private global::java.sql.SQLException invalidColumnType()
 		{
 			global::java.sql.SQLException ex = global::oracle.jdbc.driver.DatabaseError.createSqlException(this.getConnectionDuringExceptionHandling(), 4);
-			global::java.lang.Throwable.instancehelper_fillInStackTrace((global::System.Exception)ex);
+			global::java.lang.Throwable.instancehelper_fillInStackTrace(ex);
 			return ex;
 		}
 
@@ -43,7 +43,7 @@ namespace oracle.jdbc.rowset
 		public virtual byte getByte(int i)
 		{
 			global::java.lang.Number number = this.getNumber(i);
-			return number == null ? (byte)0 : (byte)number.byteValue();
+			return number == null ? (byte)0 : number.byteValue();
 		}
 
 		public virtual short getShort(int i)

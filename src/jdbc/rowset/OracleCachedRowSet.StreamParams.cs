@@ -26,7 +26,7 @@ namespace oracle.jdbc.rowset {
             // then a trailing int that records which setter made it. Whatever reads param tells
             // the kinds apart only by that int, so each setter must keep its own value.
             object[] obj = new object[] {@is, java.lang.Long.valueOf(l), java.lang.Integer.valueOf(8)};
-            this.param.add(i - 1, ((object)(obj)));
+            this.param.add(i - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -36,7 +36,7 @@ namespace oracle.jdbc.rowset {
         public virtual void setBinaryStream(int i, java.io.InputStream @is) {
             this.checkParamIndex(i);
             object[] obj = new object[] {@is, java.lang.Integer.valueOf(5)};
-            this.param.add(i - 1, ((object)(obj)));
+            this.param.add(i - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -47,7 +47,7 @@ namespace oracle.jdbc.rowset {
             this.checkParamIndex(i1);
             object[] obj = new object[] {@is, java.lang.Integer.valueOf(i2), 
                     java.lang.Integer.valueOf(2)};
-            this.param.add(i1 - 1, ((object)(obj)));
+            this.param.add(i1 - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -57,7 +57,7 @@ namespace oracle.jdbc.rowset {
         public virtual void setBinaryStream(int i, java.io.InputStream @is, long l) {
             this.checkParamIndex(i);
             object[] obj = new object[] {@is, java.lang.Long.valueOf(l), java.lang.Integer.valueOf(6)};
-            this.param.add(i - 1, ((object)(obj)));
+            this.param.add(i - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -67,7 +67,7 @@ namespace oracle.jdbc.rowset {
         public virtual void setCharacterStream(int i, java.io.Reader r) {
             this.checkParamIndex(i);
             object[] obj = new object[] {r, java.lang.Integer.valueOf(9)};
-            this.param.add(i - 1, ((object)(obj)));
+            this.param.add(i - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -78,7 +78,7 @@ namespace oracle.jdbc.rowset {
             this.checkParamIndex(i1);
             object[] obj = new object[] {r, java.lang.Integer.valueOf(i2), 
                     java.lang.Integer.valueOf(4)};
-            this.param.add(i1 - 1, ((object)(obj)));
+            this.param.add(i1 - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -88,7 +88,7 @@ namespace oracle.jdbc.rowset {
         public virtual void setCharacterStream(int i, java.io.Reader r, long l) {
             this.checkParamIndex(i);
             object[] obj = new object[] {r, java.lang.Long.valueOf(l), java.lang.Integer.valueOf(10)};
-            this.param.add(i - 1, ((object)(obj)));
+            this.param.add(i - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -98,7 +98,7 @@ namespace oracle.jdbc.rowset {
         public virtual void setNCharacterStream(int i, java.io.Reader r) {
             this.checkParamIndex(i);
             object[] obj = new object[] {r, java.lang.Integer.valueOf(11)};
-            this.param.add(i - 1, ((object)(obj)));
+            this.param.add(i - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -108,7 +108,7 @@ namespace oracle.jdbc.rowset {
         public virtual void setNCharacterStream(int i, java.io.Reader r, long l) {
             this.checkParamIndex(i);
             object[] obj = new object[] {r, java.lang.Long.valueOf(l), java.lang.Integer.valueOf(12)};
-            this.param.add(i - 1, ((object)(obj)));
+            this.param.add(i - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -119,7 +119,7 @@ namespace oracle.jdbc.rowset {
             this.checkParamIndex(i1);
             object[] obj = new object[] {@is, java.lang.Integer.valueOf(i2), 
                     java.lang.Integer.valueOf(1)};
-            this.param.add(i1 - 1, ((object)(obj)));
+            this.param.add(i1 - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -141,7 +141,7 @@ namespace oracle.jdbc.rowset {
             // The array holds the SQL type and the type name, with no value, which sets it apart
             // from the stream arrays.
             object[] obj = new object[] {java.lang.Integer.valueOf(i2), str};
-            this.param.add(i1 - 1, ((object)(obj)));
+            this.param.add(i1 - 1, obj);
         }
         
         [LineNumberTable(new byte[] {
@@ -153,7 +153,7 @@ namespace oracle.jdbc.rowset {
             // Layout: the value, the target SQL type, then the scale.
             object[] obj1 = new object[] {obj, java.lang.Integer.valueOf(i2), 
                     java.lang.Integer.valueOf(i3)};
-            this.param.add(i1 - 1, ((object)(obj1)));
+            this.param.add(i1 - 1, obj1);
         }
         
         [LineNumberTable(new byte[] {

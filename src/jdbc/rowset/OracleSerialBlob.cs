@@ -50,7 +50,7 @@ namespace oracle.jdbc.rowset
 				throw oracle.jdbc.driver.DatabaseError.createSqlException(null, 68);
 			}
 			int start = (int)(pos - 1);
-			int count = (int)global::System.Math.Min((long)len, this.length_Renamed - start);
+			int count = (int)global::System.Math.Min(len, this.length_Renamed - start);
 			byte[] result = new byte[count];
 			global::System.Array.Copy(this.buffer, start, result, 0, count);
 			return result;

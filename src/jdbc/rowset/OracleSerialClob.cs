@@ -82,7 +82,7 @@ namespace oracle.jdbc.rowset
 				throw oracle.jdbc.driver.DatabaseError.createSqlException(null, 68);
 			}
 			int start = (int)(pos - 1);
-			int count = (int)global::System.Math.Min((long)len, this.length_Renamed - start);
+			int count = (int)global::System.Math.Min(len, this.length_Renamed - start);
 			return new string(this.buffer, start, count);
 		}
 

@@ -91,7 +91,7 @@ namespace oracle.net.ano
 			header(10 + values.Length * 2, TYPE_RAW);
 			b(MAGIC);
 			c(TYPE_UB2);
-			b((long)values.Length);
+			b(values.Length);
 			for (int i = 0; i < values.Length; i++)
 			{
 				c(values[i]);

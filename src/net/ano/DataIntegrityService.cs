@@ -130,11 +130,11 @@ namespace oracle.net.ano
 			{
 				return;
 			}
-			if (AlgorithmNames[(int)i] == "MD5")
+			if (AlgorithmNames[i] == "MD5")
 			{
 				axo.checksum = new Md5Digest();
 			}
-			else if (AlgorithmNames[(int)i] == "SHA1")
+			else if (AlgorithmNames[i] == "SHA1")
 			{
 				axo.checksum = new global::oracle.net.aso.b();
 			}

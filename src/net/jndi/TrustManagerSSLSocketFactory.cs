@@ -13,9 +13,9 @@ namespace oracle.net.jndi
 		protected internal override void setDefaultFactory()
 		{
 			javax.net.ssl.TrustManagerFactory trustFactory = javax.net.ssl.TrustManagerFactory.getInstance(javax.net.ssl.TrustManagerFactory.getDefaultAlgorithm());
-			trustFactory.init((java.security.KeyStore)null);
+			trustFactory.init(null);
 			javax.net.ssl.SSLContext context = javax.net.ssl.SSLContext.getInstance("SSL");
-			context.init(null, trustFactory.getTrustManagers(), (java.security.SecureRandom)null);
+			context.init(null, trustFactory.getTrustManagers(), null);
 			setFactory(context.getSocketFactory());
 		}
 	}

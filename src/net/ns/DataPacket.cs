@@ -71,7 +71,7 @@ namespace oracle.net.ns
 		{
 			length = pktOffset;
 			Packet.setUb2ToBytes(buffer, SQLnetDef.NSPHDLEN, length);
-			buffer[SQLnetDef.NSPHDTYP] = (byte)SQLnetDef.NSPTDA;
+			buffer[SQLnetDef.NSPHDTYP] = SQLnetDef.NSPTDA;
 			buffer[SQLnetDef.NSPHDFLGS] = 0;
 			Packet.setUb2ToBytes(buffer, SQLnetDef.NSPDAFLG, dataFlags);
 			sAtts.nsOutputStream.write(buffer, 0, length);

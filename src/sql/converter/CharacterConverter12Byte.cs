@@ -100,7 +100,7 @@ namespace oracle.sql.converter
 				{
 					if (!replace)
 					{
-						throw oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 55);
+						throw oracle.jdbc.driver.DatabaseError.createSqlException(null, 55);
 					}
 					u = m_ucsReplacement;
 				}
@@ -143,7 +143,7 @@ namespace oracle.sql.converter
 				{
 					if (!replace)
 					{
-						throw oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 55);
+						throw oracle.jdbc.driver.DatabaseError.createSqlException(null, 55);
 					}
 					// a surrogate pair is one character and takes one replacement
 					if (char.IsHighSurrogate(str[i]) && i + 1 < str.Length && char.IsLowSurrogate(str[i + 1]))

@@ -62,7 +62,7 @@ namespace oracle.sql.converter
 				{
 					if (!replace)
 					{
-						throw oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 55);
+						throw oracle.jdbc.driver.DatabaseError.createSqlException(null, 55);
 					}
 					u = m_ucsReplacement;
 				}
@@ -104,7 +104,7 @@ namespace oracle.sql.converter
 				{
 					if (!replace)
 					{
-						throw oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 55);
+						throw oracle.jdbc.driver.DatabaseError.createSqlException(null, 55);
 					}
 					b = m_1ByteOraCharReplacement;
 				}

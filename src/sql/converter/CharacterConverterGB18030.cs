@@ -122,7 +122,7 @@ namespace oracle.sql.converter
 				{
 					if (!replace)
 					{
-						throw oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 55);
+						throw oracle.jdbc.driver.DatabaseError.createSqlException(null, 55);
 					}
 					u = m_ucsReplacement;
 				}
@@ -187,7 +187,7 @@ namespace oracle.sql.converter
 				{
 					if (!replace)
 					{
-						throw oracle.jdbc.driver.DatabaseError.createSqlException((oracle.jdbc.@internal.OracleConnection)null, 55);
+						throw oracle.jdbc.driver.DatabaseError.createSqlException(null, 55);
 					}
 					code = m_1ByteOraCharReplacement;
 				}

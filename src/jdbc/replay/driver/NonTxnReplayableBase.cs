@@ -92,7 +92,7 @@ namespace oracle.jdbc.replay.driver
 		[Post]
 		protected internal virtual void postForAll(Method m)
 		{
-			postForAll(m, (object)null);
+			postForAll(m, null);
 		}
 
 		[Post]

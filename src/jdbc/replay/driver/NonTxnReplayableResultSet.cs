@@ -55,7 +55,7 @@ namespace oracle.jdbc.replay.driver
 				checksum = 0L;
 				global::oracle.jdbc.replay.driver.NonTxnReplayableResultSet.RSET_REPLAY_LOGGER.log(global::java.util.logging.Level.WARNING, "On result set {0}, getChecksum() gets exception: {1}", new object[]{this, sqlException});
 			}
-			this.atm.update(this, (global::oracle.jdbc.replay.driver.FailoverManagerImpl.CallHistoryEntry)null, obj, "completed", checksum, -1L, sqle);
+			this.atm.update(this, null, obj, "completed", checksum, -1L, sqle);
 		}
 
 		
@@ -162,7 +162,7 @@ namespace oracle.jdbc.replay.driver
 			{
 				// Turns replay off with error 371 before the update reaches the database, so no
 				// later outage tries to replay a half-done transaction.
-				this.atm.disableReplayInternal(m, 371, "Replay disabled because of active transaction", (global::java.sql.SQLRecoverableException)null);
+				this.atm.disableReplayInternal(m, 371, "Replay disabled because of active transaction", null);
 			}
 			else
 			{
@@ -187,7 +187,7 @@ namespace oracle.jdbc.replay.driver
 			if (this.atm != null)
 			{
 				// Error 371, as for row updates. The stream update itself still runs afterwards.
-				this.atm.disableReplayInternal(m, 371, "Replay disabled because of active transaction", (global::java.sql.SQLRecoverableException)null);
+				this.atm.disableReplayInternal(m, 371, "Replay disabled because of active transaction", null);
 			}
 			else
 			{
@@ -303,7 +303,7 @@ namespace oracle.jdbc.replay.driver
 				{
 					// Error 372. It is recorded before the base handler runs, so that handler sees
 					// replay already disabled.
-					this.atm.disableReplayInternal(m, 372, "Replay disabled because of nonreplayable call", (global::java.sql.SQLRecoverableException)null);
+					this.atm.disableReplayInternal(m, 372, "Replay disabled because of nonreplayable call", null);
 				}
 				else
 				{

@@ -119,7 +119,7 @@ namespace oracle.jdbc.replay.driver
 		[Post]
 		protected internal virtual void postForClose(Method m)
 		{
-			postForAll(m, (object)null);
+			postForAll(m, null);
 			isClosedAndNoReplay = true;
 			if (atm != null && atm.getReplayLifecycle() == FailoverManagerImpl.ReplayLifecycle.ENABLED_NOT_REPLAYING && okToPurgeSameProxyList())
 			{

@@ -19,7 +19,7 @@ namespace oracle.net.jdbc.nl
 		{
 			if (text == null)
 			{
-				throw new InvalidSyntaxException("Internal-04613", (object)"null NV string");
+				throw new InvalidSyntaxException("Internal-04613", "null NV string");
 			}
 			int[] pos = new int[1];
 			NVPair pair = readPair(text, pos);
@@ -204,7 +204,7 @@ namespace oracle.net.jdbc.nl
 			}
 			if (pair.getRHSType() != NVPair.RHS_LIST)
 			{
-				throw new InvalidSyntaxException("NullRHS-04612", (object)pair.getName());
+				throw new InvalidSyntaxException("NullRHS-04612", pair.getName());
 			}
 		}
 
