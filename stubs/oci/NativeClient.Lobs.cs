@@ -336,7 +336,7 @@ namespace OciStandIn
 		{
 			java.nio.ByteBuffer direct = (java.nio.ByteBuffer)buffer;
 			direct.put(bytes, 0, length);
-			((java.nio.Buffer)direct).rewind();
+			direct.rewind();
 			return count;
 		}
 	}

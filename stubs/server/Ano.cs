@@ -155,7 +155,7 @@ namespace ServerStandIn
 			{
 				foreach (byte id in client)
 				{
-					if (id != 0 && Array.IndexOf(offered, (int)id) >= 0)
+					if (id != 0 && Array.IndexOf(offered, id) >= 0)
 					{
 						return id;
 					}

@@ -274,7 +274,7 @@ namespace ServerStandIn
 				{
 					while (reader.Read())
 					{
-						rowids.Add(reader.IsDBNull(0) ? (long?)null : reader.GetInt64(0));
+						rowids.Add(reader.IsDBNull(0) ? null : reader.GetInt64(0));
 					}
 				}
 			}
@@ -398,7 +398,7 @@ namespace ServerStandIn
 						{
 							throw new OraException(22922, "nonexistent LOB value");
 						}
-						return ToLob(kind, v is DBNull ? (kind == 'B' ? (object)new byte[0] : "") : v);
+						return ToLob(kind, v is DBNull ? (kind == 'B' ? new byte[0] : "") : v);
 					}
 				case TemporaryLob:
 				case ValueLob:
@@ -428,7 +428,7 @@ namespace ServerStandIn
 					using (SqliteCommand cmd = connection.CreateCommand())
 					{
 						cmd.CommandText = "UPDATE \"" + Part(loc, 0) + "\" SET \"" + Part(loc, 1) + "\" = $v WHERE rowid = $r";
-						cmd.Parameters.AddWithValue("$v", lob.Character ? (object)lob.Text : lob.Bytes);
+						cmd.Parameters.AddWithValue("$v", lob.Character ? lob.Text : lob.Bytes);
 						cmd.Parameters.AddWithValue("$r", Number(loc));
 						cmd.ExecuteNonQuery();
 					}
@@ -448,14 +448,14 @@ namespace ServerStandIn
 		{
 			if ((loc[5] & 0x10) != 0) // the driver's empty locator (getEmptyBLOB, getEmptyCLOB)
 			{
-				return type == Column.Blob ? (object)new byte[0] : "";
+				return type == Column.Blob ? new byte[0] : "";
 			}
 			if (loc[8] == FileLob)
 			{
 				return Part(loc, 0) + "/" + Part(loc, 1);
 			}
 			LobValue lob = Read(loc);
-			return lob.Character ? (object)lob.Text : lob.Bytes;
+			return lob.Character ? lob.Text : lob.Bytes;
 		}
 
 		private string FilePath(byte[] loc)

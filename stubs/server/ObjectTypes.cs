@@ -61,7 +61,7 @@ namespace ServerStandIn
 				typeCode = "COLLECTION";
 				string[] elem = Attribute(owner, coll.Groups[3].Value.Trim());
 				TypeSql("INSERT INTO ALL_COLL_TYPES VALUES ($1, $2, $3, $4, $5, $6, $7, $8, $9, $10)", owner, name,
-					coll.Groups[2].Success ? "TABLE" : "VARYING ARRAY", coll.Groups[1].Success ? (object)long.Parse(coll.Groups[1].Value) : null,
+					coll.Groups[2].Success ? "TABLE" : "VARYING ARRAY", coll.Groups[1].Success ? long.Parse(coll.Groups[1].Value) : null,
 					elem[0], elem[1], elem[2], Number(elem[3]), Number(elem[4]), Number(elem[5]));
 			}
 			else if (Regex.IsMatch(body, @"^OBJECT\s*\(.*\)$", RegexOptions.IgnoreCase | RegexOptions.Singleline))
@@ -121,7 +121,7 @@ namespace ServerStandIn
 
 		private static object Number(string s)
 		{
-			return s == null ? null : (object)long.Parse(s);
+			return s == null ? null : long.Parse(s);
 		}
 
 		private static List<string> SplitTopLevel(string list)

@@ -79,7 +79,7 @@ namespace java.lang
 		}
 
 		// ---- lookup ----
-		public static Class forName(string className) { return forName(className, (ikvm.@internal.CallerID)null); }
+		public static Class forName(string className) { return forName(className, null); }
 
 		public static Class forName(string className, ikvm.@internal.CallerID callerID)
 		{

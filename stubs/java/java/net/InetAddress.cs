@@ -105,7 +105,7 @@ namespace java.net
 		private readonly InetAddress addr;
 		private readonly int port;
 
-		public InetSocketAddress(int port) : this((InetAddress)null, port) { }
+		public InetSocketAddress(int port) : this(null, port) { }
 
 		public InetSocketAddress(InetAddress addr, int port)
 		{

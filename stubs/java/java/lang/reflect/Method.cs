@@ -219,7 +219,7 @@ namespace java.lang.reflect
 		private readonly global::System.Exception target;
 
 		public InvocationTargetException() : base((global::System.Exception)null) { }
-		public InvocationTargetException(global::System.Exception target) : base((string)null, target) { this.target = target; }
+		public InvocationTargetException(global::System.Exception target) : base(null, target) { this.target = target; }
 		public InvocationTargetException(global::System.Exception target, string s) : base(s, target) { this.target = target; }
 
 		public global::System.Exception getTargetException() { return target; }
