@@ -31,7 +31,7 @@ namespace Backend.Tests
 				Assert.Equal(7, ((java.math.BigDecimal)attrs[0]).intValue());
 				Assert.Equal("seven", attrs[1]);
 				Assert.Equal("ORA-17049: Java and SQL object types do not match", Assert.Throws<java.sql.SQLException>(() => new oracle.sql.STRUCT(sd, conn, new object[] { "x" })).getMessage());
-				oracle.jpub.runtime.MutableStruct ms = new oracle.jpub.runtime.MutableStruct(back, new int[] { 2, 12 }, (oracle.sql.ORADataFactory[])new oracle.sql.ORADataFactory[2]);
+				oracle.jpub.runtime.MutableStruct ms = new oracle.jpub.runtime.MutableStruct(back, new int[] { 2, 12 }, new oracle.sql.ORADataFactory[2]);
 				ms.setAttribute(1, "eight");
 				oracle.sql.STRUCT changed = (oracle.sql.STRUCT)ms.toDatum(conn, "SCOTT.POINT_T");
 				Assert.Equal("eight", changed.getAttributes()[1]);
@@ -42,7 +42,7 @@ namespace Backend.Tests
 				Assert.Equal(3, elems.Length);
 				Assert.Equal(2, ((java.math.BigDecimal)elems[1]).intValue());
 				Assert.Null(elems[2]);
-				oracle.jpub.runtime.MutableArray ma = new oracle.jpub.runtime.MutableArray(2, aback, (oracle.sql.ORADataFactory)null);
+				oracle.jpub.runtime.MutableArray ma = new oracle.jpub.runtime.MutableArray(2, aback, null);
 				ma.setObjectElement(java.lang.Integer.valueOf(5), 0);
 				object[] maElems = (object[])((oracle.sql.ARRAY)ma.toDatum(conn, "NUMS_T")).getArray();
 				Assert.Equal(5, ((java.math.BigDecimal)maElems[0]).intValue());

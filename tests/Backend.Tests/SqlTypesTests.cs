@@ -41,7 +41,7 @@ namespace Backend.Tests
 			Assert.Equal(-7, new NUMBER(new NUMBER(-7).toBytes()).intValue());
 			Assert.Equal(long.MaxValue, new NUMBER(new NUMBER(long.MaxValue).toBytes()).longValue());
 			Assert.Equal(0.1, new NUMBER(new NUMBER(0.1).toBytes()).doubleValue());
-			Assert.Equal("0.00000025", new NUMBER(new NUMBER((object)"0.00000025").toBytes()).stringValue());
+			Assert.Equal("0.00000025", new NUMBER(new NUMBER("0.00000025").toBytes()).stringValue());
 
 			// 2024-02-29 13:45:30.123456789: DATE is 7 bytes, TIMESTAMP adds the nanoseconds big-endian
 			byte[] wire = B(120, 124, 2, 29, 14, 46, 31, 0x07, 0x5B, 0xCD, 0x15);
@@ -93,12 +93,12 @@ namespace Backend.Tests
 			byte[] positive = B(0xC2, 2, 24, 46);
 			Assert.Equal(positive, new NUMBER(Dec("123.45")).toBytes());
 			Assert.Equal(positive, new NUMBER(123.45).toBytes());
-			Assert.Equal(positive, new NUMBER((object)"123.45").toBytes());
+			Assert.Equal(positive, new NUMBER("123.45").toBytes());
 			// negative: complemented exponent byte, 101 - digit, and the terminator 102
 			byte[] negative = B(0x3D, 100, 78, 56, 102);
 			Assert.Equal(negative, new NUMBER(Dec("-123.45")).toBytes());
 			Assert.Equal(negative, new NUMBER(-123.45).toBytes());
-			Assert.Equal(negative, new NUMBER((object)"-123.45").toBytes());
+			Assert.Equal(negative, new NUMBER("-123.45").toBytes());
 			Assert.Equal(B(0x3E, 100, 102), new NUMBER(-1).toBytes());
 			Assert.Equal(B(0x3C, 100, 102), new NUMBER(-10000L).toBytes());
 			Assert.Equal("-123.45", NUMBER.toString(negative));
@@ -109,7 +109,7 @@ namespace Backend.Tests
 			// text: exponent forms, leading zeros, digits cut at the limit give the bytes of the same BigDecimal
 			foreach (string text in new[] { "1.234567890123E10", "15E2", "-123.4E-1", "0184.0", "-37178875.4050999699315103156607244558410012", "199328430160544246444699226456236298325.1" })
 			{
-				Assert.Equal(new NUMBER(Dec(text)).toBytes(), new NUMBER((object)text).toBytes());
+				Assert.Equal(new NUMBER(Dec(text)).toBytes(), new NUMBER(text).toBytes());
 			}
 			// BigInteger: all 40 digits kept, more rounded to 20 base-100 digits with no trailing zero digit
 			foreach (string text in new[] { "4973314206068298737473029269664815624851", "748393572435394022303881782785034976780023", "-5768707046019584512957595594553164047003492461429348696" })
@@ -137,9 +137,9 @@ namespace Backend.Tests
 			foreach (string sign in new[] { "", "-" })
 			{
 				Assert.Equal(sign + "12.34567890123456789012345678901234567891", new NUMBER(Dec(sign + "12.345678901234567890123456789012345678905")).stringValue());
-				Assert.Equal(sign + "12.34567890123456789012345678901234567891", new NUMBER((object)(sign + "12.345678901234567890123456789012345678905")).stringValue());
+				Assert.Equal(sign + "12.34567890123456789012345678901234567891", new NUMBER(sign + "12.345678901234567890123456789012345678905").stringValue());
 				Assert.Equal(sign + "1.23456789012345678901234567890123456789", new NUMBER(Dec(sign + "1.2345678901234567890123456789012345678949")).stringValue());
-				Assert.Equal(sign + "1.23456789012345678901234567890123456789", new NUMBER((object)(sign + "1.2345678901234567890123456789012345678949")).stringValue());
+				Assert.Equal(sign + "1.23456789012345678901234567890123456789", new NUMBER(sign + "1.2345678901234567890123456789012345678949").stringValue());
 			}
 			Assert.Equal(B(0xC2, 2), new NUMBER(Dec("99.999999999999999999999999999999999999999999")).toBytes());
 
@@ -149,7 +149,7 @@ namespace Backend.Tests
 			Assert.Equal(B(0x81, 11), new NUMBER(Dec("1E-127")).toBytes());
 			Assert.Equal(B(0x7E, 91, 102), new NUMBER(Dec("-1E-127")).toBytes());
 			Assert.Equal("Underflow Exception", Assert.Throws<java.sql.SQLException>(() => new NUMBER(Dec("1E-130"))).getMessage());
-			Assert.Equal("Underflow Exception", Assert.Throws<java.sql.SQLException>(() => new NUMBER((object)("0." + new string('0', 130) + "1"))).getMessage());
+			Assert.Equal("Underflow Exception", Assert.Throws<java.sql.SQLException>(() => new NUMBER("0." + new string('0', 130) + "1")).getMessage());
 
 			// a value longer than the 40 characters its text may take still reads as a double
 			Assert.Equal(1.0 / 3, new NUMBER(1).div(new NUMBER(3)).doubleValue());
