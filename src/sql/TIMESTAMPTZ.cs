@@ -249,8 +249,7 @@ namespace oracle.sql
 
 		public static java.sql.Timestamp toTimestamp(java.sql.Connection conn, byte[] barr)
 		{
-			java.sql.Timestamp ts = instantOf(barr, utc());
-			return ts;
+			return instantOf(barr, utc());
 		}
 
 		public static DATE toDATE(java.sql.Connection conn, byte[] barr)

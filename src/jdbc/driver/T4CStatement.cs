@@ -783,8 +783,7 @@ namespace oracle.jdbc.driver
 				// to continue reading.
 				if (!connection.useFetchSizeWithLongColumn)
 				{
-					T4C8Oall this_all = t4Connection.all8;
-					this_all.continueReadRow(index, this);
+					t4Connection.all8.continueReadRow(index, this);
 				}
 			}
 			catch (java.io.IOException ioEx)

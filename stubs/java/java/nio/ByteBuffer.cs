@@ -40,8 +40,7 @@ namespace java.nio
 		{
 			int pos = position(), lim = limit();
 			int rem = pos <= lim ? lim - pos : 0;
-			var b = new ByteBuffer(-1, 0, rem, rem, hb, offset + pos, direct);
-			return b;
+			return new ByteBuffer(-1, 0, rem, rem, hb, offset + pos, direct);
 		}
 
 		public ByteBuffer compact()
