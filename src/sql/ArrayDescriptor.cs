@@ -41,7 +41,7 @@ namespace oracle.sql
 
 		public override int getTypeCode()
 		{
-			return 2003;
+			return oracle.jdbc.OracleTypes.ARRAY;
 		}
 
 		public virtual oracle.jdbc.oracore.OracleTypeCOLLECTION getOracleTypeCOLLECTION()

@@ -266,12 +266,12 @@ namespace oracle.sql
 			if (ikvm.@internal.ClassLiteral<ORAData>.Value.isAssignableFrom(c))
 			{
 				ORADataFactory f = (ORADataFactory)c.getMethod("getORADataFactory", new java.lang.Class[0]).invoke(null, new object[0]);
-				return f.create(this, 2002);
+				return f.create(this, oracle.jdbc.OracleTypes.STRUCT);
 			}
 			if (ikvm.@internal.ClassLiteral<CustomDatum>.Value.isAssignableFrom(c))
 			{
 				CustomDatumFactory f = (CustomDatumFactory)c.getMethod("getFactory", new java.lang.Class[0]).invoke(null, new object[0]);
-				return f.create(this, 2002);
+				return f.create(this, oracle.jdbc.OracleTypes.STRUCT);
 			}
 			java.sql.SQLException e = oracle.jdbc.driver.DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), 49, c.getName());
 			java.lang.Throwable.instancehelper_fillInStackTrace(e);

@@ -63,7 +63,7 @@ namespace oracle.sql
 
 		public override int getTypeCode()
 		{
-			return 2002;
+			return oracle.jdbc.OracleTypes.STRUCT;
 		}
 
 		public virtual oracle.jdbc.oracore.OracleTypeADT getOracleTypeADT()

@@ -44,15 +44,15 @@ namespace oracle.jdbc.driver
 			{
 				return null;
 			}
-			if (externalType == 91)
+			if (externalType == java.sql.Types.DATE)
 			{
 				return getDate(currentRow);
 			}
-			if (externalType == 92)
+			if (externalType == java.sql.Types.TIME)
 			{
 				return getTime(currentRow);
 			}
-			if (statement.connection.mapDateToTimestamp || externalType == 93 || externalType == 0)
+			if (statement.connection.mapDateToTimestamp || externalType == java.sql.Types.TIMESTAMP || externalType == 0)
 			{
 				return getTimestamp(currentRow);
 			}

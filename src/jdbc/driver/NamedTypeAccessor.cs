@@ -42,11 +42,11 @@ namespace oracle.jdbc.driver
 			{
 				return oracle.sql.TypeDescriptor.getTypeDescriptor(typeName, statement.connection).getPickler();
 			}
-			if (externalType == 2003)
+			if (externalType == oracle.jdbc.OracleTypes.ARRAY)
 			{
 				return oracle.sql.ArrayDescriptor.createDescriptor(typeName, statement.connection).getOracleTypeCOLLECTION();
 			}
-			if (externalType == 2007)
+			if (externalType == oracle.jdbc.OracleTypes.OPAQUE)
 			{
 				return oracle.sql.OpaqueDescriptor.createDescriptor(typeName, statement.connection).getPickler();
 			}

@@ -152,23 +152,23 @@ namespace oracle.jdbc.driver
 			{
 				return null;
 			}
-			if (externalType == 4)
+			if (externalType == java.sql.Types.INTEGER)
 			{
 				return java.lang.Integer.valueOf(oracle.sql.NUMBER.toInt(bytes));
 			}
-			if (externalType == -5)
+			if (externalType == java.sql.Types.BIGINT)
 			{
 				return java.lang.Long.valueOf(oracle.sql.NUMBER.toLong(bytes));
 			}
-			if (externalType == 8 || externalType == 6)
+			if (externalType == java.sql.Types.DOUBLE || externalType == java.sql.Types.FLOAT)
 			{
 				return java.lang.Double.valueOf(oracle.sql.NUMBER.toDouble(bytes));
 			}
-			if (externalType == 7)
+			if (externalType == java.sql.Types.REAL)
 			{
 				return java.lang.Float.valueOf(oracle.sql.NUMBER.toFloat(bytes));
 			}
-			if (externalType == 5)
+			if (externalType == java.sql.Types.SMALLINT)
 			{
 				return java.lang.Short.valueOf(oracle.sql.NUMBER.toShort(bytes));
 			}
@@ -176,7 +176,7 @@ namespace oracle.jdbc.driver
 			{
 				return java.lang.Byte.valueOf(oracle.sql.NUMBER.toByte(bytes));
 			}
-			if (externalType == -7 || externalType == 16)
+			if (externalType == java.sql.Types.BIT || externalType == 16)
 			{
 				return java.lang.Boolean.valueOf(oracle.sql.NUMBER.toBoolean(bytes));
 			}

@@ -34,7 +34,7 @@ namespace oracle.jdbc.driver
 					throw ex;
 				}
 				int internalType = getInternalType(sqlType);
-				if (sqlType == -15 || sqlType == -9 || sqlType == -16 || sqlType == 2011)
+				if (sqlType == java.sql.Types.NCHAR || sqlType == java.sql.Types.NVARCHAR || sqlType == -16 || sqlType == java.sql.Types.NCLOB)
 				{
 					currentRowFormOfUse[index] = 2; // the national types, as setObject sets them
 				}

@@ -89,12 +89,12 @@ namespace oracle.jdbc.driver
 
 		public virtual int getHoldability()
 		{
-			return 1;
+			return java.sql.ResultSet.HOLD_CURSORS_OVER_COMMIT;
 		}
 
 		public virtual int getType()
 		{
-			return 1003;
+			return java.sql.ResultSet.TYPE_FORWARD_ONLY;
 		}
 
 		public virtual int getConcurrency()

@@ -413,7 +413,7 @@ namespace oracle.jdbc.driver
 				// of its scrolling, with a warning
 				if (sqlKind.isSELECT() && !sqlObject.includeRowid && ResultSetUtil.needIdentifier(userRsetType))
 				{
-					realRsetType = sqlObject.isRowidable() ? userRsetType : ResultSetUtil.getScrollType(userRsetType) == 1003 ? 1 : 3;
+					realRsetType = sqlObject.isRowidable() ? userRsetType : ResultSetUtil.getScrollType(userRsetType) == java.sql.ResultSet.TYPE_FORWARD_ONLY ? 1 : 3;
 					if (realRsetType != userRsetType)
 					{
 						sqlWarning = DatabaseError.addSqlWarning(sqlWarning, 91);
@@ -1838,7 +1838,7 @@ namespace oracle.jdbc.driver
 			lock (connection)
 			{
 				int ratio = connection.getNlsRatio();
-				defineColumnTypeInternal(columnIndex, type, type == 1 || type == 12 ? size * ratio : size, 1, false, null);
+				defineColumnTypeInternal(columnIndex, type, type == java.sql.Types.CHAR || type == java.sql.Types.VARCHAR ? size * ratio : size, 1, false, null);
 			}
 		}
 

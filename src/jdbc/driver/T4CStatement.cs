@@ -246,7 +246,7 @@ namespace oracle.jdbc.driver
 
 			// These JDBC types (NCHAR, NVARCHAR, LONGNVARCHAR) force a national form of use,
 			// whatever value the caller passed.
-			if (type == -15 || type == -9 || type == -16)
+			if (type == java.sql.Types.NCHAR || type == java.sql.Types.NVARCHAR || type == -16)
 			{
 				actualFormOfUse = 2;
 			}
@@ -260,7 +260,7 @@ namespace oracle.jdbc.driver
 
 			if (sizeNotGiven)
 			{
-				if (type == 1 || type == 12 || type == -15 || type == -9)
+				if (type == java.sql.Types.CHAR || type == java.sql.Types.VARCHAR || type == java.sql.Types.NCHAR || type == java.sql.Types.NVARCHAR)
 				{
 					sqlWarning = DatabaseError.addSqlWarning(sqlWarning, 108);
 				}
@@ -295,7 +295,7 @@ namespace oracle.jdbc.driver
 			{
 				accessors[idx].definedColumnSize = size;
 				if ((accessors[idx].internalType == 96 || accessors[idx].internalType == 1)
-					&& (type == 1 || type == 12)
+					&& (type == java.sql.Types.CHAR || type == java.sql.Types.VARCHAR)
 					&& size <= accessors[idx].oacmxl)
 				{
 					needToPrepareDefineBuffer = true;

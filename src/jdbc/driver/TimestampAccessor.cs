@@ -49,15 +49,15 @@ namespace oracle.jdbc.driver
 			{
 				return null;
 			}
-			if (externalType == 91)
+			if (externalType == java.sql.Types.DATE)
 			{
 				return getDate(currentRow);
 			}
-			if (externalType == 92)
+			if (externalType == java.sql.Types.TIME)
 			{
 				return getTime(currentRow);
 			}
-			if (externalType == 93 || statement.connection.j2ee13Compliant)
+			if (externalType == java.sql.Types.TIMESTAMP || statement.connection.j2ee13Compliant)
 			{
 				return getTimestamp(currentRow);
 			}

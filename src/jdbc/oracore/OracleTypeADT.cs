@@ -245,7 +245,7 @@ namespace oracle.jdbc.oracore
 
 		public override int getTypeCode()
 		{
-			return 2002;
+			return oracle.jdbc.OracleTypes.STRUCT;
 		}
 
 		public override bool isObjectType()

@@ -7,7 +7,7 @@ namespace oracle.jdbc.oracore
 	{
 		[System.NonSerialized] internal oracle.jdbc.@internal.OracleConnection connection;
 
-		public OracleTypeBLOB(oracle.jdbc.@internal.OracleConnection conn) : base(2004)
+		public OracleTypeBLOB(oracle.jdbc.@internal.OracleConnection conn) : base(java.sql.Types.BLOB)
 		{
 			connection = conn;
 		}

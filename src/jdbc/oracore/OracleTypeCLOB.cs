@@ -8,7 +8,7 @@ namespace oracle.jdbc.oracore
 		internal int form;
 		[System.NonSerialized] internal oracle.jdbc.@internal.OracleConnection connection;
 
-		public OracleTypeCLOB(oracle.jdbc.@internal.OracleConnection conn, int form) : base(2005)
+		public OracleTypeCLOB(oracle.jdbc.@internal.OracleConnection conn, int form) : base(java.sql.Types.CLOB)
 		{
 			connection = conn;
 			this.form = form;

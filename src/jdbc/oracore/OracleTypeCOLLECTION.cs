@@ -64,7 +64,7 @@ namespace oracle.jdbc.oracore
 
 		public override int getTypeCode()
 		{
-			return 2003;
+			return oracle.jdbc.OracleTypes.ARRAY;
 		}
 
 		public override bool isObjectType()

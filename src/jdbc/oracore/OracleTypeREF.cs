@@ -21,7 +21,7 @@ namespace oracle.jdbc.oracore
 
 		public override int getTypeCode()
 		{
-			return 2006;
+			return oracle.jdbc.OracleTypes.REF;
 		}
 
 		public override oracle.sql.Datum toDatum(object obj, oracle.jdbc.@internal.OracleConnection oc)

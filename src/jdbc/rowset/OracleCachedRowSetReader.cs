@@ -63,7 +63,7 @@ namespace oracle.jdbc.rowset
 			// The rows are read once into the cache, so a scrollable row set reads through an
 			// insensitive cursor (1004), which can move both ways for paging and reverse fetching;
 			// a forward-only row set (1003) reads forward only.
-			int type = rowSet.getType() == 1003 ? 1003 : 1004;
+			int type = rowSet.getType() == java.sql.ResultSet.TYPE_FORWARD_ONLY ? java.sql.ResultSet.TYPE_FORWARD_ONLY : 1004;
 			java.sql.PreparedStatement statement = connection.prepareStatement(command, type, 1007);
 			try
 			{
