@@ -15,14 +15,14 @@ namespace oracle.jdbc.proxy
 		// annotated superclass it extends.
 		private static readonly object[][] GENERATED = new object[][]
 		{
-			new object[] { typeof(cn), typeof(oracle.jdbc.@internal.OracleConnection) },
-			new object[] { typeof(bg), typeof(java.sql.DatabaseMetaData) },
-			new object[] { typeof(bo), typeof(oracle.jdbc.AdditionalDatabaseMetaData) },
-			new object[] { typeof(db), typeof(java.sql.ResultSet) },
-			new object[] { typeof(dc), typeof(oracle.jdbc.OracleResultSet) },
-			new object[] { typeof(dd), typeof(oracle.jdbc.@internal.OracleResultSet) },
-			new object[] { typeof(di), typeof(oracle.jdbc.OraclePreparedStatement) },
-			new object[] { typeof(dl), typeof(oracle.jdbc.@internal.OraclePreparedStatement) },
+			new object[] { typeof(ConnectionProxy), typeof(oracle.jdbc.@internal.OracleConnection) },
+			new object[] { typeof(DatabaseMetaDataProxy), typeof(java.sql.DatabaseMetaData) },
+			new object[] { typeof(AdditionalDatabaseMetaDataProxy), typeof(oracle.jdbc.AdditionalDatabaseMetaData) },
+			new object[] { typeof(ResultSetProxy), typeof(java.sql.ResultSet) },
+			new object[] { typeof(ResultSetProxy2), typeof(oracle.jdbc.OracleResultSet) },
+			new object[] { typeof(ResultSetProxy3), typeof(oracle.jdbc.@internal.OracleResultSet) },
+			new object[] { typeof(PreparedStatementProxy2), typeof(oracle.jdbc.OraclePreparedStatement) },
+			new object[] { typeof(PreparedStatementProxy3), typeof(oracle.jdbc.@internal.OraclePreparedStatement) },
 			new object[] { typeof(CallableStatementProxy), typeof(java.sql.CallableStatement) },
 			new object[] { typeof(CallableStatementProxy2), typeof(oracle.jdbc.OracleCallableStatement) },
 			new object[] { typeof(CallableStatementProxy3), typeof(oracle.jdbc.@internal.OracleCallableStatement) }
