@@ -574,16 +574,16 @@ namespace oracle.jdbc.driver
 		{
 		}
 
-		private static ikvm.@internal.CallerID callerID;
+		private static ikvm.@internal.CallerID callerId;
 
 		/// <summary>The caller identity of this class for class loading by name.</summary>
-		internal static ikvm.@internal.CallerID we()
+		internal static ikvm.@internal.CallerID callerID()
 		{
-			if (callerID == null)
+			if (callerId == null)
 			{
-				callerID = new PhysicalConnectionCallerID();
+				callerId = new PhysicalConnectionCallerID();
 			}
-			return callerID;
+			return callerId;
 		}
 
 		// ---- the pooled-connection life cycle --------------------------------------------
@@ -615,7 +615,7 @@ namespace oracle.jdbc.driver
 		{
 			try
 			{
-				return java.lang.Class.forName(WALLET_CLASS, we()).newInstance(we());
+				return java.lang.Class.forName(WALLET_CLASS, callerID()).newInstance(callerID());
 			}
 			catch (java.lang.ClassNotFoundException)
 			{

@@ -231,7 +231,7 @@ namespace oracle.jdbc.driver
 			}
 			try
 			{
-				this.registerSQLType(sqlName, Class.forName(javaClassName, we()));
+				this.registerSQLType(sqlName, Class.forName(javaClassName, callerID()));
 			}
 			catch (ClassNotFoundException)
 			{
@@ -266,7 +266,7 @@ namespace oracle.jdbc.driver
 				if (sqlName != null && this.map != null)
 				{
 					Class @class = (Class)this.map.get(sqlName);
-					javaObject = (@class == null) ? null : @class.newInstance(we());
+					javaObject = (@class == null) ? null : @class.newInstance(callerID());
 				}
 			}
 			catch (IllegalAccessException exception)

@@ -102,16 +102,16 @@ namespace oracle.jdbc.driver
 		{
 		}
 
-		private static ikvm.@internal.CallerID callerID;
+		private static ikvm.@internal.CallerID callerId;
 
 		/// <summary>The caller identity of this class for the privileged library load.</summary>
-		private static ikvm.@internal.CallerID zn()
+		new private static ikvm.@internal.CallerID callerID()
 		{
-			if (callerID == null)
+			if (callerId == null)
 			{
-				callerID = new T2CConnectionCallerID();
+				callerId = new T2CConnectionCallerID();
 			}
-			return callerID;
+			return callerId;
 		}
 
 		private static java.lang.UnsatisfiedLinkError notLinked(string name)

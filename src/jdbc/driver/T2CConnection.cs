@@ -343,7 +343,7 @@ namespace oracle.jdbc.driver
 			{
 				if (!isLibraryLoaded)
 				{
-					java.security.AccessController.doPrivileged((java.security.PrivilegedAction)new T2CConnection.an(), zn());
+					java.security.AccessController.doPrivileged((java.security.PrivilegedAction)new T2CConnection.an(), callerID());
 					isLibraryLoaded = true;
 				}
 			}

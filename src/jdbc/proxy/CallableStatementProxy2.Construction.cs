@@ -20,7 +20,7 @@ namespace oracle.jdbc.proxy
 		}
 
 		// The caller identity the static initializer hands to getDeclaredMethod.
-		internal static global::ikvm.@internal.CallerID asc()
+		internal static global::ikvm.@internal.CallerID callerID()
 		{
 			if (CallerId == null)
 			{

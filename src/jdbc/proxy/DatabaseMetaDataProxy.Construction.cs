@@ -22,7 +22,7 @@ namespace oracle.jdbc.proxy
 		private static global::ikvm.@internal.CallerID callerIdentity;
 
 		// The caller identity the static initializer hands to getDeclaredMethod.
-		internal static global::ikvm.@internal.CallerID amp()
+		internal static global::ikvm.@internal.CallerID callerID()
 		{
 			if (callerIdentity == null)
 			{

@@ -416,16 +416,16 @@ namespace oracle.jdbc.rowset
 		{
 		}
 
-		private static global::ikvm.@internal.CallerID callerID;
+		private static global::ikvm.@internal.CallerID callerId;
 
 		/// <summary>The caller identity of this class for DriverManager.</summary>
-		private static global::ikvm.@internal.CallerID avc()
+		private static global::ikvm.@internal.CallerID callerID()
 		{
-			if (callerID == null)
+			if (callerId == null)
 			{
-				callerID = new OracleCachedRowSetCallerID();
+				callerId = new OracleCachedRowSetCallerID();
 			}
-			return callerID;
+			return callerId;
 		}
 
 		[global::IKVM.Attributes.HideFromJavaAttribute]

@@ -118,7 +118,7 @@ namespace oracle.jdbc.rowset {
             sqlException.fillInStackTrace();
             throw sqlException;
           }
-          this.connection = DriverManager.getConnection(url, str1, str2, avc());
+          this.connection = DriverManager.getConnection(url, str1, str2, callerID());
         }
         else
         {

@@ -447,7 +447,7 @@ namespace oracle.jdbc.rowset
 		}
 
 		/// <summary>The caller identity of this class for DriverManager.</summary>
-		private static global::ikvm.@internal.CallerID avm()
+		private static global::ikvm.@internal.CallerID callerID()
 		{
 			if (callerId == null)
 			{

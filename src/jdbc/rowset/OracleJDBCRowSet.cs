@@ -101,7 +101,7 @@ namespace oracle.jdbc.rowset
                     exception3.fillInStackTrace();
                     throw exception3;
                 }
-                connection = DriverManager.getConnection(url, username, password, OracleJDBCRowSet.avm());
+                connection = DriverManager.getConnection(url, username, password, OracleJDBCRowSet.callerID());
             }
             return connection;
         }
