@@ -80,9 +80,9 @@ namespace oracle.jdbc.driver
 			136, 235, 70, 151, 148, 152, 241, 69, 142, 107, 148, 100, 105, 112, 105, 102, 156, 100, 105, 127,
 			5, 127, 17, 102, 226, 72, 148, 118, 232, 69, 235, 159, 5, 235, 161, 1
 		})]
-		private static string nlsFormatToText(int y, int mt, int d, int h, int mi, int s, int ns, bool afterTZ, string tz, string format)
+		private static string nlsFormatToText(int y, int mt, int d, int h, int mi, int s, int ns, bool isAm, string tz, string format)
 		{
-			int num = afterTZ ? 1 : 0;
+			int num = isAm ? 1 : 0;
 			// Six trailing spaces are padding so the lookahead up to array[num2 + 4] never runs
 			// off the end. The loop still stops at the format's own length.
 			char[] array = (format + "      ").ToCharArray();
@@ -405,7 +405,7 @@ namespace oracle.jdbc.driver
 				case 'a':
 				case 'P':
 				case 'p':
-					// AM or PM follows afterTZ, which is true for AM, rather than the hour. The
+					// AM or PM follows isAm rather than the hour. The
 					// case of the token's letters is not kept.
 					if (array[num2 + 1] == 'M' || array[num2 + 1] == 'm')
 					{
@@ -428,9 +428,9 @@ namespace oracle.jdbc.driver
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[] { 159, 70, 67, 178, 247, 72, 127, 1 })]
-		internal override string toText(int y, int mt, int d, int h, int mi, int s, int ns, bool afterTZ, string tz)
+		internal override string toText(int y, int mt, int d, int h, int mi, int s, int ns, bool isAm, string tz)
 		{
-			int num = afterTZ ? 1 : 0;
+			int num = isAm ? 1 : 0;
 			// Columns defined with no type, or as DATE, use the base formatting. Every other
 			// defined type is formatted with the session's NLS date format.
 			if (definedColumnType == 0 || definedColumnType == 91)

@@ -57,9 +57,9 @@ namespace oracle.jdbc.driver
 				}
 			}
 		}
-		private static string nlsFormatToText(int year, int month, int day, int hour, int minute, int second, int nano, bool bc, string tzname, string formatS)
+		private static string nlsFormatToText(int year, int month, int day, int hour, int minute, int second, int nano, bool isAm, string tzname, string formatS)
 		{
-			int bce = bc ? 1:0;
+			int am = isAm ? 1:0;
 			// Six spaces are padded on so the look-ahead up to format[i + 4] never runs past the
 			// array, even on a token at the very end of the format.
 			char[] format = (formatS + "      ").ToCharArray();
@@ -303,8 +303,8 @@ namespace oracle.jdbc.driver
 					case 'p': 
 						if ((format[i + 1] == 'M' || format[i + 1] == 'm'))
 						{
-							// The flag passed as bc is the caller's is-AM flag, so a clear flag gives PM.
-							if (bce == 0)
+							// A clear is-AM flag gives PM.
+							if (am == 0)
 								buf.Append("PM");
 							else
 								buf.Append("AM");
@@ -440,19 +440,19 @@ namespace oracle.jdbc.driver
 			return ;
 		}
 		
-		internal override string toText(int year, int month, int day, int hour, int minute, int second, int nano, bool bc, string tzname)
+		internal override string toText(int year, int month, int day, int hour, int minute, int second, int nano, bool isAm, string tzname)
 		{
-			int bce = bc ? 1:0;
+			int am = isAm ? 1:0;
 			// When no type is defined, or the type is TIMESTAMPTZ, the base formatting is used;
 			// any other defined type uses the session's NLS timestamp-with-time-zone format.
 			if (definedColumnType == 0 || definedColumnType == OracleTypes.TIMESTAMPTZ)
 			{
-				return base.toText(year, month, day, hour, minute, second, nano, (bce != 0), tzname);
+				return base.toText(year, month, day, hour, minute, second, nano, (am != 0), tzname);
 			}
 			else
 			{
 				string formatS = (string) ((Hashtable) statement.connection.sessionProperties).get("AUTH_NLS_LXCSTZNFM");
-				return nlsFormatToText(year, month, day, hour, minute, second, nano, (bce != 0), tzname, formatS);
+				return nlsFormatToText(year, month, day, hour, minute, second, nano, (am != 0), tzname, formatS);
 			}
 		}
 		
