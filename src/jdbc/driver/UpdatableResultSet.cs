@@ -350,7 +350,6 @@ namespace oracle.jdbc.driver
 			lock (connection)
 			{
 				ensureOpen();
-				object result = null;
 				setIsNull(3);
 				global::oracle.sql.Datum result2;
 				if (isOnInsertRow() || (isUpdatingRow() && isRowBufferUpdatedAt(columnIndex)))
