@@ -2003,9 +2003,9 @@ namespace oracle.sql
 			}
 			catch (java.sql.SQLException ex)
 			{
-				// On failure the exception is returned as the value rather than thrown, so callers
-				// receive an SQLException object.
-				return new java.sql.SQLException(java.lang.Throwable.instancehelper_getMessage(ex));
+				// On failure (e.g. infinity, which has no BigDecimal form) an SQLException with the
+				// same message is thrown.
+				throw new java.sql.SQLException(java.lang.Throwable.instancehelper_getMessage(ex));
 			}
 		}
 

@@ -160,6 +160,7 @@ namespace Backend.Tests
 			Assert.Throws<java.sql.SQLException>(() => new NUMBER(int.MaxValue + 1L).intValue());
 			Assert.Throws<java.sql.SQLException>(() => new NUMBER(Dec("9223372036854775808")).longValue());
 			Assert.Throws<java.sql.SQLException>(() => NUMBER.posInf().longValue());
+			Assert.Equal("Overflow Exception", Assert.Throws<java.sql.SQLException>(() => NUMBER.posInf().toJdbc()).getMessage());
 		}
 
 		[Fact]
