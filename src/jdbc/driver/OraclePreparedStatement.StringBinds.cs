@@ -360,7 +360,7 @@ namespace oracle.jdbc.driver
 			// lock, so these steps do not interleave with other use of the same connection.
 			lock (connection)
 			{
-				oracle.sql.CLOB val = oracle.sql.CLOB.createTemporary(connection, true, BIND_METADATA_PER_POSITION_SIZE, currentRowFormOfUse[a - 1]);
+				oracle.sql.CLOB val = oracle.sql.CLOB.createTemporary(connection, true, oracle.sql.CLOB.DURATION_SESSION, currentRowFormOfUse[a - 1]);
 				val.setString(1L, b);
 				// The temporary CLOB is recorded for later freeing. It is also kept in
 				// lastBoundClobs for this position before being bound as an ordinary CLOB.
