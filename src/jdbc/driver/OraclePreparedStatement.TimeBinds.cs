@@ -807,7 +807,7 @@ namespace oracle.jdbc.driver
 				{
 					throw DatabaseError.createSqlException(getConnectionDuringExceptionHandling(), ex);
 				}
-				oracle.sql.CLOB clob = oracle.sql.CLOB.createTemporary(connection, true, BIND_METADATA_PER_POSITION_SIZE, currentRowFormOfUse[originalIndex - 1]);
+				oracle.sql.CLOB clob = oracle.sql.CLOB.createTemporary(connection, true, oracle.sql.CLOB.DURATION_SESSION, currentRowFormOfUse[originalIndex - 1]);
 				OracleClobWriter oracleClobWriter = (OracleClobWriter)clob.setCharacterStream(1L);
 				int bufferSize = clob.getBufferSize();
 				byte[] array = new byte[bufferSize];
