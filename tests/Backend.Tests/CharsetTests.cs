@@ -53,6 +53,16 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void SingleByteClientSetsConvertAtTheGivenOffsets()
+		{
+			// WE8MSWIN1252 (178) as client and server set: both directions keep to the offsets given
+			oracle.jdbc.driver.DBConversion conv = new oracle.jdbc.driver.DBConversion(178, 178, 2000);
+			byte[] bytes = B(0x78, 0x79, 0x00, 0x00);
+			Assert.Equal(2, conv.javaCharsToCHARBytes("h\u20AC".ToCharArray(), 0, bytes, 2, 2));
+			Assert.Equal(B(0x78, 0x79, 0x68, 0x80), bytes);
+		}
+
+		[Fact]
 		public void FixedWidthSetsReplaceWithACodeOfTheirWidth()
 		{
 			// KO16KSC5601FIXED (1840) has two-byte codes only, ZHT32EUCFIXED (1860) four-byte ones only:

@@ -476,10 +476,8 @@ namespace oracle.jdbc.driver
 				break;
 			case 2:
 			case 178:
-				// This copy writes to index 0 of barr and ignores the destination offset i2, and
-				// it has no length check against barr.
 				byte[] src = clientCharSet.convertWithReplacement(java.lang.String.newhelper(charr, i1, i3));
-				ByteCodeHelper.arraycopy_primitive_1(src, 0, barr, 0, src.Length);
+				ByteCodeHelper.arraycopy_primitive_1(src, 0, barr, i2, src.Length);
 				result = src.Length;
 				break;
 			case 31:
