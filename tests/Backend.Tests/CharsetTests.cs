@@ -60,6 +60,11 @@ namespace Backend.Tests
 			byte[] bytes = B(0x78, 0x79, 0x00, 0x00);
 			Assert.Equal(2, conv.javaCharsToCHARBytes("h\u20AC".ToCharArray(), 0, bytes, 2, 2));
 			Assert.Equal(B(0x78, 0x79, 0x68, 0x80), bytes);
+			char[] chars = new char[4];
+			int[] left = { 2 };
+			Assert.Equal(2, conv.CHARBytesToJavaChars(bytes, 2, chars, 1, left, 3));
+			Assert.Equal("\0h\u20AC\0", new string(chars));
+			Assert.Equal(0, left[0]);
 		}
 
 		[Fact]

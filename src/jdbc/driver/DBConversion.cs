@@ -594,9 +594,9 @@ namespace oracle.jdbc.driver
 			case 178:
 			{
 				int byteCount = bytesLeft[0];
-				// This branch reads from index 0 of bytes, not byteOffset, and subtracts the char
-				// count from bytesLeft.
-				charsRead = serverSet.toCharWithReplacement(bytes, 0, chars, charOffset, byteCount);
+				// Both sets have one byte per char, so the char count is also the byte count
+				// consumed.
+				charsRead = serverSet.toCharWithReplacement(bytes, byteOffset, chars, charOffset, byteCount);
 				bytesLeft[0] -= charsRead;
 				break;
 			}
