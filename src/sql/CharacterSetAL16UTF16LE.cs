@@ -51,13 +51,13 @@ namespace oracle.sql
             byte[] arrayOfByte = paramCharacterWalker.bytes;
             int i = paramCharacterWalker.next;
             int j = paramCharacterWalker.end;
-            // Fails unless more than two bytes remain before end.
-            if (i + 2 >= j)
+            // Fails unless two bytes remain before end.
+            if (i + 1 >= j)
                 CharacterSet.failUTFConversion();
             int k = 255 & arrayOfByte[(i++)];
             int m = 255 & arrayOfByte[(i++)];
-            // The first byte read here becomes the high byte. For example, 0x41 0x00 gives 0x4100.
-            int n = k << 8 & 0xFF00 | m;
+            // The first byte read here is the low byte. For example, 0x41 0x00 gives 0x0041.
+            int n = m << 8 & 0xFF00 | k;
             paramCharacterWalker.next = i;
             return n;
         }

@@ -50,6 +50,15 @@ namespace Backend.Tests
 				buffer.append(code);
 			}
 			Assert.Equal(wire, buffer.getBytes());
+			// AL16UTF16LE (2002): two-byte codes, low byte first, up to the last one
+			CharacterSet utf16le = CharacterSet.make(2002);
+			byte[] le = B(0x41, 0x00, 0xAC, 0x20);
+			walker = new CharacterWalker(utf16le, le, 0, le.Length);
+			foreach (int code in new[] { 0x41, 0x20AC })
+			{
+				Assert.Equal(code, walker.nextCharacter());
+			}
+			Assert.False(walker.hasMoreCharacters());
 		}
 
 		[Fact]
