@@ -72,18 +72,18 @@ namespace oracle.sql
                 CharacterSet.failUTFConversion();
             else
             {
-                // Writes the high byte first, then the low byte, into two reserved bytes.
+                // Writes the low byte first, then the high byte, into two reserved bytes.
                 CharacterSet.need(paramCharacterBuffer, 2);
                 byte[] arrayOfByte = paramCharacterBuffer.bytes;
                 int tmp32_29 = paramCharacterBuffer.next;
                 paramCharacterBuffer.next = (tmp32_29 + 1);
                 int i = tmp32_29;
-                arrayOfByte[i] = (byte)(paramInt >> 8 & 0xFF);
+                arrayOfByte[i] = (byte)(paramInt & 0xFF);
                 arrayOfByte = paramCharacterBuffer.bytes;
                 tmp32_29 = paramCharacterBuffer.next;
                 paramCharacterBuffer.next = (tmp32_29 + 1);
                 i = tmp32_29;
-                arrayOfByte[i] = (byte)(paramInt & 0xFF);
+                arrayOfByte[i] = (byte)(paramInt >> 8 & 0xFF);
             }
         }
 

@@ -54,11 +54,15 @@ namespace Backend.Tests
 			CharacterSet utf16le = CharacterSet.make(2002);
 			byte[] le = B(0x41, 0x00, 0xAC, 0x20);
 			walker = new CharacterWalker(utf16le, le, 0, le.Length);
+			buffer = new CharacterBuffer(utf16le);
 			foreach (int code in new[] { 0x41, 0x20AC })
 			{
 				Assert.Equal(code, walker.nextCharacter());
+				buffer.append(code);
 			}
 			Assert.False(walker.hasMoreCharacters());
+			Assert.Equal(le, buffer.getBytes());
+			Assert.Equal(utf16le.convert("A\u20AC"), buffer.getBytes());
 		}
 
 		[Fact]
