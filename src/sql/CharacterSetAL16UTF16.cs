@@ -51,9 +51,8 @@ namespace oracle.sql
             byte[] arrayOfByte = paramCharacterWalker.bytes;
             int i = paramCharacterWalker.next;
             int j = paramCharacterWalker.end;
-            // Fails unless more than two bytes remain before end. A code unit sitting exactly at
-            // the end fails as well.
-            if (i + 2 >= j)
+            // Fails unless two bytes remain before end.
+            if (i + 1 >= j)
                 oracle.sql.CharacterSet.failUTFConversion();
             int k = 255 & arrayOfByte[(i++)];
             int m = 255 & arrayOfByte[(i++)];

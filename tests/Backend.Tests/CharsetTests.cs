@@ -63,6 +63,10 @@ namespace Backend.Tests
 			Assert.False(walker.hasMoreCharacters());
 			Assert.Equal(le, buffer.getBytes());
 			Assert.Equal(utf16le.convert("A\u20AC"), buffer.getBytes());
+			// AL16UTF16 (2000): the same codes high byte first
+			walker = new CharacterWalker(CharacterSet.make(2000), B(0x00, 0x41, 0x20, 0xAC), 0, 4);
+			Assert.Equal(0x41, walker.nextCharacter());
+			Assert.Equal(0x20AC, walker.nextCharacter());
 		}
 
 		[Fact]
