@@ -51,13 +51,13 @@ namespace oracle.sql
             byte[] arrayOfByte = paramCharacterWalker.bytes;
             int i = paramCharacterWalker.next;
             int j = paramCharacterWalker.end;
-            // Fails unless more than two bytes remain before end.
-            if (i + 2 >= j)
+            // Fails unless two bytes remain before end.
+            if (i + 1 >= j)
                 CharacterSet.failUTFConversion();
             int k = 255 & arrayOfByte[(i++)];
             int m = 255 & arrayOfByte[(i++)];
-            // The first byte read here becomes the high byte. For example, 0x41 0x00 gives 0x4100.
-            int n = k << 8 & 0xFF00 | m;
+            // The first byte read here is the low byte. For example, 0x41 0x00 gives 0x0041.
+            int n = m << 8 & 0xFF00 | k;
             paramCharacterWalker.next = i;
             return n;
         }
@@ -72,18 +72,18 @@ namespace oracle.sql
                 CharacterSet.failUTFConversion();
             else
             {
-                // Writes the high byte first, then the low byte, into two reserved bytes.
+                // Writes the low byte first, then the high byte, into two reserved bytes.
                 CharacterSet.need(paramCharacterBuffer, 2);
                 byte[] arrayOfByte = paramCharacterBuffer.bytes;
                 int tmp32_29 = paramCharacterBuffer.next;
                 paramCharacterBuffer.next = (tmp32_29 + 1);
                 int i = tmp32_29;
-                arrayOfByte[i] = (byte)(paramInt >> 8 & 0xFF);
+                arrayOfByte[i] = (byte)(paramInt & 0xFF);
                 arrayOfByte = paramCharacterBuffer.bytes;
                 tmp32_29 = paramCharacterBuffer.next;
                 paramCharacterBuffer.next = (tmp32_29 + 1);
                 i = tmp32_29;
-                arrayOfByte[i] = (byte)(paramInt & 0xFF);
+                arrayOfByte[i] = (byte)(paramInt >> 8 & 0xFF);
             }
         }
 

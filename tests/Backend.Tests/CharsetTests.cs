@@ -50,6 +50,38 @@ namespace Backend.Tests
 				buffer.append(code);
 			}
 			Assert.Equal(wire, buffer.getBytes());
+			// AL16UTF16LE (2002): two-byte codes, low byte first, up to the last one
+			CharacterSet utf16le = CharacterSet.make(2002);
+			byte[] le = B(0x41, 0x00, 0xAC, 0x20);
+			walker = new CharacterWalker(utf16le, le, 0, le.Length);
+			buffer = new CharacterBuffer(utf16le);
+			foreach (int code in new[] { 0x41, 0x20AC })
+			{
+				Assert.Equal(code, walker.nextCharacter());
+				buffer.append(code);
+			}
+			Assert.False(walker.hasMoreCharacters());
+			Assert.Equal(le, buffer.getBytes());
+			Assert.Equal(utf16le.convert("A\u20AC"), buffer.getBytes());
+			// AL16UTF16 (2000): the same codes high byte first
+			walker = new CharacterWalker(CharacterSet.make(2000), B(0x00, 0x41, 0x20, 0xAC), 0, 4);
+			Assert.Equal(0x41, walker.nextCharacter());
+			Assert.Equal(0x20AC, walker.nextCharacter());
+		}
+
+		[Fact]
+		public void SingleByteClientSetsConvertAtTheGivenOffsets()
+		{
+			// WE8MSWIN1252 (178) as client and server set: both directions keep to the offsets given
+			oracle.jdbc.driver.DBConversion conv = new oracle.jdbc.driver.DBConversion(178, 178, 2000);
+			byte[] bytes = B(0x78, 0x79, 0x00, 0x00);
+			Assert.Equal(2, conv.javaCharsToCHARBytes("h\u20AC".ToCharArray(), 0, bytes, 2, 2));
+			Assert.Equal(B(0x78, 0x79, 0x68, 0x80), bytes);
+			char[] chars = new char[4];
+			int[] left = { 2 };
+			Assert.Equal(2, conv.CHARBytesToJavaChars(bytes, 2, chars, 1, left, 3));
+			Assert.Equal("\0h\u20AC\0", new string(chars));
+			Assert.Equal(0, left[0]);
 		}
 
 		[Fact]
