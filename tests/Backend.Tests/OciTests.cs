@@ -193,5 +193,30 @@ namespace Backend.Tests
 			Assert.Equal(1017, e.getErrorCode());
 			pool.close();
 		}
+
+		[Fact]
+		public void NativeClientCursorOfAReExecutedCallIsItsNewCursor()
+		{
+			java.sql.Connection conn = db.Connect(Url, "tiger");
+			conn.createStatement().executeUpdate("CREATE TABLE OCI31 (NOTE VARCHAR2(10))");
+			conn.createStatement().executeUpdate("INSERT INTO OCI31 VALUES ('one')");
+			conn.createStatement().executeUpdate("INSERT INTO OCI31 VALUES ('two')");
+			conn.createStatement().executeUpdate("CREATE PROCEDURE P31C (C OUT SYS_REFCURSOR) IS BEGIN OPEN C FOR SELECT NOTE FROM OCI31 ORDER BY NOTE; END;");
+			oracle.jdbc.OracleCallableStatement call = (oracle.jdbc.OracleCallableStatement)conn.prepareCall("{call P31C(?)}");
+			call.registerOutParameter(1, -10); // CURSOR
+			call.execute();
+			java.sql.ResultSet first = call.getCursor(1);
+			Assert.Same(first, call.getCursor(1));
+			Assert.True(first.next());
+			Assert.Equal("one", first.getString(1));
+			call.execute();
+			java.sql.ResultSet second = call.getCursor(1);
+			Assert.NotSame(first, second);
+			Assert.True(second.next());
+			Assert.Equal("one", second.getString(1));
+			Assert.True(first.next());
+			Assert.Equal("two", first.getString(1));
+			conn.close();
+		}
 	}
 }

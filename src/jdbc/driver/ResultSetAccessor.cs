@@ -72,9 +72,10 @@ namespace oracle.jdbc.driver
 			byte[] array = getBytes(currentRow);
 			OracleStatement oracleStatement = statement.connection.RefCursorBytesToStatement(array, statement);
 			// When the same cursor is read again its existing result set is reused, so a second
-			// call does not describe or fetch it again.
+			// call does not describe or fetch it again. The cursor is known by its id, and over the
+			// native client (where the id stays 0) by its native handle.
 			if (currentStmt != null && currentStmt.cursorId == oracleStatement.cursorId &&
-			    currentStmt.currentResultSet != null)
+			    currentStmt.c_state == oracleStatement.c_state && currentStmt.currentResultSet != null)
 			{
 				// The extra statement shares the reused cursor, so it is closed without the cursor.
 				oracleStatement.isOpen = false;
