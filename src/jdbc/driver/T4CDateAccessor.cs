@@ -683,13 +683,13 @@ namespace oracle.jdbc.driver
 				{
 				case -15:
 				case -9:
+				case -1:
 				case 1:
 				case 12:
 					return getString(I);
 				case -4:
 				case -3:
 				case -2:
-				case -1:
 					return getBytes(I);
 				case 91:
 					return getDate(I);
