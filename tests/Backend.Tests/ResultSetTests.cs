@@ -132,6 +132,27 @@ namespace Backend.Tests
 			conn.close();
 		}
 
+		[Fact]
+		public void DefinedColumnTypesReadInTheSessionFormats()
+		{
+			java.sql.Connection conn = db.Connect();
+			conn.createStatement().executeUpdate("CREATE TABLE DEF31 (D DATE, L TIMESTAMP WITH LOCAL TIME ZONE)");
+			conn.createStatement().executeUpdate("INSERT INTO DEF31 VALUES (DATE '2024-05-06', TIMESTAMP '2024-05-06 10:11:12')");
+			// The stand-in sends no NLS formats at logon, so the session's are set as a server sends them.
+			java.util.Properties session = ((oracle.jdbc.@internal.OracleConnection)conn).getServerSessionInfo();
+			session.setProperty("AUTH_NLS_LXCDATEFM", "YYYY-MM-DD");
+			session.setProperty("AUTH_NLS_LXCSTMPFM", "YYYY-MM-DD HH24:MI:SS");
+			session.setProperty("AUTH_NLS_LXCSTZNFM", "YYYY-MM-DD HH24:MI:SS TZR");
+			oracle.jdbc.OraclePreparedStatement ps = (oracle.jdbc.OraclePreparedStatement)conn.prepareStatement("SELECT D, L FROM DEF31");
+			ps.defineColumnType(1, java.sql.Types.LONGVARCHAR);
+			ps.defineColumnType(2, java.sql.Types.VARCHAR);
+			java.sql.ResultSet rs = ps.executeQuery();
+			Assert.True(rs.next());
+			Assert.Equal("2024-05-06", rs.getObject(1));
+			Assert.StartsWith("2024-05-06 10:11:12 ", rs.getString(2));
+			conn.close();
+		}
+
 		private static string Column(java.sql.ResultSet rs, string name)
 		{
 			string all = "";

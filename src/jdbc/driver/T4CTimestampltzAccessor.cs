@@ -509,7 +509,7 @@ namespace oracle.jdbc.driver
                 return base.toText(year, month, day, hour, minute, second, nanos, num != 0, tz);
             }
             java.util.Hashtable hashtable = (java.util.Hashtable)statement.connection.sessionProperties;
-            string text = (string)hashtable.get("AUTH_NLS_LXCSTMPFM");
+            string text = (string)hashtable.get("AUTH_NLS_LXCSTZNFM");
             return nlsFormatToText(year, month, day, hour, minute, second, nanos, num != 0, tz, text);
         }
 
