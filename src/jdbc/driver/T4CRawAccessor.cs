@@ -174,9 +174,10 @@ namespace oracle.jdbc.driver
                             else if (byteLength - 2 - totalCopied > 0)
                             {
                                 int i = java.lang.Math.min(dataSize, byteLength - 2 - totalCopied);
-                                // Copies only as many bytes as still fit, so totalCopied never
-                                // exceeds byteLength - 2 and later chunks are dropped.
-                                IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_1(myBytes, 0, rowSpaceByte, offset, i);
+                                // Copies only as many bytes as still fit, after the bytes already
+                                // stored, so totalCopied never exceeds byteLength - 2 and later
+                                // chunks are dropped.
+                                IKVM.Runtime.ByteCodeHelper.arraycopy_primitive_1(myBytes, 0, rowSpaceByte, offset + 2 + totalCopied, i);
                                 totalCopied += i;
                             }
                         }
