@@ -36,7 +36,7 @@ namespace oracle.net.jndi
 		private javax.net.ssl.SSLSocket init(javax.net.ssl.SSLSocket socket)
 		{
 			socket.setUseClientMode(true);
-			string[] suites = new string[] { "SSL_DH_anon_WITH_3DES_EDE_CBC_SHA" };
+			string[] suites = ossl.getDefaultCipherSuites();
 			socket.setEnabledCipherSuites(suites);
 			socket.startHandshake();
 			return socket;
