@@ -192,7 +192,7 @@ public class ConverterArchive : javalang.Object {
     
     /// <summary>
     /// Reads from m_izipName, so openArchiveforInsert must have set the name first; any open
-    /// failure prints the trace and ends the process with exit status 0.
+    /// failure prints the trace and ends the process with exit status 1.
     /// </summary>
     public virtual void openArchiveforRead(){
         try{
@@ -200,7 +200,7 @@ public class ConverterArchive : javalang.Object {
         }
         catch(javaio.IOException ioException){
             ioException.printStackTrace();
-            java.lang.System.exit(0);
+            java.lang.System.exit(1);
         }
     }
     
