@@ -104,6 +104,9 @@ namespace oracle.jdbc.driver
 			}
 			catch(java.io.IOException)
 			{
+				// The thread ends here. The port is given up, so that the manager, finding this
+				// listener no longer alive, starts a new one at the next registration on it.
+				ssChannel.close();
 			}
 		}
 

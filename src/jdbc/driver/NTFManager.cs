@@ -140,7 +140,8 @@ namespace oracle.jdbc.driver
 
 				object NTFListenerObj = nsListeners.get(j);
 
-				if(NTFListenerObj != null)
+				// A listener whose thread has ended (an I/O error on its port) is replaced.
+				if(NTFListenerObj != null && ((NTFListener) NTFListenerObj).isAlive())
 				{
 					break;
 				}
