@@ -233,6 +233,9 @@ namespace Backend.Tests
 			back.deleteRow();
 			java.io.StringWriter sw2 = new java.io.StringWriter();
 			back.writeXml(sw2);
+			Assert.False(back.getShowDeleted());
+			back.beforeFirst();
+			Assert.Equal(new[] { "1 AL & <I>", "3 CAROL" }, Rows(back));
 			foreach (string parser in new[] { "javax.xml.parsers.SAXParserFactory", "javax.xml.parsers.DocumentBuilderFactory" })
 			{
 				oracle.jdbc.rowset.OracleWebRowSet again = ReadBack(sw2.toString(), parser);

@@ -232,6 +232,7 @@ namespace oracle.jdbc.rowset
                 int columnCount = metaData.getColumnCount();
                 startElement(DATA_ELEMENT);
                 rowSet.beforeFirst();
+                bool showDeleted = rowSet.getShowDeleted();
                 rowSet.setShowDeleted(true);
                 while (rowSet.next())
                 {
@@ -274,6 +275,7 @@ namespace oracle.jdbc.rowset
                     }
                     endElement();
                 }
+                rowSet.setShowDeleted(showDeleted);
                 endElement(DATA_ELEMENT);
             }
             catch (java.sql.SQLException e)
