@@ -603,7 +603,7 @@ namespace oracle.jdbc.rowset
 
         private void writeBytes(byte[] value)
         {
-            xmlWriter.write(java.lang.String.newhelper(value));
+            writeString(java.lang.String.newhelper(value));
         }
     }
 }
