@@ -246,21 +246,24 @@ namespace Backend.Tests
 					rows.Add(again.getInt(1) + " " + again.getString("NAME") + " " + again.getString(3) + (again.rowUpdated() ? " upd" : "") + (again.rowDeleted() ? " del" : ""));
 				Assert.Equal(new[] { "1 AL & <I> 100.5 upd", "2 BOB 200 del", "3 CAROL " }, rows);
 			}
-			// Binary and blob values holding markup characters come back byte for byte.
-			conn.createStatement().executeUpdate("CREATE TABLE RS_WEB_BIN (R RAW(20), B BLOB)");
-			java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO RS_WEB_BIN VALUES (?, ?)");
+			// Binary and blob values holding markup characters, and text holding a line break, come
+			// back unchanged.
+			conn.createStatement().executeUpdate("CREATE TABLE RS_WEB_BIN (R RAW(20), B BLOB, T VARCHAR2(20))");
+			java.sql.PreparedStatement ps = conn.prepareStatement("INSERT INTO RS_WEB_BIN VALUES (?, ?, ?)");
 			byte[] bytes = System.Text.Encoding.UTF8.GetBytes("<a>x & y</a>");
 			ps.setBytes(1, bytes);
 			ps.setBytes(2, bytes);
+			ps.setString(3, "a\r\nb");
 			ps.executeUpdate();
 			java.io.StringWriter sw3 = new java.io.StringWriter();
-			new oracle.jdbc.rowset.OracleWebRowSet().writeXml(conn.createStatement().executeQuery("SELECT R, B FROM RS_WEB_BIN"), sw3);
+			new oracle.jdbc.rowset.OracleWebRowSet().writeXml(conn.createStatement().executeQuery("SELECT R, B, T FROM RS_WEB_BIN"), sw3);
 			foreach (string parser in new[] { "javax.xml.parsers.SAXParserFactory", "javax.xml.parsers.DocumentBuilderFactory" })
 			{
 				oracle.jdbc.rowset.OracleWebRowSet bin = ReadBack(sw3.toString(), parser);
 				Assert.True(bin.next());
 				Assert.Equal(bytes, bin.getBytes(1));
 				Assert.Equal(bytes, bin.getBytes(2));
+				Assert.Equal("a\r\nb", bin.getString(3));
 			}
 			conn.close();
 		}

@@ -551,7 +551,7 @@ namespace oracle.jdbc.rowset
         {
             if (value != null)
             {
-                xmlWriter.write(value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"));
+                xmlWriter.write(value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\r", "&#13;"));
             }
             else
             {
