@@ -232,6 +232,7 @@ namespace oracle.jdbc.rowset
                 int columnCount = metaData.getColumnCount();
                 startElement(DATA_ELEMENT);
                 rowSet.beforeFirst();
+                bool showDeleted = rowSet.getShowDeleted();
                 rowSet.setShowDeleted(true);
                 while (rowSet.next())
                 {
@@ -274,6 +275,7 @@ namespace oracle.jdbc.rowset
                     }
                     endElement();
                 }
+                rowSet.setShowDeleted(showDeleted);
                 endElement(DATA_ELEMENT);
             }
             catch (java.sql.SQLException e)
@@ -549,7 +551,7 @@ namespace oracle.jdbc.rowset
         {
             if (value != null)
             {
-                xmlWriter.write(value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"));
+                xmlWriter.write(value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\r", "&#13;"));
             }
             else
             {
@@ -601,7 +603,7 @@ namespace oracle.jdbc.rowset
 
         private void writeBytes(byte[] value)
         {
-            xmlWriter.write(java.lang.String.newhelper(value));
+            writeString(java.lang.String.newhelper(value));
         }
     }
 }
